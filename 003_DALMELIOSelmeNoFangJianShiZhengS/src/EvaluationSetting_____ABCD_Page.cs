@@ -1,0 +1,73 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using DALMELIO.Framework;
+using System.ComponentModel;
+using Newtonsoft.Json;
+namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+{
+    /// <summary>
+    /// EvaluationSetting_综合评估ABCD法Page.xaml 的交互逻辑
+    /// </summary>
+    public partial class EvaluationSetting_综合评估ABCD法Page : DALMELIO.Framework.Page
+    {
+        public EvaluationSetting_综合评估ABCD法Page()
+        {
+            InitializeComponent();
+        }
+
+        private void Page_Loaded(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+            }
+            catch (Exception ex)
+            {
+                ServiceManager.LoggerFacade.Error(ex);
+            }
+        }
+
+
+        private void Pagemodel_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            try
+            {
+            }
+            catch (Exception ex)
+            {
+                ServiceManager.LoggerFacade.Error(ex);
+            }
+        }
+
+        private void Dtlist_SelectedCellsChanged(object sender, SelectedCellsChangedEventArgs e)
+        {
+            try
+            {
+            }
+            catch (Exception ex)
+            {
+                ServiceManager.LogAndShow(ex, "");
+            }
+        }
+
+        private void ListBox_PreviewMouseWheel(object sender, MouseWheelEventArgs e)
+        {
+            try
+            {
+                var eventArg = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta)
+                {
+                    RoutedEvent = UIElement.MouseWheelEvent,
+                    Source = sender
+                };
+                var parent = (sender as ListBox);
+                parent.RaiseEvent(eventArg);
+            }
+            catch (Exception ex)
+            {
+                ServiceManager.LoggerFacade.Error(ex);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,4 @@
+namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+{
+    public delegate void IssuanceCommand(string filename);
+}
