@@ -8,7 +8,7 @@ using System.Windows.Media.Imaging;
 using DALMELIO.Framework;
 using Microsoft.Win32;
 
-namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     using DataModel = DALMELIO.Framework.DataModel<Model>;
 

@@ -1,10 +1,11 @@
+using DALMELIO.ComnPkg;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Controls;
 using DALMELIO.Framework;
 
-namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     public class BQNavBar : PageModelBase
     {

@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Windows.Controls;
 using DALMELIO.Framework;
 
-namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
 	/// <summary>
 	/// 专家评标办法连接内容项

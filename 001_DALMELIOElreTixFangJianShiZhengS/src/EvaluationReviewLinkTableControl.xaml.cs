@@ -9,7 +9,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 
-namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     /// <summary>
     /// EvaluationReviewLinkTableControl.xaml 的交互逻辑

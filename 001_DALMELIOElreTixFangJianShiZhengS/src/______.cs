@@ -2,9 +2,8 @@ using DALMELIO.Framework;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System;
-using DALMELIO.ElreTix.FangJianShiZheng.ShiGong.ZB;
 
-namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
 	public class 封面PageModel : HtmlPageModel
 	{

@@ -7,6 +7,7 @@
  * DataModel<Model>.Current record which outputs are done, so later calls skip rebuilding and only
  * list the existing files. GetOutLines walks the template tree to produce nested bookmarks.
  */
+using DALMELIO.ComnPkg;
 using DALMELIO.Framework;
 using System;
 using System.Collections.Generic;

@@ -6,6 +6,7 @@
  * generation state when other properties change, and 控制价文件是否生成 notifies the workbench whenever its
  * value flips.
  */
+using DALMELIO.ComnPkg;
 using DALMELIO.Framework;
 using Newtonsoft.Json;
 using System;

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using DALMELIO.Framework;
 using System.ComponentModel;
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     /// <summary>
     /// EvaluationSetting_盐城ABCD合成法去除资格预审Page.xaml 的交互逻辑

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using DALMELIO.Framework;
 using System.ComponentModel;
 using Newtonsoft.Json;
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     /// <summary>
     /// EvaluationSetting_省综合评估法Page.xaml 的交互逻辑

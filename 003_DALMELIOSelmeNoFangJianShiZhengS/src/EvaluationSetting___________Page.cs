@@ -5,7 +5,7 @@ using System.Windows.Input;
 using DALMELIO.Framework;
 using System.ComponentModel;
 using Newtonsoft.Json;
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     /// <summary>
     /// EvaluationSetting_经评审的最低投标价法Page.xaml 的交互逻辑

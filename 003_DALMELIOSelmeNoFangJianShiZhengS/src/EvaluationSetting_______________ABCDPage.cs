@@ -5,7 +5,7 @@ using System.Windows.Input;
 using DALMELIO.Framework;
 using System.ComponentModel;
 using Newtonsoft.Json;
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     /// <summary>
     /// EvaluationSetting_盐城有限数量制入围综合评估法ABCDPage.xaml 的交互逻辑

@@ -1,4 +1,4 @@
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     public delegate void IssuanceCommand(string filename);
 }

@@ -6,7 +6,7 @@ using static DALMELIO.Framework.ServiceManager;
 using DALMELIO.ElreTix.Common;
 using Newtonsoft.Json;
 
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     class IssuanceHelper
     {

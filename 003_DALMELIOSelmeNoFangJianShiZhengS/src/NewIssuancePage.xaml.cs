@@ -3,7 +3,7 @@
  */
 using System.Windows.Controls;
 
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     /// <summary>
     /// NewIssuancePage.xaml 的交互逻辑

@@ -13,7 +13,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Input;
 
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     public class NewIssuancePageModel : WorkBenchBaseModel
     {

@@ -1,3 +1,4 @@
+using DALMELIO.ComnPkg;
 using DALMELIO.Framework;
 using System;
 using System.Collections.ObjectModel;
@@ -9,7 +10,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
   public   class TemplatePageModel:WpfPageModel
     {
@@ -248,7 +249,7 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
                     PreviewVisibility = ServiceManager.IsDebug && SelectedNode.IsHtml();
 
                     // 可更新的文档显示导入文件按钮
-                    ImportVisibility = SelectedNode.CanUpdate();
+                    ImportVisibility = SelectedNode.CanImportFile();
 
                     ToolsHeight = PreviewVisibility || ImportVisibility ? 30 : 0;
 

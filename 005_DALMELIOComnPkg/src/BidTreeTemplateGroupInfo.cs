@@ -320,7 +320,7 @@ namespace DALMELIO.ComnPkg
         }
     }
 
-    public class TemplateNode
+    public partial class TemplateNode
    : WpfPageModel
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -482,7 +482,7 @@ namespace DALMELIO.ComnPkg
             try
             {
                 //窗口
-                CommonBQWinSelectBQPad win = new CommonBQWinSelectBQPad(string.Empty, string.Empty);
+                WinSelectBQPad win = new WinSelectBQPad(string.Empty, string.Empty);
                 //后缀名
                 win.Ext = this.BQEXT;
                 // Removing the handler before adding it leaves at most one subscription of
@@ -506,7 +506,7 @@ namespace DALMELIO.ComnPkg
         {
             // Runs when the pad reports a save. It reads the chosen PDF path and attachment path
             // from the pad that raised the event.
-            CommonBQWinSelectBQPad v = sender as CommonBQWinSelectBQPad;
+            WinSelectBQPad v = sender as WinSelectBQPad;
 
             string sourcePDF = v.PDFPath;
             string sourceExt = v.EXtPath;

@@ -24,7 +24,7 @@ namespace DALMELIO.ComnPkg
         {
             try
             {
-                PDFVewerPageModel dataContext = this.DataContext as PDFVewerPageModel;
+                CommonPDFVewerPageModel dataContext = this.DataContext as CommonPDFVewerPageModel;
                 if (dataContext != null)
                 {
                     dataContext.OpenFile();
