@@ -445,6 +445,13 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
                 if (!SelectedNode.Delete)
                     throw new Exception("此节点不可删除");
+
+                if (!GMessageHelper.Question(string.Format("确定删除节点[{0}]吗？", SelectedNode.BookMark)))
+                    return;
+
+                var nodes = ParentNodes(SelectedNode);
+                nodes.Remove(SelectedNode);
+                SelectedNode = nodes.FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -460,6 +467,16 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
             {
                 if (SelectedNode == null)
                     throw new Exception("未选中任何节点！");
+
+                if (!SelectedNode.InsertChdNode)
+                    throw new Exception("此节点不可新增子节点");
+
+                var name = AskNodeName();
+
+                if (name == null)
+                    return;
+
+                SelectedNode = InsertChdNode(SelectedNode, name);
             }
             catch (Exception ex)
             {
@@ -476,6 +493,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                 if (SelectedNode == null)
                     throw new Exception("未选中任何节点！");
 
+                MoveNode(SelectedNode, -1);
             }
             catch (Exception ex)
             {
@@ -492,6 +510,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                 if (SelectedNode == null)
                     throw new Exception("未选中任何节点！");
 
+                MoveNode(SelectedNode, 1);
             }
             catch (Exception ex)
             {
@@ -499,6 +518,65 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
                 GMessageHelper.ShowWarningInfo("移动失败，原因：" + ex.Message);
             }
+        }
+
+        /// <summary>The list that holds the node: the tree itself or its parent's children.</summary>
+        private ObservableCollection<TemplateNode> ParentNodes(TemplateNode node, ObservableCollection<TemplateNode> nodes = null)
+        {
+            nodes = nodes ?? DocTree;
+            if (nodes.Contains(node))
+                return nodes;
+            return nodes.Select(p => p.ChildNodes == null ? null : ParentNodes(node, p.ChildNodes)).FirstOrDefault(p => p != null);
+        }
+
+        /// <summary>Asks the name of a new node (005's rename dialog); null when cancelled.</summary>
+        private static string AskNodeName()
+        {
+            var dlg = new frmReName("");
+
+            return dlg.ShowDialog() == true ? dlg._NewName : null;
+        }
+
+        /// <summary>Adds a child section whose file the user imports (示范文本\附件).</summary>
+        public TemplateNode InsertChdNode(TemplateNode parent, string bookMark)
+        {
+            if (string.IsNullOrWhiteSpace(bookMark))
+                throw new Exception("节点名称不能为空！");
+
+            var node = new TemplateNode
+            {
+                NodeID = GuidHelper.GetGuidN(),
+                NodePID = parent.NodeID,
+                BookMark = bookMark,
+                File = GuidHelper.GetGuidN() + FileExt.PDF,
+                UserFileExt = "*.pdf;*.docx",
+                MustImportUserFile = true,
+                CanImporteFile = true,
+                CanReName = true,
+                Delete = true,
+                Move = true,
+                IsVisible = true,
+                ChildNodes = new ObservableCollection<TemplateNode>()
+            };
+            parent.ChildNodes.Add(node);
+            return node;
+        }
+
+        /// <summary>Moves a node up (-1) or down (1) among its siblings, where the node and the one it passes may move.</summary>
+        public void MoveNode(TemplateNode node, int offset)
+        {
+            if (!node.Move)
+                throw new Exception("此节点不可移动");
+
+            var nodes = ParentNodes(node);
+            int index = nodes.IndexOf(node) + offset;
+            if (index < 0 || index >= nodes.Count)
+                throw new Exception(offset < 0 ? "已经是第一个节点" : "已经是最后一个节点");
+
+            if (!nodes[index].Move)
+                throw new Exception("相邻节点不可移动");
+
+            nodes.Move(index - offset, index);
         }
 
         private void OpenDocument(TemplateNode node)
