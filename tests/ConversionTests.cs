@@ -1,0 +1,72 @@
+using DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB;
+using DALMELIO.Framework;
+using PdfSharp.Pdf.IO;
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+public class ConversionTests
+{
+    /// <summary>A solution whose bill of quantities was imported (its PDF is there).</summary>
+    static void OpenWithBill()
+    {
+        Solutions.Open();
+        PDFHelper.WriteTextPdf("工程量清单", Solutions.WorkFile("工程量清单/工程量清单.pdf"));
+        Solutions.Flow("编制招标文件").SumErrorCount();
+    }
+
+    [Fact]
+    public void SigningConvertsTheTenderWithABookmarkPerSectionAndSealsIt()
+    {
+        OpenWithBill();
+        var sign = Solutions.Flow("签章");
+        sign.Command(sign);
+        ProgressBarTasker.Last.Wait();
+
+        var menus = ((NavTreeMainPageModel)sign.PageModel).NavTree;
+        Assert.Equal(new[] { "招标文件正文", "工程量清单" }, menus.Select(m => m.Path));
+        Assert.True(Solutions.Current.是否已转换);
+        Assert.True(Solutions.Current.工程量清单是否已转换);
+        Assert.False(Solutions.Current.控制价清单是否已转换);
+        using (var tender = PdfReader.Open(Solutions.WorkFile("示范文本/招标书.pdf"), PdfDocumentOpenMode.Import))
+        {
+            var visible = Solutions.Current.招标书范本.Where(n => n.IsVisible).Select(n => n.BookMark);
+            Assert.Equal(visible, tender.Outlines.Select(o => o.Title));
+            Assert.Equal(3, tender.Outlines.Last().Outlines.Count);
+        }
+        using (var bill = PdfReader.Open(Solutions.WorkFile("工程量清单/签章工程量清单.pdf"), PdfDocumentOpenMode.Import))
+            Assert.Equal(new[] { "封面", "扉页", "总说明", "工程量清单" }, bill.Outlines.Select(o => o.Title));
+
+        var page = (SignaturePageModel)menus[0].PageModel;
+        Assert.Equal(0, page.SealCount);
+        page.Sign();
+        Assert.Equal(1, GSignature.GetSealCount(Solutions.WorkFile("示范文本/招标书.pdf")));
+    }
+
+    [Fact]
+    public void ASecondRunReusesTheConvertedFiles()
+    {
+        OpenWithBill();
+        ConvertFilesHelper.RunConvert();
+        var tender = Solutions.WorkFile("示范文本/招标书.pdf");
+        var written = File.GetLastWriteTimeUtc(tender);
+        File.Delete(Solutions.WorkFile("示范文本/模板/01第一章_招标公告.pdf"));
+
+        var menus = ConvertFilesHelper.RunConvert();
+        Assert.Equal(written, File.GetLastWriteTimeUtc(tender));
+        Assert.Equal(2, menus.Count);
+    }
+
+    [Fact]
+    public void AMissingSectionFileStopsTheConversion()
+    {
+        OpenWithBill();
+        var missing = Solutions.WorkFile("示范文本/模板/01第一章_招标公告.pdf");
+        File.Delete(missing);
+        var ex = Assert.Throws<Exception>(() => ConvertFilesHelper.RunConvert());
+        Assert.Equal($"缺失文件[{missing}]", ex.Message);
+        Assert.False(Solutions.Current.是否已转换);
+        Assert.False(File.Exists(Solutions.WorkFile("示范文本/招标书.pdf")));
+    }
+}
