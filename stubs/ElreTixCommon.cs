@@ -2,6 +2,7 @@
  * Stand-in for the maker's shared library DALMELIO.ElreTix.Common: version comparison, hashes and
  * base64 file helpers. The "Ehash" of the real library is not known; here it is a SHA-256 digest.
  */
+using DALMELIO.Framework;
 using System;
 using System.IO;
 using System.Security.Cryptography;
@@ -27,35 +28,35 @@ namespace DALMELIO.ElreTix.Common
 
         public static bool ConvertToBase64(string source, string dest)
         {
-            try { File.WriteAllText(dest, Convert.ToBase64String(File.ReadAllBytes(source))); return true; }
+            try { File.WriteAllText(LocalPath.Of(dest), Convert.ToBase64String(File.ReadAllBytes(LocalPath.Of(source)))); return true; }
             catch { return false; }
         }
 
         public static bool ConvertFromBase64(string source, string dest)
         {
-            try { File.WriteAllBytes(dest, Convert.FromBase64String(File.ReadAllText(source))); return true; }
+            try { File.WriteAllBytes(LocalPath.Of(dest), Convert.FromBase64String(File.ReadAllText(LocalPath.Of(source)))); return true; }
             catch { return false; }
         }
 
         public static bool StrToFile(string text, string file)
         {
-            try { File.WriteAllText(file, text); return true; }
+            try { File.WriteAllText(LocalPath.Of(file), text); return true; }
             catch { return false; }
         }
 
-        public static string FileToStr(string file) { return File.ReadAllText(file); }
+        public static string FileToStr(string file) { return File.ReadAllText(LocalPath.Of(file)); }
 
         public static string DecodeBase64(string text) { return Encoding.UTF8.GetString(Convert.FromBase64String(text)); }
 
-        public static string FileToBase64Str(string file) { return Convert.ToBase64String(File.ReadAllBytes(file)); }
+        public static string FileToBase64Str(string file) { return Convert.ToBase64String(File.ReadAllBytes(LocalPath.Of(file))); }
 
-        public static void Base64StrToFile(string text, string file) { File.WriteAllBytes(file, Convert.FromBase64String(text)); }
+        public static void Base64StrToFile(string text, string file) { File.WriteAllBytes(LocalPath.Of(file), Convert.FromBase64String(text)); }
 
-        public static string GetEpointEhashByFile(string file) { return Convert.ToHexString(SHA256.HashData(File.ReadAllBytes(file))); }
+        public static string GetEpointEhashByFile(string file) { return Convert.ToHexString(SHA256.HashData(File.ReadAllBytes(LocalPath.Of(file)))); }
 
         public static string GetEpointEhashByString(string text) { return Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(text))); }
 
-        public static string GetSha1HashByFile(string file) { return Convert.ToHexString(SHA1.HashData(File.ReadAllBytes(file))); }
+        public static string GetSha1HashByFile(string file) { return Convert.ToHexString(SHA1.HashData(File.ReadAllBytes(LocalPath.Of(file)))); }
     }
 }
 

@@ -106,22 +106,27 @@ namespace DALMELIO.Framework
             if (pageModel != null && WpfUi.Running) CurrentView = WpfUi.CreateView(pageModel);
         }
 
-        /// <summary>Makes an answer (答疑) solution from the current one: a copy of its work folder.</summary>
+        /// <summary>
+        /// Makes an answer (答疑) solution from the current one, a copy of its work folder, and opens it
+        /// with the module; the answer starts neither converted nor issued.
+        /// </summary>
         public void CreateAnswerFile()
         {
             var sln = ServiceManager.SlnService.CurrentSln;
             var no = sln.Project.Answers.Count == 0 ? 1 : sln.Project.Answers.Max(a => a.No) + 1;
             sln.SaveData();
-            var dir = sln.WorkDir.TrimEnd(Path.DirectorySeparatorChar) + "_答疑" + no;
+            var name = Path.GetFileNameWithoutExtension(sln.FullName) + "_答疑" + no;
+            var dir = Path.Combine(Path.GetDirectoryName(sln.WorkDir.TrimEnd(Path.DirectorySeparatorChar)), name);
             GIssuance.File.CopyFolder(sln.WorkDir, dir);
             sln.Project.Answers.Add(new AnswerInfo { No = no });
-            ServiceManager.SlnService.CurrentSln = new Solution
+            ServiceManager.Open(ServiceManager.RModule, new Solution
             {
-                FullName = Path.Combine(Path.GetDirectoryName(sln.FullName ?? dir), Path.GetFileNameWithoutExtension(sln.FullName ?? dir) + "_答疑" + no + Path.GetExtension(sln.FullName ?? "")),
+                FullName = Path.Combine(Path.GetDirectoryName(sln.FullName), name + ServiceManager.Region.扩展名.答疑文件),
                 WorkDir = dir,
                 IsAnswer = true,
                 Project = new ProjectData { CreateVers = sln.Project.CreateVers, Answers = new List<AnswerInfo>(sln.Project.Answers) }
-            };
+            });
+            GCache.ResetIssued();
         }
     }
 

@@ -183,6 +183,16 @@ namespace DALMELIO.Framework
         }
 
         public static void RaiseFileChanged() { FileChanged?.Invoke(); }
+
+        /// <summary>Marks the current model as neither converted nor issued, and saves it.</summary>
+        internal static void ResetIssued()
+        {
+            dynamic current = typeof(DataModel<>).MakeGenericType(ModelType).GetProperty("Current").GetValue(null);
+            current.是否已转换 = false;
+            current.是否已生成 = false;
+            current.最后一次标书位置 = null;
+            Save();
+        }
     }
 
     public class RelayCommand : ICommand

@@ -262,7 +262,7 @@ namespace DALMELIO.Framework
         {
             try
             {
-                using (var doc = PdfReader.Open(pdf, PdfDocumentOpenMode.Import))
+                using (var doc = PdfReader.Open(LocalPath.Of(pdf), PdfDocumentOpenMode.Import))
                     return doc.Pages.Cast<PdfPage>().Sum(p => p.Elements.GetArray("/Annots")?.Elements.Count(a => ((a as PdfSharp.Pdf.Advanced.PdfReference)?.Value as PdfDictionary ?? a as PdfDictionary)?.Elements.GetName("/Subtype") == "/Stamp") ?? 0);
             }
             catch { return 0; }
