@@ -80,10 +80,12 @@ namespace DALMELIO.Framework
             }
         }
 
-        public static void DirectoryCreate(string dir, int retry = 1) { Retry(retry, () => Directory.CreateDirectory(dir)); }
+        public static void DirectoryCreate(string dir, int retry = 1) { Retry(retry, () => Directory.CreateDirectory(LocalPath.Of(dir))); }
 
         public static void FileCopy(string source, string dest, int retry = 1)
         {
+            source = LocalPath.Of(source);
+            dest = LocalPath.Of(dest);
             Retry(retry, () =>
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(dest)));
@@ -91,7 +93,7 @@ namespace DALMELIO.Framework
             });
         }
 
-        public static void FileDelete(string file, int retry = 1) { Retry(retry, () => { if (File.Exists(file)) File.Delete(file); }); }
+        public static void FileDelete(string file, int retry = 1) { file = LocalPath.Of(file); Retry(retry, () => { if (File.Exists(file)) File.Delete(file); }); }
 
         /// <summary>Deletes the file beside this one with the other extension.</summary>
         public static void FileDelete(string file, string ext) { FileDelete(Path.ChangeExtension(file, ext)); }

@@ -5,7 +5,8 @@
  * engine is plain: a report template lists titled SQL queries whose rows are written into a PDF.
  *
  * Config file: <Config><Table name="T" path="XPath"><Column name="C" attr="A"/></Table></Config>
- * puts one row into table T for each element that XPath finds, column C from attribute A.
+ * puts one row into table T for each element that XPath finds, column C from its attribute A (or,
+ * with xpath="…" instead of attr, from that XPath relative to the element, e.g. "../@ID").
  * Report template: <Report title="…"><Section title="…" sql="select …"/></Report>.
  */
 using Microsoft.Data.Sqlite;
@@ -61,12 +62,18 @@ namespace DALMELIO.Framework
                         cmd.Transaction = transaction;
                         cmd.CommandText = $"insert into \"{table.Attribute("name").Value}\" ({string.Join(",", columns.Select(c => "\"" + c.Attribute("name").Value + "\""))}) values ({string.Join(",", columns.Select((c, i) => "$p" + i))})";
                         for (int i = 0; i < columns.Count; i++)
-                            cmd.Parameters.AddWithValue("$p" + i, (object)row.Attribute(columns[i].Attribute("attr").Value)?.Value ?? DBNull.Value);
+                            cmd.Parameters.AddWithValue("$p" + i, (object)Value(row, columns[i]) ?? DBNull.Value);
                         cmd.ExecuteNonQuery();
                     }
                 }
                 transaction.Commit();
             }
+        }
+
+        private static string Value(XElement row, XElement column)
+        {
+            var attr = column.Attribute("attr");
+            return attr != null ? row.Attribute(attr.Value)?.Value : (string)row.XPathEvaluate("string(" + column.Attribute("xpath").Value + ")");
         }
 
         public DataTable InitDataBySql(string db, string sql)

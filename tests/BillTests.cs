@@ -1,0 +1,62 @@
+using DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB;
+using DALMELIO.Framework;
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+public class BillTests
+{
+    static BQViewerPageModel Bill() => (BQViewerPageModel)Solutions.Page("编制工程量清单/工程量清单");
+
+    [Fact]
+    public void EachListShowsItsItemsAndMissesOnlyTheBillOfQuantities()
+    {
+        Solutions.Open();
+        Assert.Equal(new[] { "封面", "扉页", "总说明", "招标清单" }, Bill().Nodes.Select(n => n.Title));
+        Assert.IsType<封面PageModel>(Bill().Nodes[0].PageModel);
+        Assert.Equal(1, Bill().SumErrorCount());
+        var control = (BQViewerPageModel)Solutions.Page("编制工程量清单/控制价清单");
+        Assert.Equal(new[] { "封面", "扉页", "总说明", "控制价清单" }, control.Nodes.Select(n => n.Title));
+        Assert.Equal(0, control.SumErrorCount());
+    }
+
+    [Fact]
+    public void AnImportedBillFillsTheProjectAndMustBeImportedAgainWhenTheSectionChanges()
+    {
+        Solutions.Open();
+        var info = Solutions.Current.项目信息;
+        info.标段名称 = "某某路改造工程一标段";
+        info.标段编号 = "YC-2026-001";
+        var node = Bill().Nodes.Single(n => n.Title == "招标清单");
+        var source = Path.Combine(AppContext.BaseDirectory, "data", "招标清单.13jz");
+        var basePath = Solutions.WorkFile("工程量清单/工程量清单");
+
+        // What the import does before it renders the bill, with the files of the new-project data.
+        var import = new XmlImportService();
+        string error = "";
+        Assert.True(import.CheckXmlValidate(source, basePath + ".xsd", ref error), error);
+        Assert.False(import.CheckXmlValidate(basePath + "Config.xml", basePath + ".xsd", ref error));
+        var db = Solutions.WorkFile("工程量清单/" + GuidHelper.GetGuidN() + ".db");
+        File.Copy(basePath + ".db", db);
+        Solutions.Current.工程量清单数据库名称 = Path.GetFileName(db);
+        import.Import(source, basePath + "Config.xml", db);
+
+        var changeToPdf = typeof(BQEmptyPageModel).GetMethod("ChangeToPDF", BindingFlags.NonPublic | BindingFlags.Instance);
+        Assert.True((bool)changeToPdf.Invoke(new BQEmptyPageModel(node), new object[] { import, db, basePath + "模板.xml", "工程量清单", basePath + "Config.xml" }));
+        Assert.Equal("盐城市某某局", info.清单招标人);
+        Assert.Equal("2026年12月01日", info.编制日期);
+        Assert.Equal("某某路改造工程一标段", info.清单标段名称);
+        Assert.Equal("50000", info.清单暂列金额);
+        Assert.Equal("30000.5", info.清单暂估价);
+        Assert.Equal(1, import.InitDataBySql(db, "select * from tmp其他项目合价汇总").Rows.Count);
+        Assert.True(PDFHelper.IsPDF(node.FilePath));
+
+        Solutions.Current.项目名称_BAK = info.标段名称;
+        Solutions.Current.项目编号_BAK = info.标段编号;
+        Assert.Equal(0, Bill().SumErrorCount());
+        info.标段编号 = "YC-2026-002";
+        Assert.Equal(1, Bill().SumErrorCount());
+    }
+}
