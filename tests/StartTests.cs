@@ -80,8 +80,13 @@ public class StartTests
         Assert.False(model.工程量清单是否已转换);
         Assert.False(model.是否已转换);
 
+        model.最后一次控制价标书位置 = "/tmp/控制价.YCKF";
+        model.控制价文件是否生成 = true;
+        Assert.True(model.控制价文件是否生成);
         model.是否已转换 = true;
         model.项目名称_BAK = "某某路改造工程";
         Assert.False(model.是否已转换);
+        Assert.False(model.控制价文件是否生成);
+        Assert.Equal("", model.最后一次控制价标书位置);
     }
 }

@@ -68,8 +68,8 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB {
         /// <summary>
         /// A change to 招标总说明内容 clears 工程量清单是否已转换 and then also reaches the else branch, because the
         /// second test is a separate if; a change to 控制价总说明内容 clears only 控制价清单是否已转换. Any other
-        /// change, except one that sets a conversion flag to true, resets 是否已转换, 控制价文件是否生成 and
-        /// 最后一次控制价标书位置.
+        /// change, except one that sets a conversion flag to true or records the issued control-price
+        /// file, resets 是否已转换, 控制价文件是否生成 and 最后一次控制价标书位置.
         /// </summary>
         public Model() {
             PropertyChanged += (sender, e) => {
@@ -80,6 +80,10 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB {
                         return;
                     }
                     if (e.PropertyName.Equals("控制价清单是否已转换") && 控制价清单是否已转换) {
+                        return;
+                    }
+                    // Recording the issued control-price file is not a change of the tender.
+                    if (e.PropertyName.Equals("最后一次控制价标书位置") || e.PropertyName.Equals("控制价文件是否生成")) {
                         return;
                     }
 
