@@ -9,14 +9,17 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
     {
         private ObservableCollection<EvaluationReviewLinkTabItemModel> _items;
 
-        /// <summary>The evaluation method that 项目信息.评标办法 names ("盐城ABCD合成法（去除资格预审）" is stored without its brackets).</summary>
+        /// <summary>The evaluation method of that name in 评标办法 ("盐城ABCD合成法（去除资格预审）" is stored without its brackets).</summary>
+        public static EvaluationInfo 评标办法(string name)
+        {
+            name = (name ?? "").Replace("（", "").Replace("）", "");
+            return typeof(Evaluation).GetProperty(name)?.GetValue(DataModel<Model>.Current.评标办法) as EvaluationInfo;
+        }
+
+        /// <summary>The evaluation method that 项目信息.评标办法 names.</summary>
         public static EvaluationInfo 当前评标办法
         {
-            get
-            {
-                var name = (DataModel<Model>.Current.项目信息.评标办法 ?? "").Replace("（", "").Replace("）", "");
-                return typeof(Evaluation).GetProperty(name)?.GetValue(DataModel<Model>.Current.评标办法) as EvaluationInfo;
-            }
+            get { return 评标办法(DataModel<Model>.Current.项目信息.评标办法); }
         }
 
         public ObservableCollection<EvaluationReviewLinkTabItemModel> Items
@@ -132,7 +135,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public EvaluationInfo 评标办法
         {
-            get { return typeof(Evaluation).GetProperty(_method).GetValue(DataModel<Model>.Current.评标办法) as EvaluationInfo; }
+            get { return EvaluationReviewLinkPageModel.评标办法(_method); }
         }
     }
 

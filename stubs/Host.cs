@@ -138,6 +138,8 @@ namespace DALMELIO.Framework
         public static RegionInfo Region { get; set; } = new RegionInfo();
         public static SolutionBase RModule { get; set; }
         public static bool IsDebug { get; set; }
+        /// <summary>Folder of the host's programs (DALMELIO.Viewer.exe).</summary>
+        public static string ExesRoot { get; set; } = AppContext.BaseDirectory;
 
         private static ISecurity _security;
         /// <summary>The security service: the first ISecurity in a DALMELIO.Security.*.dll beside the host, created on first use.</summary>
@@ -171,8 +173,6 @@ namespace DALMELIO.Framework
             module.CreateModel();
             module.InitWorkBench();
         }
-        /// <summary>Folder of the host's programs (DALMELIO.Viewer.exe).</summary>
-        public static string ExesRoot { get; set; } = AppContext.BaseDirectory;
 
         /// <summary>Errors of all visible flows.</summary>
         public static int ErrorCount => WorkBenchService.FlowPads.Where(f => f.Visible()).Sum(f => f.SumErrorCount());
@@ -229,17 +229,10 @@ namespace DALMELIO.Framework
         public PageModelBase PageModel { get; }
         public Func<bool> Visible { get; set; } = () => true;
         public Func<bool> Enabled { get; set; } = () => true;
-        /// <summary>Runs when the flow is clicked; without one the workbench opens the flow's page.</summary>
+        /// <summary>Runs when the flow is clicked.</summary>
         public Action<NavFlow> Command { get; set; }
 
         public int SumErrorCount() { return PageModel?.SumErrorCount() ?? 0; }
-
-        public void Click()
-        {
-            if (!Enabled()) return;
-            if (Command != null) Command(this);
-            else ServiceManager.WorkBenchService.OpenPage(this);
-        }
     }
 
     /// <summary>A button of the workbench's tool bar.</summary>
@@ -251,8 +244,6 @@ namespace DALMELIO.Framework
         public Action<NavTool> Command { get; set; }
         public Func<bool> Enabled { get; set; } = () => true;
         public Func<bool> Visible { get; set; } = () => true;
-
-        public void Click() { if (Enabled()) Command?.Invoke(this); }
     }
 
     /// <summary>A page with a navigation tree on the left and the selected entry's page beside it.</summary>
@@ -289,12 +280,6 @@ namespace DALMELIO.Framework
         {
             ErrorCount = NavTree.Where(IsShown).Sum(m => m.SumErrorCount());
             return ErrorCount;
-        }
-
-        public void Select(NavMenu menu)
-        {
-            WorkPad = menu.PageModel;
-            ServiceManager.WorkBenchService.OpenPage(menu.PageModel);
         }
     }
 

@@ -147,7 +147,8 @@ namespace DALMELIO.Framework
     public static class GCache
     {
         public const string DataFileName = "Data.json";
-        internal static Type ModelType;
+        /// <summary>The current model of the module that Init loaded.</summary>
+        private static Func<object> _current;
         internal static JsonSerializerSettings Settings = new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace, ContractResolver = new ModelContractResolver() };
 
         /// <summary>Leaves out what the model marks as not to be saved, [XmlIgnore] included (a template node's page model).</summary>
@@ -169,7 +170,7 @@ namespace DALMELIO.Framework
         /// <summary>Loads the model from the work folder, or starts a new one.</summary>
         public static void Init<T>() where T : DataModel<T>, new()
         {
-            ModelType = typeof(T);
+            _current = () => DataModel<T>.Current;
             DataModel<T>.Current = File.Exists(DataFile)
                 ? JsonConvert.DeserializeObject<T>(File.ReadAllText(DataFile), Settings)
                 : new T();
@@ -177,9 +178,8 @@ namespace DALMELIO.Framework
 
         internal static void Save()
         {
-            if (ModelType == null) return;
-            var current = typeof(DataModel<>).MakeGenericType(ModelType).GetProperty("Current").GetValue(null);
-            File.WriteAllText(DataFile, JsonConvert.SerializeObject(current, Formatting.Indented, Settings));
+            if (_current == null) return;
+            File.WriteAllText(DataFile, JsonConvert.SerializeObject(_current(), Formatting.Indented, Settings));
         }
 
         public static void RaiseFileChanged() { FileChanged?.Invoke(); }
@@ -187,7 +187,7 @@ namespace DALMELIO.Framework
         /// <summary>Marks the current model as neither converted nor issued, and saves it.</summary>
         internal static void ResetIssued()
         {
-            dynamic current = typeof(DataModel<>).MakeGenericType(ModelType).GetProperty("Current").GetValue(null);
+            dynamic current = _current();
             current.是否已转换 = false;
             current.是否已生成 = false;
             current.最后一次标书位置 = null;
