@@ -70,6 +70,27 @@ public class IssuanceTests
     }
 
     [Fact]
+    public void TheControlPriceFileCarriesAVerifyingSignature()
+    {
+        OpenConverted();
+        GSignature.Sign(Solutions.WorkFile("示范文本/招标书.pdf"));
+        GSignature.Sign(Solutions.WorkFile("工程量清单/签章工程量清单.pdf"));
+        File.WriteAllText(Solutions.WorkFile("控制价清单/控制价清单.13jk"), "<控制价清单/>");
+        PDFHelper.WriteTextPdf("控制价清单", Solutions.WorkFile("控制价清单/签章控制价清单.pdf"));
+        GSignature.Sign(Solutions.WorkFile("控制价清单/签章控制价清单.pdf"));
+        var page = (NewIssuancePageModel)Solutions.Flow("生成控制价文件").PageModel;
+        page.FilePath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tests", Guid.NewGuid().ToString("N"))).FullName;
+        page.IssuanceCommand.Execute(null);
+        Assert.Throws<AggregateException>(() => ProgressBarTasker.Last.Wait());
+
+        var info = XDocument.Load(Path.Combine(page.FilePath, page.FileName + ServiceManager.Region.扩展名.控制价文件)).Root;
+        var zip = Path.Combine(page.FilePath, "控制价文件.zip");
+        File.WriteAllBytes(zip, Convert.FromBase64String(info.Element("BDFileContent").Value));
+        Assert.True(ServiceManager.Security.VerifySignFile(zip, info.Element("数字签名").Value, info.Element("签名公钥").Value));
+        Assert.NotEmpty(info.Element("加密公钥").Value);
+    }
+
+    [Fact]
     public void ATenderWithoutSealsOrFromAnotherAgencyIsNotIssued()
     {
         OpenConverted();

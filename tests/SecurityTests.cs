@@ -49,6 +49,17 @@ public class SecurityTests
     }
 
     [Fact]
+    public void TheCheckNumberFollowsCompanyAndCode()
+    {
+        var security = new SecurityService();
+        var check = security.GetCheckNo("盐城某招标代理有限公司", "YC-2026-001");
+        Assert.NotEmpty(check);
+        Assert.Equal(check, security.GetCheckNo("盐城某招标代理有限公司", "YC-2026-001"));
+        Assert.NotEqual(check, security.GetCheckNo("盐城某招标代理有限公司", "YC-2026-002"));
+        Assert.NotEqual(check, security.GetCheckNo("其他代理公司", "YC-2026-001"));
+    }
+
+    [Fact]
     public void AMissingCAKeyIsReported()
     {
         SoftCAKey.Folder = Dir();
