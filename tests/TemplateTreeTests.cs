@@ -85,4 +85,25 @@ public class TemplateTreeTests
         Assert.Empty(drawings.ChildNodes);
         Assert.Equal(errors, page.SumErrorCount());
     }
+
+    [Fact]
+    public void AMovePassesOverHiddenSiblingsToTheNextVisibleOne()
+    {
+        Solutions.Open();
+        var page = Page();
+        Solutions.Current.项目信息.评标办法 = "经评审的最低投标价法";
+        page.SumErrorCount();
+        var tree = Solutions.Current.招标书范本;
+        var chapter3 = Node("第三章  评标办法");
+        var chapter4 = Node("第四章 合同条款及格式");
+        Assert.False(tree[tree.IndexOf(chapter4) - 1].IsVisible);
+
+        page.SelectedNode = chapter4;
+        page.MoveUpCommand.Execute(null);
+        Assert.Equal(tree.IndexOf(chapter3) - 1, tree.IndexOf(chapter4));
+        page.MoveDownCommand.Execute(null);
+        Assert.Equal(tree.IndexOf(chapter3) + 1, tree.IndexOf(chapter4));
+        page.MoveDownCommand.Execute(null);
+        Assert.Equal(tree.IndexOf(Node("第五章 工程量清单")) + 1, tree.IndexOf(chapter4));
+    }
 }

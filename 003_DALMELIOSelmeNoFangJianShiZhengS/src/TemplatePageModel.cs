@@ -297,7 +297,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
                     HtmlHelper.SaveHtmlToPDF(SelectedNode.FilePath(), SelectedNode.PageModel, fileSave);
 
-                    Process.Start(fileSave);
+                    Process.Start(new ProcessStartInfo(fileSave) { UseShellExecute = true });
                 }
             }
             catch (Exception ex)
@@ -562,7 +562,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
             return node;
         }
 
-        /// <summary>Moves a node up (-1) or down (1) among its siblings, where the node and the one it passes may move.</summary>
+        /// <summary>Moves a node up (-1) or down (1) past its next visible sibling, where the node and the one it passes may move.</summary>
         public void MoveNode(TemplateNode node, int offset)
         {
             if (!node.Move)
@@ -570,13 +570,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
             var nodes = ParentNodes(node);
             int index = nodes.IndexOf(node) + offset;
+            while (index >= 0 && index < nodes.Count && !nodes[index].IsVisible)
+                index += offset;
             if (index < 0 || index >= nodes.Count)
                 throw new Exception(offset < 0 ? "已经是第一个节点" : "已经是最后一个节点");
 
             if (!nodes[index].Move)
                 throw new Exception("相邻节点不可移动");
 
-            nodes.Move(index - offset, index);
+            nodes.Move(nodes.IndexOf(node), index);
         }
 
         private void OpenDocument(TemplateNode node)
