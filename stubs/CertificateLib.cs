@@ -42,14 +42,14 @@ namespace CertificateLib
     {
         public static string Folder { get; set; } = Environment.GetEnvironmentVariable("DALMELIO_CAKEY") ?? Path.Combine(AppContext.BaseDirectory, "CAKey");
 
-        /// <summary>Makes a self-signed software key for a company and inserts it.</summary>
-        public static string Insert(string company)
+        /// <summary>Makes a self-signed software key for a company, valid until notAfter (a year from now by default), and inserts it.</summary>
+        public static string Insert(string company, DateTimeOffset? notAfter = null)
         {
             Directory.CreateDirectory(Folder);
             using var rsa = RSA.Create(2048);
             var req = new CertificateRequest("CN=" + company, rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             req.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment, false));
-            using var cert = req.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddYears(1));
+            using var cert = req.CreateSelfSigned((notAfter ?? DateTimeOffset.Now).AddYears(-1), notAfter ?? DateTimeOffset.Now.AddYears(1));
             var file = Path.Combine(Folder, cert.Thumbprint + ".pfx");
             File.WriteAllBytes(file, cert.Export(X509ContentType.Pkcs12));
             return file;
@@ -135,7 +135,8 @@ namespace CertificateLib
         public int Load()
         {
             var usage = CF_KeyUsage == 16 ? X509KeyUsageFlags.KeyEncipherment : X509KeyUsageFlags.DigitalSignature;
-            _loaded = SoftCAKey.Keys().Where(c => c.Extensions.OfType<X509KeyUsageExtension>().Any(e => e.KeyUsages.HasFlag(usage))).ToArray();
+            var now = DateTime.Now;
+            _loaded = SoftCAKey.Keys().Where(c => c.NotBefore <= now && now <= c.NotAfter && c.Extensions.OfType<X509KeyUsageExtension>().Any(e => e.KeyUsages.HasFlag(usage))).ToArray();
             return _loaded.Length;
         }
 

@@ -257,7 +257,16 @@ namespace DALMELIO.Framework
         public ObservableCollection<NavMenu> NavTree
         {
             get { return _navTree; }
-            set { _navTree = value; RaisePropertyChanged(nameof(NavTree)); }
+            set
+            {
+                _navTree = value;
+                foreach (var group in value.Where(g => g.PageModel == null))
+                {
+                    group.Items.Clear();
+                    foreach (var menu in value.Where(m => Parent(m) == group)) group.Items.Add(menu);
+                }
+                RaisePropertyChanged(nameof(NavTree));
+            }
         }
 
         public object WorkPad
@@ -266,19 +275,24 @@ namespace DALMELIO.Framework
             set { _workPad = value; RaisePropertyChanged(nameof(WorkPad)); }
         }
 
+        /// <summary>The group entry "A" of an entry "A/B", if the tree has one.</summary>
+        private NavMenu Parent(NavMenu menu)
+        {
+            var i = menu.Path.LastIndexOf('/');
+            return i < 0 ? null : NavTree.FirstOrDefault(m => m.Path == menu.Path.Substring(0, i) && m.PageModel == null);
+        }
+
         /// <summary>An entry shows when it and every group above it are visible.</summary>
         public bool IsShown(NavMenu menu)
         {
-            if (!menu.Visible()) return false;
-            var i = menu.Path.LastIndexOf('/');
-            if (i < 0) return true;
-            var parent = NavTree.FirstOrDefault(m => m.Path == menu.Path.Substring(0, i) && m.PageModel == null);
-            return parent == null || IsShown(parent);
+            var parent = Parent(menu);
+            return menu.Visible() && (parent == null || IsShown(parent));
         }
 
+        /// <summary>The sum of the shown entries outside a group and of the groups (each the sum of its shown entries).</summary>
         public override int SumErrorCount()
         {
-            ErrorCount = NavTree.Where(IsShown).Sum(m => m.SumErrorCount());
+            ErrorCount = NavTree.Where(m => Parent(m) == null && IsShown(m)).Sum(m => m.SumErrorCount());
             return ErrorCount;
         }
     }

@@ -7,6 +7,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -142,6 +143,54 @@ namespace DALMELIO.Framework
         public string 最后一次标书位置 { get; set; }
 
         public void RaiseFileChanged() { GCache.RaiseFileChanged(); }
+
+        /// <summary>The last seen saved values of each object the model holds, by property name.</summary>
+        private readonly ConditionalWeakTable<object, Dictionary<string, object>> _saved = new ConditionalWeakTable<object, Dictionary<string, object>>();
+
+        /// <summary>
+        /// Watches what the model saves in the objects and collections it holds: a change of a saved
+        /// value there raises the model's PropertyChanged with the name of the model's property that holds it.
+        /// </summary>
+        internal void WatchSaved()
+        {
+            PropertyChanged += (sender, e) => Watch(GetType().GetProperty(e.PropertyName ?? "")?.GetValue(this), e.PropertyName);
+            foreach (var p in SavedProperties(this)) Watch(p.ValueProvider.GetValue(this), p.UnderlyingName);
+        }
+
+        private static IEnumerable<Newtonsoft.Json.Serialization.JsonProperty> SavedProperties(object value)
+        {
+            var contract = GCache.Settings.ContractResolver.ResolveContract(value.GetType()) as Newtonsoft.Json.Serialization.JsonObjectContract;
+            return contract?.Properties.Where(p => !p.Ignored && p.Readable) ?? Enumerable.Empty<Newtonsoft.Json.Serialization.JsonProperty>();
+        }
+
+        private void Watch(object value, string root)
+        {
+            if (value == null || value == this || value is string || value.GetType().IsValueType || _saved.TryGetValue(value, out _)) return;
+            var values = new Dictionary<string, object>();
+            _saved.Add(value, values);
+            if (value is IEnumerable items)
+            {
+                foreach (var item in items) Watch(item, root);
+                if (value is INotifyCollectionChanged collection)
+                    collection.CollectionChanged += (sender, e) =>
+                    {
+                        foreach (var item in e.NewItems ?? new object[0]) Watch(item, root);
+                        RaisePropertyChanged(root);
+                    };
+                return;
+            }
+            var properties = SavedProperties(value).ToDictionary(p => p.UnderlyingName);
+            foreach (var p in properties.Values) Watch(values[p.UnderlyingName] = p.ValueProvider.GetValue(value), root);
+            if (value is INotifyPropertyChanged notify)
+                notify.PropertyChanged += (sender, e) =>
+                {
+                    if (e.PropertyName == null || !properties.TryGetValue(e.PropertyName, out var p)) return;
+                    var now = p.ValueProvider.GetValue(sender);
+                    if (Equals(now, values[e.PropertyName])) return;
+                    Watch(values[e.PropertyName] = now, root);
+                    RaisePropertyChanged(root);
+                };
+        }
     }
 
     public static class GCache
@@ -174,6 +223,7 @@ namespace DALMELIO.Framework
             DataModel<T>.Current = File.Exists(DataFile)
                 ? JsonConvert.DeserializeObject<T>(File.ReadAllText(DataFile), Settings)
                 : new T();
+            DataModel<T>.Current.WatchSaved();
         }
 
         internal static void Save()
@@ -182,7 +232,12 @@ namespace DALMELIO.Framework
             File.WriteAllText(DataFile, JsonConvert.SerializeObject(_current(), Formatting.Indented, Settings));
         }
 
-        public static void RaiseFileChanged() { FileChanged?.Invoke(); }
+        /// <summary>A file of the solution changed: a change of the current model (its PropertyChanged "FileChanged").</summary>
+        public static void RaiseFileChanged()
+        {
+            (_current?.Invoke() as NotifyModel)?.RaisePropertyChanged("FileChanged");
+            FileChanged?.Invoke();
+        }
 
         /// <summary>Marks the current model as neither converted nor issued, and saves it.</summary>
         internal static void ResetIssued()

@@ -232,16 +232,29 @@ namespace DALMELIO.Framework
 
     public static class GSignature
     {
-        /// <summary>Whether the user picks a seal; a test or the host example sets it.</summary>
-        public static Func<bool> SelectAnswer { get; set; } = () => true;
+        private const string NoKey = "未检测到有效的CA锁，请插入正确的CA锁！";
 
-        public static bool SelectSignature() { return SelectAnswer(); }
+        /// <summary>The company of the first valid signing key inserted (the CA key's certificate), or null.</summary>
+        private static string KeyCompany()
+        {
+            var keys = new CertificateLib.CertificateCollectionXClass { CF_KeyUsage = 32 };
+            return keys.Load() > 0 ? keys.GetAt(0).FriendlyName : null;
+        }
+
+        /// <summary>Picks the seal of the inserted CA key; with no valid key says so and answers false.</summary>
+        public static bool SelectSignature()
+        {
+            if (KeyCompany() != null) return true;
+            GMessageHelper.ShowWarningInfo(NoKey);
+            return false;
+        }
 
         public static void CloseAllDocument() { }
 
-        /// <summary>Places a seal (a rubber-stamp annotation) on a page of the PDF.</summary>
-        public static void Sign(string pdf, int pageIndex = 0, string seal = "电子印章")
+        /// <summary>Places the CA key's seal (a rubber-stamp annotation with its company) on a page of the PDF.</summary>
+        public static void Sign(string pdf, int pageIndex = 0)
         {
+            var seal = KeyCompany() ?? throw new Exception(NoKey);
             var bytes = File.ReadAllBytes(pdf);
             using (var doc = PdfReader.Open(new MemoryStream(bytes), PdfDocumentOpenMode.Modify))
             {
@@ -279,6 +292,7 @@ namespace DALMELIO.Framework
 
         public void Sign()
         {
+            if (!GSignature.SelectSignature()) return;
             GSignature.Sign(PdfPath);
             RaisePropertyChanged(nameof(SealCount));
         }

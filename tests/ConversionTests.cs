@@ -1,3 +1,4 @@
+using CertificateLib;
 using DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB;
 using DALMELIO.Framework;
 using PdfSharp.Pdf.IO;
@@ -16,10 +17,17 @@ public class ConversionTests
         Solutions.Flow("编制招标文件").SumErrorCount();
     }
 
+    static string SealOf(string pdf)
+    {
+        using (var doc = PdfReader.Open(pdf, PdfDocumentOpenMode.Import))
+            return ((PdfSharp.Pdf.PdfDictionary)((PdfSharp.Pdf.Advanced.PdfReference)doc.Pages[0].Elements.GetArray("/Annots").Elements[0]).Value).Elements.GetString("/Contents");
+    }
+
     [Fact]
     public void SigningConvertsTheTenderWithABookmarkPerSectionAndSealsIt()
     {
         OpenWithBill();
+        SoftCAKey.Insert("盐城某招标代理有限公司");
         var sign = Solutions.Flow("签章");
         sign.Command(sign);
         ProgressBarTasker.Last.Wait();
@@ -42,6 +50,45 @@ public class ConversionTests
         Assert.Equal(0, page.SealCount);
         page.Sign();
         Assert.Equal(1, GSignature.GetSealCount(Solutions.WorkFile("示范文本/招标书.pdf")));
+        Assert.Equal("盐城某招标代理有限公司", SealOf(Solutions.WorkFile("示范文本/招标书.pdf")));
+    }
+
+    [Fact]
+    public void NoSealIsPlacedWithoutAValidCAKey()
+    {
+        OpenWithBill();
+        var sign = Solutions.Flow("签章");
+        sign.Command(sign);
+        Assert.Equal("未检测到有效的CA锁，请插入正确的CA锁！", GMessageHelper.Shown.Last());
+        Assert.False(Solutions.Current.是否已转换);
+
+        var page = (SignaturePageModel)ConvertFilesHelper.RunConvert()[0].PageModel;
+        SoftCAKey.Insert("盐城某招标代理有限公司", DateTimeOffset.Now.AddDays(-1));
+        page.Sign();
+        Assert.Equal(0, page.SealCount);
+        Assert.Equal("未检测到有效的CA锁，请插入正确的CA锁！", GMessageHelper.Shown.Last());
+    }
+
+    [Fact]
+    public void EditsAfterSigningAreConvertedAgain()
+    {
+        OpenWithBill();
+        ConvertFilesHelper.RunConvert();
+        Solutions.Flow("编制招标文件").SumErrorCount();
+        Assert.True(Solutions.Current.是否已转换);
+
+        var tender = Solutions.WorkFile("示范文本/招标书.pdf");
+        var written = File.GetLastWriteTimeUtc(tender);
+        Solutions.Current.项目信息.招标人名称 = "盐城市某某局";
+        Assert.False(Solutions.Current.是否已转换);
+        ConvertFilesHelper.RunConvert();
+        Assert.NotEqual(written, File.GetLastWriteTimeUtc(tender));
+
+        Solutions.Current.开标一览表[0].列名称 = "投标总价";
+        Assert.False(Solutions.Current.是否已转换);
+        ConvertFilesHelper.RunConvert();
+        Solutions.Current.RaiseFileChanged();
+        Assert.False(Solutions.Current.是否已转换);
     }
 
     [Fact]

@@ -69,5 +69,8 @@ public class SecurityTests
         var file = Path.Combine(SoftCAKey.Folder, "a.zip");
         File.WriteAllText(file, "a");
         Assert.StartsWith("EncryptSK 加密失败：增加密码强度失败", Assert.Throws<Exception>(() => security.EncryptFile(file, "", out _, out _, out _)).Message);
+
+        SoftCAKey.Insert("盐城某招标代理有限公司", DateTimeOffset.Now.AddDays(-1)); // an expired key is not offered
+        Assert.Equal("CA证书初始化失败，未找到有效的CA证书。请确保CA已经正常读取并且在有效期内！", Assert.Throws<Exception>(() => security.GetCAName()).Message);
     }
 }

@@ -14,6 +14,7 @@ static class Solutions
     {
         workDir ??= Path.Combine(Path.GetTempPath(), "tests", Guid.NewGuid().ToString("N"));
         if (!Directory.Exists(workDir)) GIssuance.File.CopyFolder(Path.Combine(AppContext.BaseDirectory, "新建工程"), workDir);
+        CertificateLib.SoftCAKey.Folder = workDir + ".CAKey"; // no CA key inserted
         var module = new Module();
         var solution = new Solution { FullName = workDir + ".YCZF", WorkDir = workDir, IsAnswer = answer, Project = new ProjectData { CreateVers = createVers ?? module.Version } };
         if (answer) solution.Project.Answers.Add(new AnswerInfo { No = 1 });
