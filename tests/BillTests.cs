@@ -59,4 +59,54 @@ public class BillTests
         info.标段编号 = "YC-2026-002";
         Assert.Equal(1, Bill().SumErrorCount());
     }
+
+    [Fact]
+    public void TheCoverTitlePageAndNotesImportWithTheirOwnCommandsAndAnEditClearsTheirListsConversion()
+    {
+        Solutions.Open();
+        var nodes = Bill().Nodes;
+        Assert.All(nodes, n => Assert.NotNull(n.ReImportCommand));
+        Assert.Same(new BQEmptyPageModel(nodes[0]).ImportFMCommand, nodes[0].ReImportCommand);
+        Assert.Same(new BQEmptyPageModel(nodes[2]).ImportFYCommand, nodes[2].ReImportCommand);
+        Assert.Same(new BQEmptyPageModel(nodes[3]).ImportCommand, nodes[3].ReImportCommand);
+
+        Solutions.Current.工程量清单是否已转换 = true;
+        Solutions.Current.控制价清单是否已转换 = true;
+        ((封面PageModel)nodes[0].PageModel).编制人 = "张三";
+        Assert.False(Solutions.Current.工程量清单是否已转换);
+        Assert.True(Solutions.Current.控制价清单是否已转换);
+    }
+
+    [Fact]
+    public void ANewTenderListClearsTheControlPriceListOnlyWhenTheUserAgrees()
+    {
+        Solutions.Open();
+        var model = Solutions.Current;
+        model.项目信息.清单暂估价 = "30000.5";
+        model.项目信息.控制价 = "1000000";
+        var db = Solutions.WorkFile("控制价清单/" + GuidHelper.GetGuidN() + ".db");
+        var old = Solutions.WorkFile("控制价清单/旧.db");
+        var pdf = Solutions.WorkFile("控制价清单/控制价清单.pdf");
+        foreach (var f in new[] { db, old, pdf }) File.WriteAllText(f, "");
+        model.控制价清单数据库名称 = Path.GetFileName(db);
+        model.原控制价清单数据库名称 = "旧.db";
+        var cover = ((BQViewerPageModel)Solutions.Page("编制工程量清单/控制价清单")).Nodes[0];
+        cover.IsImportSuccess = true;
+        var clear = typeof(BQEmptyPageModel).GetMethod("ClearKZJ", BindingFlags.NonPublic | BindingFlags.Instance);
+        var page = new BQEmptyPageModel(Bill().Nodes.Single(n => n.Title == "招标清单"));
+
+        clear.Invoke(page, null); // answered 否
+        Assert.Equal(Path.GetFileName(db), model.控制价清单数据库名称);
+        Assert.True(File.Exists(db));
+
+        GMessageHelper.QuestionAnswer = q => true;
+        // It ends by showing the list's import page, a WPF control that can't be made here.
+        Assert.ThrowsAny<Exception>(() => clear.Invoke(page, null));
+        GMessageHelper.QuestionAnswer = q => false;
+        Assert.False(File.Exists(db) || File.Exists(old) || File.Exists(pdf));
+        Assert.Equal("", model.控制价清单数据库名称);
+        Assert.Equal("", model.项目信息.控制价);
+        Assert.Equal("30000.5", model.项目信息.清单暂估价);
+        Assert.True(cover.IsImportSuccess);
+    }
 }

@@ -22,7 +22,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
             ImportFMCommand = new RelayCommand(ImportFMFileHandlerExt);
             ImportCommand = new RelayCommand(ImportFileHandlerExt);
             ImportFYCommand = new RelayCommand(ImportFYFileHandlerExt);
-            nb.ReImportCommand = 清单NavBar.BQItemEntity.名称 == "招标清单" ||  清单NavBar.BQItemEntity.名称=="控制价清单"? ImportCommand:ImportFYCommand;
+            nb.ReImportCommand = 清单NavBar.BQItemEntity.名称 == "招标清单" ||  清单NavBar.BQItemEntity.名称=="控制价清单"? ImportCommand: 清单NavBar.BQItemEntity.名称 == "封面" ? ImportFMCommand : ImportFYCommand;
             if (nb.IsImportSuccess)
             {
                 清单NavBar.ReImportVisibility = "Visible";
@@ -115,7 +115,6 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
             if (System.IO.File.Exists(XMLPath) || File.Exists(PDFPath))
             {
-                DataModel.Current.控制价清单数据库名称 = DataModel.Current.原控制价清单数据库名称;
                 if (!GMessageHelper.Question("控制价清单文件已经导入，是否清除？")) return;
                 var nodes = ServiceManager.WorkBenchService.FlowPads;
                 if (nodes != null)
@@ -136,7 +135,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                                             var Nodes = ((n.PageModel as BQViewerPageModel).Nodes);
                                             foreach(BQNavBar no in Nodes)
                                             {
-                                                if(no.BQItemEntity.类型== "控制价清单" && no.BQItemEntity.类型 == "控制价清单")
+                                                if(no.BQItemEntity.类型== "控制价清单" && no.BQItemEntity.名称 == "控制价清单")
                                                 {
                                                     no.CanImport = true;
                                                     no.IsImportSuccess = false;
@@ -181,7 +180,6 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                                                         DataModel.Current.项目信息.控制价编制日期 = string.Empty;
                                                         DataModel.Current.项目信息.控制价复核日期 = string.Empty;
                                                         DataModel.Current.项目信息.控制价 = string.Empty;
-                                                        DataModel.Current.项目信息.清单暂估价 = string.Empty;
                                                         DataModel.Current.项目信息.清单安全文明施工费 = string.Empty;
                                                         DataModel.Current.项目信息.清单规费 = string.Empty;
                                                         DataModel.Current.项目信息.控制价标段名称 = string.Empty;
@@ -670,7 +668,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                             var CfgPath = sqlFilePath + "Config.xml";
                             var DBPath = sqlFilePath + ".db";
                             var newFileName = GuidHelper.GetGuidN();
-                            var newFile = Path.GetDirectoryName(清单NavBar.FilePath) + "\\" + newFileName + ".db";
+                            var newFile = Path.Combine(Path.GetDirectoryName(清单NavBar.FilePath), newFileName + ".db");
                             DocumentHelper.FileCopy(DBPath, newFile);
                             DBPath = newFile;
                             if (清单NavBar.BQItemEntity.类型 == "控制价清单")
@@ -692,9 +690,9 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                             ServiceManager.LoggerFacade.Error(string.Format("3.抽取xml到数据库到数据库,耗时：{0}", sw.Elapsed));
                             sw.Reset(); sw.Start();
                             var ErrorPath = Path.Combine(ServiceManager.SlnService.CurrentSln.WorkDir, Path.GetFileNameWithoutExtension(清单NavBar.FilePath), "错误模版.html");
-                            var ErrorBackPath = AppDomain.CurrentDomain.BaseDirectory + "清单错误导出\\";
+                            var ErrorBackPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "清单错误导出");
                             if (!Directory.Exists(ErrorBackPath)) Directory.CreateDirectory(ErrorBackPath);
-                            var ResultPath = ErrorBackPath + "检查结果.html";
+                            var ResultPath = Path.Combine(ErrorBackPath, "检查结果.html");
 
                             if (清单NavBar.BQItemEntity.类型 == "控制价清单")
                             {
