@@ -38,12 +38,14 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         }
     }
 
-    /// <summary>A review item of a step: the factor and its standard (and its score for 打分制).</summary>
+    /// <summary>A review item of a step: the factor, its standard and a remark (and its score and scoring rule for 打分制).</summary>
     public class EvaluationReviewLinkItem : NotifyDataRow
     {
         private string _评审因素;
         private string _评审标准;
+        private string _备注;
         private string _分值;
+        private string _评分标准;
 
         [Required]
         public string 评审因素
@@ -59,6 +61,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
             set { if (string.Equals(_评审标准, value)) return; _评审标准 = value; RaisePropertyChanged(nameof(评审标准)); }
         }
 
+        public string 备注
+        {
+            get { return _备注; }
+            set { if (string.Equals(_备注, value)) return; _备注 = value; RaisePropertyChanged(nameof(备注)); }
+        }
+
         [DecimalNum(DecimalPart = 2)]
         public string 分值
         {
@@ -66,9 +74,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
             set { if (string.Equals(_分值, value)) return; _分值 = value; RaisePropertyChanged(nameof(分值)); }
         }
 
+        public string 评分标准
+        {
+            get { return _评分标准; }
+            set { if (string.Equals(_评分标准, value)) return; _评分标准 = value; RaisePropertyChanged(nameof(评分标准)); }
+        }
+
         public EvaluationReviewLinkItem Clone()
         {
-            return new EvaluationReviewLinkItem { 评审因素 = 评审因素, 评审标准 = 评审标准, 分值 = 分值 };
+            return new EvaluationReviewLinkItem { 评审因素 = 评审因素, 评审标准 = 评审标准, 备注 = 备注, 分值 = 分值, 评分标准 = 评分标准 };
         }
 
         public int SumErrorCount()

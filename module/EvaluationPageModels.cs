@@ -1,6 +1,8 @@
 using DALMELIO.Framework;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Windows.Input;
 
 namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
@@ -79,6 +81,16 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
             }
         }
 
+        public ICommand AddCommand
+        {
+            get { return new RelayCommand(sender => 评审项.Add(new EvaluationReviewLinkItem())); }
+        }
+
+        public ICommand DeleteCommand
+        {
+            get { return new RelayCommand(sender => 评审项.Remove(SelectItem), () => SelectItem != null); }
+        }
+
         public override int SumErrorCount()
         {
             ErrorCount = 评审项?.Sum(p => p.SumErrorCount()) ?? 0;
@@ -109,6 +121,16 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                 _selectItem = value;
                 RaisePropertyChanged("SelectItem");
             }
+        }
+
+        public ICommand AddCommand
+        {
+            get { return new RelayCommand(sender => 无效标条款.Add(new EvaluationAbolishItem())); }
+        }
+
+        public ICommand DeleteCommand
+        {
+            get { return new RelayCommand(sender => 无效标条款.Remove(SelectItem), () => SelectItem != null); }
         }
 
         public override int SumErrorCount()
@@ -152,6 +174,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
     public class EvaluationSetting_省综合评估法PageModel : EvaluationSettingPageModel
     {
         public EvaluationSetting_省综合评估法PageModel() : base("省综合评估法") { }
+
+        /// <summary>The review types a step can take: those of the method's 动态评审步骤.</summary>
+        public IEnumerable<string> 评审类型集合
+        {
+            get { return 评标办法?.动态评审步骤?.Select(p => p.评审类型).Distinct(); }
+        }
     }
 
     public class EvaluationSetting_省合理低价法PageModel : EvaluationSettingPageModel

@@ -1,13 +1,14 @@
 /*
  * Stand-in for the host's clarification (答疑) list page: the questions and answers of an answer
  * solution, kept in 答疑\答疑.json of the work folder and written as the notes PDF 答疑\答疑说明.pdf
- * that the module's conversion merges into the clarification file.
+ * that the module's conversion merges into the clarification file. Its view is AnswerListPage.xaml.
  */
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.Windows.Input;
 
 namespace DALMELIO.Framework
 {
@@ -32,6 +33,8 @@ namespace DALMELIO.Framework
         }
 
         public ObservableCollection<AnswerItem> Answers { get; }
+
+        public ICommand SaveCommand => new RelayCommand(sender => Save());
 
         /// <summary>Saves the list and writes the notes PDF.</summary>
         public void Save()

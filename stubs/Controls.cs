@@ -1,7 +1,8 @@
 /*
- * Plain stand-ins for the host's WPF controls (Page, GDataGrid, RadioGroup, AutoTipTextBlock,
- * IssuancePage) and the host's way of showing dialogs and finding a page model's view. Only this
- * file touches WPF: the other stand-ins call it only when a WPF application runs.
+ * Plain stand-ins for the host's WPF controls (Page, GDataGrid, RadioGroup, AutoTipTextBlock; the
+ * pages IssuancePage.xaml and AnswerListPage.xaml beside it) and the host's way of showing dialogs
+ * and finding a page model's view. Only these files touch WPF: the other stand-ins call them only
+ * when a WPF application runs.
  */
 using System;
 using System.Linq;
@@ -18,8 +19,6 @@ namespace DALMELIO.Framework
     public class RadioGroup : ContentControl { }
 
     public class AutoTipTextBlock : TextBlock { }
-
-    public class IssuancePage : UserControl { }
 
     internal static class WpfUi
     {

@@ -79,4 +79,50 @@ public class EditingPagesTests
         page.无效标条款[0].条款内容 = " ";
         Assert.Equal(1, page.SumErrorCount());
     }
+
+    [Fact]
+    public void BidOpeningColumnsAreAddedWithAChoiceOfTypeAndOnlyDeletableOnesDeleted()
+    {
+        Solutions.Open();
+        var page = (BidOpeningPageModel)Solutions.Page("基本信息/设置开标一览表");
+        var rows = page.开标一览表;
+        page.SelectItem = rows[0];
+        page.DeleteCommand.Execute(null);
+        Assert.Equal(5, rows.Count);
+
+        page.AddCommand.Execute(null);
+        var added = rows.Last();
+        Assert.True(added.IsEditable);
+        Assert.Contains("保证金", added.类型集合);
+        added.类型 = "保证金";
+        Assert.Equal(1, page.SumErrorCount());
+        page.SelectItem = added;
+        page.DeleteCommand.Execute(null);
+        Assert.Equal(5, rows.Count);
+        Assert.Equal(0, page.SumErrorCount());
+    }
+
+    [Fact]
+    public void ReviewItemsAndInvalidBidClausesAreAddedAndDeleted()
+    {
+        Solutions.Open();
+        Solutions.Current.项目信息.评标办法 = "省合理低价法";
+        var step = new EvaluationReviewLinkTablePageModel(EvaluationReviewLinkPageModel.当前评标办法.评审步骤[1]);
+        var count = step.评审项.Count;
+        step.AddCommand.Execute(null);
+        Assert.Equal(2, step.SumErrorCount());
+        step.DeleteCommand.Execute(null);
+        Assert.Equal(count + 1, step.评审项.Count);
+        step.SelectItem = step.评审项.Last();
+        step.DeleteCommand.Execute(null);
+        Assert.Equal(count, Solutions.Current.评标办法.省合理低价法.评审步骤[1].评审项.Count);
+
+        var clauses = (EvaluationAbolishPageModel)Solutions.Page("评标办法/无效标条款");
+        clauses.AddCommand.Execute(null);
+        Assert.Equal(1, clauses.SumErrorCount());
+        clauses.SelectItem = clauses.无效标条款[0];
+        clauses.DeleteCommand.Execute(null);
+        Assert.Equal(1, clauses.SumErrorCount());
+        Assert.DoesNotContain(clauses.SelectItem, clauses.无效标条款);
+    }
 }
