@@ -153,8 +153,12 @@ namespace DALMELIO.Framework
         /// </summary>
         internal void WatchSaved()
         {
-            PropertyChanged += (sender, e) => Watch(GetType().GetProperty(e.PropertyName ?? "")?.GetValue(this), e.PropertyName);
-            foreach (var p in SavedProperties(this)) Watch(p.ValueProvider.GetValue(this), p.UnderlyingName);
+            var properties = SavedProperties(this).ToDictionary(p => p.UnderlyingName);
+            foreach (var p in properties.Values) Watch(p.ValueProvider.GetValue(this), p.UnderlyingName);
+            PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName != null && properties.TryGetValue(e.PropertyName, out var p)) Watch(p.ValueProvider.GetValue(this), e.PropertyName);
+            };
         }
 
         private static IEnumerable<Newtonsoft.Json.Serialization.JsonProperty> SavedProperties(object value)

@@ -40,6 +40,9 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         }
 
+        /// <summary>This item's import, as chosen for the nav bar: the list, its cover or its title page / notes.</summary>
+        public RelayCommand ItemImportCommand => 清单NavBar.ReImportCommand;
+
         public string ImportTitle
         {
             get
