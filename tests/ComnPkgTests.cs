@@ -34,6 +34,7 @@ public class ComnPkgTests
         File.WriteAllText(Path.ChangeExtension(pdf, ".xml"), "<清单/>");
         var viewer = new XMLPDFVewerPageModel(pdf, true, "清单", "控制价清单", "*.xml", true);
         Assert.Equal("附件：清单.xml", viewer.EXTPath);
+        Assert.Equal((int)System.Windows.Visibility.Visible, (int)viewer.清单附件已导入);
         viewer.UpdateStateInfo();
         Assert.Equal("更新时间：2026年12月18日", viewer.Updatetime);
 
@@ -41,6 +42,7 @@ public class ComnPkgTests
         viewer.UpdateStateInfo();
         Assert.Equal("", viewer.EXTPath);
         Assert.Equal("", viewer.Updatetime);
+        Assert.Equal((int)System.Windows.Visibility.Collapsed, (int)viewer.清单附件已导入);
     }
 
     [Fact]

@@ -107,6 +107,11 @@ public class IssuanceTests
         ProgressBarTasker.Last.Wait();
         Assert.False(File.Exists(file));
         Assert.Equal("不是本单位的锁不能生成文件！", GMessageHelper.Shown.Last());
+
+        Solutions.Current.项目信息.招标代理名称 = null; // the failed check is reported on WPF's dispatcher
+        page.Issue();
+        Assert.Throws<AggregateException>(() => ProgressBarTasker.Last.Wait());
+        Assert.False(File.Exists(file));
     }
 
     [Fact]

@@ -46,6 +46,13 @@ public class SecurityTests
         File.AppendAllText(file, "。");
         Assert.False(security.VerifySignFile(file, sign, security.GetPublicSignKey()));
         Assert.Equal("盐城某招标代理有限公司", security.GetCAName());
+
+        var other = WithKey(); // another party signs with its own key
+        var otherKey = other.GetPublicSignKey();
+        var otherSign = other.SignFile(file);
+        WithKey();
+        Assert.True(security.VerifySignFile(file, otherSign, otherKey));
+        Assert.False(security.VerifySignFile(file, otherSign, security.GetPublicSignKey()));
     }
 
     [Fact]

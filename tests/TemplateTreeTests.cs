@@ -40,6 +40,10 @@ public class TemplateTreeTests
         chapter2.建设地点 = "盐城市亭湖区";
         Assert.Equal(before - 1, page.SumErrorCount());
         Assert.Equal("盐城市亭湖区", Solutions.Current.项目信息.建设地点);
+        chapter2.需从诚信库中获取的材料 = new() { "项目负责人养老保险缴费证明" };
+        Assert.Equal("否", chapter2.是否勾选项目负责人养老保险缴费证明);
+        chapter2.直接提供扫描件或视频的材料 = new() { "项目负责人养老保险缴费证明" };
+        Assert.Equal("是", chapter2.是否勾选项目负责人养老保险缴费证明);
 
         var selfAssessment = Solutions.Current.招标书范本.Last().ChildNodes.Single(n => n.File.StartsWith("六_"));
         Assert.False(selfAssessment.IsVisible);

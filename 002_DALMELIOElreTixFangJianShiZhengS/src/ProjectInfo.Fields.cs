@@ -425,6 +425,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         private System.Collections.Generic.List<string> ri;
         private string rj;
         private System.Collections.Generic.List<string> rk;
+        private System.Collections.Generic.List<string> 直接提供材料 = new System.Collections.Generic.List<string>();
         private System.Collections.Generic.List<string> rl;
         private string rm;
         private System.Collections.Generic.List<string> rn;

@@ -1262,6 +1262,26 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         }
         
         /// <summary>
+        /// Materials supplied directly as scans or videos, kept apart from 需从诚信库中获取的材料.
+        /// </summary>
+        public System.Collections.Generic.List<string> 直接提供扫描件或视频的材料
+        {
+            get
+            {
+                return this.直接提供材料;
+            }
+            set
+            {
+                if ((object.Equals(this.直接提供材料, value) == true))
+                {
+                    return;
+                }
+                this.直接提供材料 = value;
+                this.RaisePropertyChanged("直接提供扫描件或视频的材料");
+            }
+        }
+        
+        /// <summary>
         /// Accepted guarantee forms are kept as separate list entries, so each form is one string.
         /// The same reference rules apply as for the other lists.
         /// </summary>

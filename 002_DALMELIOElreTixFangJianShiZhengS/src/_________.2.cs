@@ -19,6 +19,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB {
             set {
                 if (Equals(DataModel<Model>.Current.暂估价, value)) return;
                 DataModel<Model>.Current.暂估价 = value;
+                RaisePropertyChanged("暂估价项目表");
                 RaisePropertyChanged("暂估价明细表数量");
             }
         }

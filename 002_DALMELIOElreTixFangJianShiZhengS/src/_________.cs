@@ -508,11 +508,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public List<string> 直接提供扫描件或视频的材料
         {
-            get { return DataModel<Model>.Current.项目信息.需从诚信库中获取的材料; }
+            get { return DataModel<Model>.Current.项目信息.直接提供扫描件或视频的材料; }
             set
             {
                 if (Equals(直接提供扫描件或视频的材料, value)) return;
-                DataModel<Model>.Current.项目信息.需从诚信库中获取的材料 = value;
+                DataModel<Model>.Current.项目信息.直接提供扫描件或视频的材料 = value;
                 RaisePropertyChanged("是否勾选项目负责人养老保险缴费证明");
                 RaisePropertyChanged("是否勾选会计师事务所审计的财务审计报告和财务报表");
                 RaisePropertyChanged("是否勾选授权委托人养老保险缴费证明");

@@ -4534,6 +4534,8 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
             keys.Add("风险费用的计算方法");
             keys.Add("风险范围以外合同价格的调整方法");
             keys.Add("总价包含的风险范围");
+            keys.Add("总价风险费用的计算方法");
+            keys.Add("总价风险范围以外合同价格的调整方法");
             keys.Add("其他价格方式");
             keys.Add("预付款支付比例或金额");
             keys.Add("预付款支付期限");
@@ -4870,6 +4872,8 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                     keys.Add("风险费用的计算方法");
                     keys.Add("风险范围以外合同价格的调整方法");
                     keys.Add("总价包含的风险范围");
+                    keys.Add("总价风险费用的计算方法");
+                    keys.Add("总价风险范围以外合同价格的调整方法");
                     keys.Add("其他价格方式");
                     keys.Add("预付款支付比例或金额");
                     keys.Add("预付款支付期限");

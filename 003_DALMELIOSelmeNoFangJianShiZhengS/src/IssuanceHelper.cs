@@ -58,6 +58,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                         {
                             throw new Exception("证书未注册到系统中，请确认已安装CA驱动并接入CA锁。");
                         }
+                        throw;
                     }
 
                     var model = new DataInterfaceModel();
@@ -92,6 +93,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                         var xml = new System.Xml.XmlDocument();
                         xml.Load(OutFileBid);
                         var str = xml.SelectSingleNode("//DYFileContent")?.InnerText;
+                        GIssuance.File.FolderDelete(UnZipDir("标书"));
                         if (!System.IO.Directory.Exists(UnZipDir("标书")))
                             System.IO.Directory.CreateDirectory(UnZipDir("标书"));
                         ElreTixCommon.Base64StrToFile(str, UnZipDir(@"标书\招标文件.zip"));
@@ -198,6 +200,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                             {
                                 throw new Exception("证书未注册到系统中，请确认已安装CA驱动并接入CA锁。");
                             }
+                            throw;
                         }
                     }
 
@@ -231,6 +234,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                         var xml = new System.Xml.XmlDocument();
                         xml.Load(OutFileBid);
                         var str = xml.SelectSingleNode("//ZBFileContent")?.InnerText;
+                        GIssuance.File.FolderDelete(UnZipDir("标书"));
                         if (!System.IO.Directory.Exists(UnZipDir("标书")))
                             System.IO.Directory.CreateDirectory(UnZipDir("标书"));
                         ElreTixCommon.Base64StrToFile(str, UnZipDir(@"标书\招标文件.zip"));
@@ -346,6 +350,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                         {
                             throw new Exception("证书未注册到系统中，请确认已安装CA驱动并接入CA锁。");
                         }
+                        throw;
                     }
 
                     var model = new DataInterfaceModel();
@@ -366,7 +371,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                     GIssuance.File.FolderDelete(WorkDir(@"标书\控制价文件\"));
                     GIssuance.Xml.RunCompile(WorkDir(@"标书生成\模板\KZJFileInfo.xml"), WorkDir(@"标书\KZJFileInfo.xml"),
                         model);
-                    OutFileBid = OutFileBid.Replace(System.IO.Path.GetExtension(OutFileBid), ExtK);
+                    OutFileBid = System.IO.Path.ChangeExtension(OutFileBid, ExtK);
                     pTask.Percent = 75;
                     GIssuance.File.FileCopy(WorkDir(@"标书\KZJFileInfo.xml"), OutFileBid);
                     pTask.Percent = 80;
@@ -375,6 +380,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                         var xml = new System.Xml.XmlDocument();
                         xml.Load(OutFileBid);
                         var str = xml.SelectSingleNode("BDFile/BDFileContent")?.InnerText;
+                        GIssuance.File.FolderDelete(UnZipDir("控制价文件"));
                         if (!System.IO.Directory.Exists(UnZipDir("控制价文件")))
                             System.IO.Directory.CreateDirectory(UnZipDir("控制价文件"));
                         ElreTixCommon.Base64StrToFile(str, UnZipDir(@"控制价文件\控制价文件.zip"));

@@ -145,7 +145,7 @@ namespace DALMELIO.ComnPkg
                     return;
                 }
                 this.isImportExt = value;
-                // The three visibility properties are computed from IsImportExt and store nothing
+                // The two button visibilities are computed from IsImportExt and store nothing
                 // of their own, so each one is notified here to make its bindings read it again.
                 this.RaisePropertyChanged("显示导入PDF按钮");
                 this.RaisePropertyChanged("显示导入清单按钮");
@@ -338,6 +338,8 @@ namespace DALMELIO.ComnPkg
             }
         }
 
+        Visibility 附件已导入 = Visibility.Collapsed;
+
         /// <summary>
         /// 清单附件导入成功王啊界面右下角多显示附件导入成功图标
         /// </summary>
@@ -345,11 +347,8 @@ namespace DALMELIO.ComnPkg
         {
             get
             {
-                // The getter follows IsImportExt alone. The setter keeps nothing and only raises a
-                // change notification when the given value differs from the derived one, so the
-                // assignments in the constructor and the import code just make bindings read the
-                // derived value again.
-                return IsImportExt == true ? Visibility.Visible : Visibility.Collapsed;
+                // Set from the sidecar in the constructor, by an import and by UpdateStateInfo.
+                return 附件已导入;
             }
             set
             {
@@ -357,6 +356,7 @@ namespace DALMELIO.ComnPkg
                 {
                     return;
                 }
+                附件已导入 = value;
                 this.RaisePropertyChanged("清单附件已导入");
             }
         }

@@ -36,6 +36,7 @@ namespace DALMELIO.ComnPkg
         public WinSelectBQPad(string sinName, string ext)
         {
             InitializeComponent();
+            this.Ext = ext;
         }
 
         #region 事件处理

@@ -99,7 +99,7 @@ namespace DALMELIO.ComnPkg
                 if (isImportExt == value)
                     return;
                 isImportExt = value;
-                // The three visibility properties below are computed from IsImportExt, so each
+                // The two button visibilities below are computed from IsImportExt, so each
                 // must be notified here whenever it changes.
                 RaisePropertyChanged("显示导入PDF按钮");
                 RaisePropertyChanged("显示导入清单按钮");
@@ -254,18 +254,19 @@ namespace DALMELIO.ComnPkg
             get { return this.IsImportExt ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed; }
         }
 
+        System.Windows.Visibility 附件已导入 = System.Windows.Visibility.Collapsed;
+
         /// <summary>
-        /// The getter derives visibility from IsImportExt alone. The setter stores nothing and only
-        /// raises a change notification when the assigned value differs from the current getter
-        /// result.
+        /// Whether an attachment is recorded: set from the sidecar, an import and UpdateStateInfo.
         /// </summary>
         public System.Windows.Visibility 清单附件已导入
         {
-            get { return this.IsImportExt ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed; }
+            get { return 附件已导入; }
             set
             {
                 if (清单附件已导入 == value)
                     return;
+                附件已导入 = value;
                 RaisePropertyChanged("清单附件已导入");
             }
         }

@@ -20,7 +20,7 @@ namespace DALMELIO.ComnPkg
         public XMLWinSelectBQPad(string sinName, string ext)
         {
             InitializeComponent();
-
+            this.Ext = ext;
         }
 
         public event EventHandler OnSaved;

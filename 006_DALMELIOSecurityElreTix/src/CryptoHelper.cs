@@ -208,7 +208,8 @@ namespace DALMELIO.Security.ElreTix
             return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(orgstr));
         }
 
-        public static bool VerifySign(string file, string key)
+        /// <param name="pkey">签名者的签名公钥（base64证书）</param>
+        public static bool VerifySign(string file, string key, string pkey)
         {
             if (!File.Exists(file))
             {
@@ -216,7 +217,7 @@ namespace DALMELIO.Security.ElreTix
                 return false;
             }
             var filestr = DALMELIO.ElreTix.Common.ElreTixCommon.GetSha1HashByFile(file);
-            var cert = GetCert(SignKeyUsage);
+            var cert = (ICertificateX)FCA.CreateCertificateBase64(pkey);
             var sss = cert.PKCS1Verify(key, filestr);
             return (int)sss == 0;
         }

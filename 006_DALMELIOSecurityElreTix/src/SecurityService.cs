@@ -44,12 +44,13 @@ namespace DALMELIO.Security.ElreTix
             Crypt32.CryptDestroyHash(hHash);
 
             FileStream infile = new FileStream(source, FileMode.Open, FileAccess.Read, FileShare.None);
-            FileStream outfile = new FileStream(dest, FileMode.Create);
+            FileStream outfile = null;
 
             byte[] buffer = new byte[520];//满足"块大小必须为 8 的倍数"这个条件
 
             try
             {
+                outfile = new FileStream(dest, FileMode.Create);
                 bool final = false;
                 do
                 {
@@ -101,12 +102,13 @@ namespace DALMELIO.Security.ElreTix
             Crypt32.CryptDestroyHash(hHash);
 
             FileStream infile = new FileStream(source, FileMode.Open, FileAccess.Read, FileShare.None);
-            FileStream outfile = new FileStream(dest, FileMode.Create);
+            FileStream outfile = null;
 
             byte[] buffer = new byte[520];//满足"块大小必须为 8 的倍数"这个条件
 
             try
             {
+                outfile = new FileStream(dest, FileMode.Create);
                 bool final = false;
                 do
                 {
@@ -206,7 +208,7 @@ namespace DALMELIO.Security.ElreTix
 
         public bool VerifySignFile(string file, string sign, string pkey)
         {
-            return CryptoHelper.VerifySign(file, sign);
+            return CryptoHelper.VerifySign(file, sign, pkey);
         }
 
         public string GetCASerial()
@@ -314,6 +316,8 @@ namespace DALMELIO.Security.ElreTix
         public const int HWND_BOTTOM = 1;
         public const int HWND_TOPMOST = -1;
         public const int HWND_NOTOPMOST = -2;
+        public const uint SWP_NOSIZE = 0x0001;
+        public const uint SWP_NOMOVE = 0x0002;
 
         [DllImport("user32.dll", EntryPoint = "SetWindowPos")]
         public static extern IntPtr SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int x, int y, int cx, int cy, uint wFlags);
@@ -324,7 +328,7 @@ namespace DALMELIO.Security.ElreTix
         public static void SetTopomost(IntPtr hWnd)
         {
             WindowRect r = default(WindowRect);
-            SetWindowPos(hWnd, new IntPtr(HWND_TOPMOST), r.Left, r.Top, r.Right - r.Left, r.Bottom - r.Top, 0);
+            SetWindowPos(hWnd, new IntPtr(HWND_TOPMOST), r.Left, r.Top, r.Right - r.Left, r.Bottom - r.Top, SWP_NOMOVE | SWP_NOSIZE);
         }
 
         public static void SetFormFocus(IntPtr hWnd)
