@@ -149,7 +149,6 @@ namespace DALMELIO.ComnPkg
                 // of their own, so each one is notified here to make its bindings read it again.
                 this.RaisePropertyChanged("显示导入PDF按钮");
                 this.RaisePropertyChanged("显示导入清单按钮");
-                this.RaisePropertyChanged("清单附件已导入");
                 this.RaisePropertyChanged("IsImportExt");
             }
         }

@@ -103,7 +103,6 @@ namespace DALMELIO.ComnPkg
                 // must be notified here whenever it changes.
                 RaisePropertyChanged("显示导入PDF按钮");
                 RaisePropertyChanged("显示导入清单按钮");
-                RaisePropertyChanged("清单附件已导入");
                 RaisePropertyChanged("IsImportExt");
             }
         }
