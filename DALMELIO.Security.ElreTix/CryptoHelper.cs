@@ -195,9 +195,7 @@ namespace DALMELIO.Security.ElreTix
 
         public static string EncryptDatabyCert(string text)
         {
-            var cert = GetCert(EncKeyUsage);
-            var encrystr = cert.EnvSeal(text);
-            return encrystr;
+            return GetCert(EncKeyUsage).EnvSeal(text);
         }
 
         public static string DecryptDatabyCert(string text, string password)
@@ -218,8 +216,7 @@ namespace DALMELIO.Security.ElreTix
             }
             var filestr = DALMELIO.ElreTix.Common.ElreTixCommon.GetSha1HashByFile(file);
             var cert = (ICertificateX)FCA.CreateCertificateBase64(pkey);
-            var sss = cert.PKCS1Verify(key, filestr);
-            return (int)sss == 0;
+            return cert.PKCS1Verify(key, filestr) == 0;
         }
 
         public static string SignFile(string file)

@@ -226,9 +226,7 @@ namespace DALMELIO.Security.ElreTix
         /// <returns></returns>
         public string GetPublicEncryptKey()
         {
-            var enckey = "";
-            enckey = CryptoHelper.GetEncryptB64Cer();
-            return enckey;
+            return CryptoHelper.GetEncryptB64Cer();
         }
 
         /// <summary>
@@ -237,24 +235,17 @@ namespace DALMELIO.Security.ElreTix
         /// <returns></returns>
         public string GetPublicSignKey()
         {
-            var signkey = "";
-            signkey = CryptoHelper.GetSignB64Cer();
-            return signkey;
+            return CryptoHelper.GetSignB64Cer();
         }
 
         public string GetSignCertSN()
         {
-            var cerkey = "";
-            cerkey = CryptoHelper.GetSinCertID();
-            return cerkey;
+            return CryptoHelper.GetSinCertID();
         }
 
         public string GetEncryptCertSN()
         {
-            var cerkey = "";
-            cerkey = CryptoHelper.GetEncryptCertID();
-            return cerkey;
-
+            return CryptoHelper.GetEncryptCertID();
         }
 
         public string GetCAName()
@@ -348,9 +339,7 @@ namespace DALMELIO.Security.ElreTix
         {
             try
             {
-                IntPtr intPtr = EpEncryptStr(company, code);
-                string result = Marshal.PtrToStringAnsi(intPtr);
-                return result;
+                return Marshal.PtrToStringAnsi(EpEncryptStr(company, code));
             }
             catch { return ""; }
         }
