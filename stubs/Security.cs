@@ -1,6 +1,6 @@
 /*
  * Stand-ins for the host's security contracts (ISecurity, IRegionService, IRunChecker), which the
- * security service of part 006 implements and the host loads, and a working managed replacement of
+ * security service DALMELIO.Security.ElreTix implements and the host loads, and a working managed replacement of
  * the Windows CryptoAPI calls (Crypt32) that its 3DES file encryption makes: an MD5 hash, a 3DES key
  * derived from it as CryptDeriveKey documents, and CBC block encryption with zero IV.
  */

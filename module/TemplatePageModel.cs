@@ -529,7 +529,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
             return nodes.Select(p => p.ChildNodes == null ? null : ParentNodes(node, p.ChildNodes)).FirstOrDefault(p => p != null);
         }
 
-        /// <summary>Asks the name of a new node (005's rename dialog); null when cancelled.</summary>
+        /// <summary>Asks the name of a new node (DALMELIO.ComnPkg's rename dialog); null when cancelled.</summary>
         private static string AskNodeName()
         {
             var dlg = new frmReName("");

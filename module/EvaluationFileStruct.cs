@@ -5,7 +5,7 @@ using DALMELIO.Framework;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 
-namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
 	public class EvaluationFileStruct
 	{

@@ -1,6 +1,6 @@
 using DALMELIO.Framework;
 
-namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
+namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 {
     public interface ISecurityAutoXml : IRegionService
     {
