@@ -7,12 +7,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
     {
         public string 是否评定分离
         {
-            get => sn;
+            get => _是否评定分离;
             set
             {
-                if (!string.Equals(sn, value))
+                if (!string.Equals(_是否评定分离, value))
                 {
-                    sn = value;
+                    _是否评定分离 = value;
                     RaisePropertyChanged("是否评定分离");
                 }
             }
@@ -20,12 +20,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 评定分离说明
         {
-            get => so;
+            get => _评定分离说明;
             set
             {
-                if (!string.Equals(so, value))
+                if (!string.Equals(_评定分离说明, value))
                 {
-                    so = value;
+                    _评定分离说明 = value;
                     RaisePropertyChanged("评定分离说明");
                 }
             }
@@ -33,12 +33,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 是否履约保证金
         {
-            get => sp;
+            get => _是否履约保证金;
             set
             {
-                if (!string.Equals(sp, value))
+                if (!string.Equals(_是否履约保证金, value))
                 {
-                    sp = value;
+                    _是否履约保证金 = value;
                     RaisePropertyChanged("是否履约保证金");
                 }
             }
@@ -46,12 +46,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 异议提出的时间
         {
-            get => sq;
+            get => _异议提出的时间;
             set
             {
-                if (!string.Equals(sq, value))
+                if (!string.Equals(_异议提出的时间, value))
                 {
-                    sq = value;
+                    _异议提出的时间 = value;
                     RaisePropertyChanged("异议提出的时间");
                 }
             }
@@ -59,12 +59,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 异议提出的截止时间
         {
-            get => sr;
+            get => _异议提出的截止时间;
             set
             {
-                if (!string.Equals(sr, value))
+                if (!string.Equals(_异议提出的截止时间, value))
                 {
-                    sr = value;
+                    _异议提出的截止时间 = value;
                     RaisePropertyChanged("异议提出的截止时间");
                 }
             }
@@ -72,12 +72,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 接收异议的联系人
         {
-            get => ss;
+            get => _接收异议的联系人;
             set
             {
-                if (!string.Equals(ss, value))
+                if (!string.Equals(_接收异议的联系人, value))
                 {
-                    ss = value;
+                    _接收异议的联系人 = value;
                     RaisePropertyChanged("接收异议的联系人");
                 }
             }
@@ -85,12 +85,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 接收异议的联系方式
         {
-            get => st;
+            get => _接收异议的联系方式;
             set
             {
-                if (!string.Equals(st, value))
+                if (!string.Equals(_接收异议的联系方式, value))
                 {
-                    st = value;
+                    _接收异议的联系方式 = value;
                     RaisePropertyChanged("接收异议的联系方式");
                 }
             }
@@ -98,12 +98,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 本工程招标人是否接受投标人的法定代表人担任项目负责人
         {
-            get => su;
+            get => _本工程招标人是否接受投标人的法定代表人担任项目负责人;
             set
             {
-                if (!string.Equals(su, value))
+                if (!string.Equals(_本工程招标人是否接受投标人的法定代表人担任项目负责人, value))
                 {
-                    su = value;
+                    _本工程招标人是否接受投标人的法定代表人担任项目负责人 = value;
                     RaisePropertyChanged("本工程招标人是否接受投标人的法定代表人担任项目负责人");
                 }
             }
@@ -111,12 +111,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 本工程招标人是否接受投标人的法定代表人担任项目负责人要求
         {
-            get => sv;
+            get => _本工程招标人是否接受投标人的法定代表人担任项目负责人要求;
             set
             {
-                if (!string.Equals(sv, value))
+                if (!string.Equals(_本工程招标人是否接受投标人的法定代表人担任项目负责人要求, value))
                 {
-                    sv = value;
+                    _本工程招标人是否接受投标人的法定代表人担任项目负责人要求 = value;
                     RaisePropertyChanged("本工程招标人是否接受投标人的法定代表人担任项目负责人要求");
                 }
             }
@@ -124,12 +124,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 工程招标人是否接受企业退休人员担任项目负责人要求
         {
-            get => sx;
+            get => _工程招标人是否接受企业退休人员担任项目负责人要求;
             set
             {
-                if (!string.Equals(sx, value))
+                if (!string.Equals(_工程招标人是否接受企业退休人员担任项目负责人要求, value))
                 {
-                    sx = value;
+                    _工程招标人是否接受企业退休人员担任项目负责人要求 = value;
                     RaisePropertyChanged("工程招标人是否接受企业退休人员担任项目负责人要求");
                 }
             }
@@ -137,12 +137,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 工程招标人是否接受企业退休人员担任项目负责人
         {
-            get => sy;
+            get => _工程招标人是否接受企业退休人员担任项目负责人;
             set
             {
-                if (!string.Equals(sy, value))
+                if (!string.Equals(_工程招标人是否接受企业退休人员担任项目负责人, value))
                 {
-                    sy = value;
+                    _工程招标人是否接受企业退休人员担任项目负责人 = value;
                     RaisePropertyChanged("工程招标人是否接受企业退休人员担任项目负责人");
                 }
             }
@@ -150,12 +150,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标保证金说明
         {
-            get => sz;
+            get => _投标保证金说明;
             set
             {
-                if (!string.Equals(sz, value))
+                if (!string.Equals(_投标保证金说明, value))
                 {
-                    sz = value;
+                    _投标保证金说明 = value;
                     RaisePropertyChanged("投标保证金说明");
                 }
             }
@@ -163,12 +163,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标保证金说明2
         {
-            get => ta;
+            get => _投标保证金说明2;
             set
             {
-                if (!string.Equals(ta, value))
+                if (!string.Equals(_投标保证金说明2, value))
                 {
-                    ta = value;
+                    _投标保证金说明2 = value;
                     RaisePropertyChanged("投标保证金说明2");
                 }
             }
@@ -176,12 +176,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 资格审查资料行业类型
         {
-            get => tb;
+            get => _资格审查资料行业类型;
             set
             {
-                if (!string.Equals(tb, value))
+                if (!string.Equals(_资格审查资料行业类型, value))
                 {
-                    tb = value;
+                    _资格审查资料行业类型 = value;
                     RaisePropertyChanged("资格审查资料行业类型");
                 }
             }
@@ -189,12 +189,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 资格审查资料第五六小节
         {
-            get => tc;
+            get => _资格审查资料第五六小节;
             set
             {
-                if (!string.Equals(tc, value))
+                if (!string.Equals(_资格审查资料第五六小节, value))
                 {
-                    tc = value;
+                    _资格审查资料第五六小节 = value;
                     RaisePropertyChanged("资格审查资料第五六小节");
                 }
             }
@@ -202,12 +202,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 资格审查资料第一二三小节
         {
-            get => td;
+            get => _资格审查资料第一二三小节;
             set
             {
-                if (!string.Equals(td, value))
+                if (!string.Equals(_资格审查资料第一二三小节, value))
                 {
-                    td = value;
+                    _资格审查资料第一二三小节 = value;
                     RaisePropertyChanged("资格审查资料第一二三小节");
                 }
             }
@@ -215,12 +215,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标文件的递交425节
         {
-            get => te;
+            get => _投标文件的递交425节;
             set
             {
-                if (!string.Equals(te, value))
+                if (!string.Equals(_投标文件的递交425节, value))
                 {
-                    te = value;
+                    _投标文件的递交425节 = value;
                     RaisePropertyChanged("投标文件的递交425节");
                 }
             }
@@ -228,12 +228,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 招标人按下列程序进行开标
         {
-            get => tf;
+            get => _招标人按下列程序进行开标;
             set
             {
-                if (!string.Equals(tf, value))
+                if (!string.Equals(_招标人按下列程序进行开标, value))
                 {
-                    tf = value;
+                    _招标人按下列程序进行开标 = value;
                     RaisePropertyChanged("招标人按下列程序进行开标");
                 }
             }
@@ -241,12 +241,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 需要补充的其他内容
         {
-            get => tg;
+            get => _需要补充的其他内容;
             set
             {
-                if (!string.Equals(tg, value))
+                if (!string.Equals(_需要补充的其他内容, value))
                 {
-                    tg = value;
+                    _需要补充的其他内容 = value;
                     RaisePropertyChanged("需要补充的其他内容");
                 }
             }
@@ -254,12 +254,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 招标人要求中标人提交履约保证金其他要求
         {
-            get => th;
+            get => _招标人要求中标人提交履约保证金其他要求;
             set
             {
-                if (!string.Equals(th, value))
+                if (!string.Equals(_招标人要求中标人提交履约保证金其他要求, value))
                 {
-                    th = value;
+                    _招标人要求中标人提交履约保证金其他要求 = value;
                     RaisePropertyChanged("招标人要求中标人提交履约保证金其他要求");
                 }
             }
@@ -267,12 +267,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 下浮率错误信息
         {
-            get => ti;
+            get => _下浮率错误信息;
             set
             {
-                if (!string.Equals(ti, value))
+                if (!string.Equals(_下浮率错误信息, value))
                 {
-                    ti = value;
+                    _下浮率错误信息 = value;
                     RaisePropertyChanged("下浮率错误信息");
                 }
             }
@@ -280,12 +280,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标保证金缴纳资料说明
         {
-            get => tj;
+            get => _投标保证金缴纳资料说明;
             set
             {
-                if (!string.Equals(tj, value))
+                if (!string.Equals(_投标保证金缴纳资料说明, value))
                 {
-                    tj = value;
+                    _投标保证金缴纳资料说明 = value;
                     RaisePropertyChanged("投标保证金缴纳资料说明");
                 }
             }
@@ -293,12 +293,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 招投标监督管理部门
         {
-            get => tk;
+            get => _招投标监督管理部门;
             set
             {
-                if (!string.Equals(tk, value))
+                if (!string.Equals(_招投标监督管理部门, value))
                 {
-                    tk = value;
+                    _招投标监督管理部门 = value;
                     RaisePropertyChanged("招投标监督管理部门");
                 }
             }
@@ -306,12 +306,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标人不得存的情形_监理人
         {
-            get => tl;
+            get => _投标人不得存的情形_监理人;
             set
             {
-                if (!string.Equals(tl, value))
+                if (!string.Equals(_投标人不得存的情形_监理人, value))
                 {
-                    tl = value;
+                    _投标人不得存的情形_监理人 = value;
                     RaisePropertyChanged("投标人不得存的情形_监理人");
                 }
             }
@@ -319,12 +319,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标人不得存的情形_代建人
         {
-            get => tm;
+            get => _投标人不得存的情形_代建人;
             set
             {
-                if (!string.Equals(tm, value))
+                if (!string.Equals(_投标人不得存的情形_代建人, value))
                 {
-                    tm = value;
+                    _投标人不得存的情形_代建人 = value;
                     RaisePropertyChanged("投标人不得存的情形_代建人");
                 }
             }
@@ -332,12 +332,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标人不得存的情形_项目管理人
         {
-            get => tn;
+            get => _投标人不得存的情形_项目管理人;
             set
             {
-                if (!string.Equals(tn, value))
+                if (!string.Equals(_投标人不得存的情形_项目管理人, value))
                 {
-                    tn = value;
+                    _投标人不得存的情形_项目管理人 = value;
                     RaisePropertyChanged("投标人不得存的情形_项目管理人");
                 }
             }
@@ -345,12 +345,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标人不得存的情形_招标代理
         {
-            get => to;
+            get => _投标人不得存的情形_招标代理;
             set
             {
-                if (!string.Equals(to, value))
+                if (!string.Equals(_投标人不得存的情形_招标代理, value))
                 {
-                    to = value;
+                    _投标人不得存的情形_招标代理 = value;
                     RaisePropertyChanged("投标人不得存的情形_招标代理");
                 }
             }
@@ -358,12 +358,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 投标人不得存的情形_设计服务
         {
-            get => tp;
+            get => _投标人不得存的情形_设计服务;
             set
             {
-                if (!string.Equals(tp, value))
+                if (!string.Equals(_投标人不得存的情形_设计服务, value))
                 {
-                    tp = value;
+                    _投标人不得存的情形_设计服务 = value;
                     RaisePropertyChanged("投标人不得存的情形_设计服务");
                 }
             }
@@ -371,12 +371,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 形式评审
         {
-            get => tq;
+            get => _形式评审;
             set
             {
-                if (!string.Equals(tq, value))
+                if (!string.Equals(_形式评审, value))
                 {
-                    tq = value;
+                    _形式评审 = value;
                     RaisePropertyChanged("形式评审");
                 }
             }
@@ -384,12 +384,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 资格评审
         {
-            get => tr;
+            get => _资格评审;
             set
             {
-                if (!string.Equals(tr, value))
+                if (!string.Equals(_资格评审, value))
                 {
-                    tr = value;
+                    _资格评审 = value;
                     RaisePropertyChanged("资格评审");
                 }
             }
@@ -397,12 +397,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 响应性评审
         {
-            get => ts;
+            get => _响应性评审;
             set
             {
-                if (!string.Equals(ts, value))
+                if (!string.Equals(_响应性评审, value))
                 {
-                    ts = value;
+                    _响应性评审 = value;
                     RaisePropertyChanged("响应性评审");
                 }
             }
@@ -410,12 +410,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public List<string> 是否低于成本
         {
-            get => tt;
+            get => _是否低于成本;
             set
             {
-                if (!object.Equals(tt, value))
+                if (!object.Equals(_是否低于成本, value))
                 {
-                    tt = value;
+                    _是否低于成本 = value;
                     RaisePropertyChanged("是否低于成本");
                 }
             }
@@ -423,12 +423,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 经评审的最低投标价法_多标段定标方法
         {
-            get => tu;
+            get => _经评审的最低投标价法_多标段定标方法;
             set
             {
-                if (!string.Equals(tu, value))
+                if (!string.Equals(_经评审的最低投标价法_多标段定标方法, value))
                 {
-                    tu = value;
+                    _经评审的最低投标价法_多标段定标方法 = value;
                     RaisePropertyChanged("经评审的最低投标价法_多标段定标方法");
                 }
             }
@@ -436,12 +436,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 经评审的最低投标价法_兼投不兼中定标顺序
         {
-            get => tv;
+            get => _经评审的最低投标价法_兼投不兼中定标顺序;
             set
             {
-                if (!string.Equals(tv, value))
+                if (!string.Equals(_经评审的最低投标价法_兼投不兼中定标顺序, value))
                 {
-                    tv = value;
+                    _经评审的最低投标价法_兼投不兼中定标顺序 = value;
                     RaisePropertyChanged("经评审的最低投标价法_兼投不兼中定标顺序");
                 }
             }
@@ -449,12 +449,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 经评审的最低投标价法_兼投兼中定标顺序
         {
-            get => tw;
+            get => _经评审的最低投标价法_兼投兼中定标顺序;
             set
             {
-                if (!string.Equals(tw, value))
+                if (!string.Equals(_经评审的最低投标价法_兼投兼中定标顺序, value))
                 {
-                    tw = value;
+                    _经评审的最低投标价法_兼投兼中定标顺序 = value;
                     RaisePropertyChanged("经评审的最低投标价法_兼投兼中定标顺序");
                 }
             }
@@ -462,12 +462,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 经评审的最低投标价法_兼投兼中投标人最多中标段数
         {
-            get => tx;
+            get => _经评审的最低投标价法_兼投兼中投标人最多中标段数;
             set
             {
-                if (!string.Equals(tx, value))
+                if (!string.Equals(_经评审的最低投标价法_兼投兼中投标人最多中标段数, value))
                 {
-                    tx = value;
+                    _经评审的最低投标价法_兼投兼中投标人最多中标段数 = value;
                     RaisePropertyChanged("经评审的最低投标价法_兼投兼中投标人最多中标段数");
                 }
             }
@@ -475,12 +475,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 经评审的最低投标价法_兼投兼中补充说明
         {
-            get => ty;
+            get => _经评审的最低投标价法_兼投兼中补充说明;
             set
             {
-                if (!string.Equals(ty, value))
+                if (!string.Equals(_经评审的最低投标价法_兼投兼中补充说明, value))
                 {
-                    ty = value;
+                    _经评审的最低投标价法_兼投兼中补充说明 = value;
                     RaisePropertyChanged("经评审的最低投标价法_兼投兼中补充说明");
                 }
             }
@@ -488,12 +488,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_开标要求5
         {
-            get => tz;
+            get => _盐城ABCD合成法去除资格预审_开标要求5;
             set
             {
-                if (!string.Equals(tz, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_开标要求5, value))
                 {
-                    tz = value;
+                    _盐城ABCD合成法去除资格预审_开标要求5 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_开标要求5");
                 }
             }
@@ -501,12 +501,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_开标要求D值说明
         {
-            get => ua;
+            get => _盐城ABCD合成法去除资格预审_开标要求D值说明;
             set
             {
-                if (!string.Equals(ua, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_开标要求D值说明, value))
                 {
-                    ua = value;
+                    _盐城ABCD合成法去除资格预审_开标要求D值说明 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_开标要求D值说明");
                 }
             }
@@ -514,12 +514,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_清标说明
         {
-            get => ub;
+            get => _盐城ABCD合成法去除资格预审_清标说明;
             set
             {
-                if (!string.Equals(ub, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_清标说明, value))
                 {
-                    ub = value;
+                    _盐城ABCD合成法去除资格预审_清标说明 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_清标说明");
                 }
             }
@@ -527,12 +527,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_评标基准价
         {
-            get => uc;
+            get => _盐城ABCD合成法去除资格预审_评标基准价;
             set
             {
-                if (!string.Equals(uc, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_评标基准价, value))
                 {
-                    uc = value;
+                    _盐城ABCD合成法去除资格预审_评标基准价 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_评标基准价");
                 }
             }
@@ -540,12 +540,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_Δ值取值范围
         {
-            get => ud;
+            get => _盐城ABCD合成法去除资格预审_Δ值取值范围;
             set
             {
-                if (!string.Equals(ud, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_Δ值取值范围, value))
                 {
-                    ud = value;
+                    _盐城ABCD合成法去除资格预审_Δ值取值范围 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_Δ值取值范围");
                 }
             }
@@ -553,12 +553,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_K值取值范围
         {
-            get => ue;
+            get => _盐城ABCD合成法去除资格预审_K值取值范围;
             set
             {
-                if (!string.Equals(ue, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_K值取值范围, value))
                 {
-                    ue = value;
+                    _盐城ABCD合成法去除资格预审_K值取值范围 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_K值取值范围");
                 }
             }
@@ -566,12 +566,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_评标基准价调整方式
         {
-            get => uf;
+            get => _盐城ABCD合成法去除资格预审_评标基准价调整方式;
             set
             {
-                if (!string.Equals(uf, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_评标基准价调整方式, value))
                 {
-                    uf = value;
+                    _盐城ABCD合成法去除资格预审_评标基准价调整方式 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_评标基准价调整方式");
                 }
             }
@@ -579,12 +579,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_报价得分
         {
-            get => ug;
+            get => _盐城ABCD合成法去除资格预审_报价得分;
             set
             {
-                if (!string.Equals(ug, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_报价得分, value))
                 {
-                    ug = value;
+                    _盐城ABCD合成法去除资格预审_报价得分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_报价得分");
                 }
             }
@@ -592,12 +592,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_每低扣分
         {
-            get => uh;
+            get => _盐城ABCD合成法去除资格预审_每低扣分;
             set
             {
-                if (!string.Equals(uh, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_每低扣分, value))
                 {
-                    uh = value;
+                    _盐城ABCD合成法去除资格预审_每低扣分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_每低扣分");
                 }
             }
@@ -605,12 +605,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_每高扣分
         {
-            get => ui;
+            get => _盐城ABCD合成法去除资格预审_每高扣分;
             set
             {
-                if (!string.Equals(ui, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_每高扣分, value))
                 {
-                    ui = value;
+                    _盐城ABCD合成法去除资格预审_每高扣分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_每高扣分");
                 }
             }
@@ -618,12 +618,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_投标报价合理性分值
         {
-            get => uj;
+            get => _盐城ABCD合成法去除资格预审_投标报价合理性分值;
             set
             {
-                if (!string.Equals(uj, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_投标报价合理性分值, value))
                 {
-                    uj = value;
+                    _盐城ABCD合成法去除资格预审_投标报价合理性分值 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_投标报价合理性分值");
                 }
             }
@@ -631,12 +631,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_招标控制价下浮比
         {
-            get => uk;
+            get => _盐城ABCD合成法去除资格预审_招标控制价下浮比;
             set
             {
-                if (!string.Equals(uk, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_招标控制价下浮比, value))
                 {
-                    uk = value;
+                    _盐城ABCD合成法去除资格预审_招标控制价下浮比 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_招标控制价下浮比");
                 }
             }
@@ -644,12 +644,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_调整权重系数
         {
-            get => ul;
+            get => _盐城ABCD合成法去除资格预审_调整权重系数;
             set
             {
-                if (!string.Equals(ul, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_调整权重系数, value))
                 {
-                    ul = value;
+                    _盐城ABCD合成法去除资格预审_调整权重系数 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_调整权重系数");
                 }
             }
@@ -657,12 +657,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_算术平均值权重系数
         {
-            get => um;
+            get => _盐城ABCD合成法去除资格预审_算术平均值权重系数;
             set
             {
-                if (!string.Equals(um, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_算术平均值权重系数, value))
                 {
-                    um = value;
+                    _盐城ABCD合成法去除资格预审_算术平均值权重系数 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_算术平均值权重系数");
                 }
             }
@@ -670,12 +670,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_偏差金额扣分幅度
         {
-            get => un;
+            get => _盐城ABCD合成法去除资格预审_偏差金额扣分幅度;
             set
             {
-                if (!string.Equals(un, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_偏差金额扣分幅度, value))
                 {
-                    un = value;
+                    _盐城ABCD合成法去除资格预审_偏差金额扣分幅度 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_偏差金额扣分幅度");
                 }
             }
@@ -683,12 +683,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_偏差金额每项扣分
         {
-            get => uo;
+            get => _盐城ABCD合成法去除资格预审_偏差金额每项扣分;
             set
             {
-                if (!string.Equals(uo, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_偏差金额每项扣分, value))
                 {
-                    uo = value;
+                    _盐城ABCD合成法去除资格预审_偏差金额每项扣分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_偏差金额每项扣分");
                 }
             }
@@ -696,12 +696,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_偏差金额最多扣分
         {
-            get => up;
+            get => _盐城ABCD合成法去除资格预审_偏差金额最多扣分;
             set
             {
-                if (!string.Equals(up, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_偏差金额最多扣分, value))
                 {
-                    up = value;
+                    _盐城ABCD合成法去除资格预审_偏差金额最多扣分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_偏差金额最多扣分");
                 }
             }
@@ -709,12 +709,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_定标补充规定
         {
-            get => uq;
+            get => _盐城ABCD合成法去除资格预审_定标补充规定;
             set
             {
-                if (!string.Equals(uq, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_定标补充规定, value))
                 {
-                    uq = value;
+                    _盐城ABCD合成法去除资格预审_定标补充规定 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_定标补充规定");
                 }
             }
@@ -722,12 +722,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_资格预审评价说明
         {
-            get => ur;
+            get => _盐城ABCD合成法去除资格预审_资格预审评价说明;
             set
             {
-                if (!string.Equals(ur, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_资格预审评价说明, value))
                 {
-                    ur = value;
+                    _盐城ABCD合成法去除资格预审_资格预审评价说明 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_资格预审评价说明");
                 }
             }
@@ -735,12 +735,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法D值说明
         {
-            get => us;
+            get => _盐城ABCD合成法去除资格预审_入围法D值说明;
             set
             {
-                if (!string.Equals(us, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法D值说明, value))
                 {
-                    us = value;
+                    _盐城ABCD合成法去除资格预审_入围法D值说明 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法D值说明");
                 }
             }
@@ -748,12 +748,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_评标基准价
         {
-            get => ut;
+            get => _盐城ABCD合成法去除资格预审_入围法_评标基准价;
             set
             {
-                if (!string.Equals(ut, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_评标基准价, value))
                 {
-                    ut = value;
+                    _盐城ABCD合成法去除资格预审_入围法_评标基准价 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_评标基准价");
                 }
             }
@@ -761,12 +761,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_K值取值范围
         {
-            get => uu;
+            get => _盐城ABCD合成法去除资格预审_入围法_K值取值范围;
             set
             {
-                if (!string.Equals(uu, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_K值取值范围, value))
                 {
-                    uu = value;
+                    _盐城ABCD合成法去除资格预审_入围法_K值取值范围 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_K值取值范围");
                 }
             }
@@ -774,12 +774,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式
         {
-            get => uv;
+            get => _盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式;
             set
             {
-                if (!string.Equals(uv, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式, value))
                 {
-                    uv = value;
+                    _盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式");
                 }
             }
@@ -787,12 +787,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_每低扣分
         {
-            get => uw;
+            get => _盐城ABCD合成法去除资格预审_入围法_每低扣分;
             set
             {
-                if (!string.Equals(uw, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_每低扣分, value))
                 {
-                    uw = value;
+                    _盐城ABCD合成法去除资格预审_入围法_每低扣分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_每低扣分");
                 }
             }
@@ -800,12 +800,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_每高扣分
         {
-            get => ux;
+            get => _盐城ABCD合成法去除资格预审_入围法_每高扣分;
             set
             {
-                if (!string.Equals(ux, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_每高扣分, value))
                 {
-                    ux = value;
+                    _盐城ABCD合成法去除资格预审_入围法_每高扣分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_每高扣分");
                 }
             }
@@ -813,12 +813,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比
         {
-            get => uy;
+            get => _盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比;
             set
             {
-                if (!string.Equals(uy, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比, value))
                 {
-                    uy = value;
+                    _盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比");
                 }
             }
@@ -826,12 +826,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_调整权重系数
         {
-            get => uz;
+            get => _盐城ABCD合成法去除资格预审_入围法_调整权重系数;
             set
             {
-                if (!string.Equals(uz, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_调整权重系数, value))
                 {
-                    uz = value;
+                    _盐城ABCD合成法去除资格预审_入围法_调整权重系数 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_调整权重系数");
                 }
             }
@@ -839,12 +839,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数
         {
-            get => va;
+            get => _盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数;
             set
             {
-                if (!string.Equals(va, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数, value))
                 {
-                    va = value;
+                    _盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数");
                 }
             }
@@ -852,12 +852,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度
         {
-            get => vb;
+            get => _盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度;
             set
             {
-                if (!string.Equals(vb, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度, value))
                 {
-                    vb = value;
+                    _盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度");
                 }
             }
@@ -865,12 +865,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分
         {
-            get => vc;
+            get => _盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分;
             set
             {
-                if (!string.Equals(vc, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分, value))
                 {
-                    vc = value;
+                    _盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分");
                 }
             }
@@ -878,12 +878,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分
         {
-            get => vd;
+            get => _盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分;
             set
             {
-                if (!string.Equals(vd, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分, value))
                 {
-                    vd = value;
+                    _盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分");
                 }
             }
@@ -891,12 +891,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_多标段定标方法
         {
-            get => ve;
+            get => _盐城ABCD合成法去除资格预审_入围法_多标段定标方法;
             set
             {
-                if (!string.Equals(ve, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_多标段定标方法, value))
                 {
-                    ve = value;
+                    _盐城ABCD合成法去除资格预审_入围法_多标段定标方法 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_多标段定标方法");
                 }
             }
@@ -904,12 +904,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序
         {
-            get => vf;
+            get => _盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序;
             set
             {
-                if (!string.Equals(vf, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序, value))
                 {
-                    vf = value;
+                    _盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序");
                 }
             }
@@ -917,12 +917,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序
         {
-            get => vg;
+            get => _盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序;
             set
             {
-                if (!string.Equals(vg, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序, value))
                 {
-                    vg = value;
+                    _盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序");
                 }
             }
@@ -930,12 +930,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_定标补充规定
         {
-            get => vh;
+            get => _盐城ABCD合成法去除资格预审_入围法_定标补充规定;
             set
             {
-                if (!string.Equals(vh, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_定标补充规定, value))
                 {
-                    vh = value;
+                    _盐城ABCD合成法去除资格预审_入围法_定标补充规定 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_定标补充规定");
                 }
             }
@@ -943,12 +943,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_多标段定标方法
         {
-            get => vi;
+            get => _盐城ABCD合成法去除资格预审_多标段定标方法;
             set
             {
-                if (!string.Equals(vi, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_多标段定标方法, value))
                 {
-                    vi = value;
+                    _盐城ABCD合成法去除资格预审_多标段定标方法 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_多标段定标方法");
                 }
             }
@@ -956,12 +956,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_兼投不兼中定标顺序
         {
-            get => vj;
+            get => _盐城ABCD合成法去除资格预审_兼投不兼中定标顺序;
             set
             {
-                if (!string.Equals(vj, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_兼投不兼中定标顺序, value))
                 {
-                    vj = value;
+                    _盐城ABCD合成法去除资格预审_兼投不兼中定标顺序 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_兼投不兼中定标顺序");
                 }
             }
@@ -969,12 +969,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_兼投兼中定标顺序
         {
-            get => vk;
+            get => _盐城ABCD合成法去除资格预审_兼投兼中定标顺序;
             set
             {
-                if (!string.Equals(vk, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_兼投兼中定标顺序, value))
                 {
-                    vk = value;
+                    _盐城ABCD合成法去除资格预审_兼投兼中定标顺序 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_兼投兼中定标顺序");
                 }
             }
@@ -982,12 +982,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_兼投兼中补充说明
         {
-            get => vl;
+            get => _盐城ABCD合成法去除资格预审_兼投兼中补充说明;
             set
             {
-                if (!string.Equals(vl, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_兼投兼中补充说明, value))
                 {
-                    vl = value;
+                    _盐城ABCD合成法去除资格预审_兼投兼中补充说明 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_兼投兼中补充说明");
                 }
             }
@@ -995,12 +995,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数
         {
-            get => vm;
+            get => _盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数;
             set
             {
-                if (!string.Equals(vm, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数, value))
                 {
-                    vm = value;
+                    _盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数");
                 }
             }
@@ -1008,12 +1008,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数
         {
-            get => vn;
+            get => _盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数;
             set
             {
-                if (!string.Equals(vn, value))
+                if (!string.Equals(_盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数, value))
                 {
-                    vn = value;
+                    _盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数 = value;
                     RaisePropertyChanged("盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数");
                 }
             }

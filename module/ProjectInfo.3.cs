@@ -20,18 +20,18 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_开标要求5 {
 			get {
-				return this.vo;
+				return this._盐城有限数量制入围盐城ABCD合成法_开标要求5;
 			}
 			set {
 				// Ordinal comparison matches character codes exactly and ignores culture, so "K"
 				// and "k" count as different and a case-only edit still raises a notification. Two
 				// nulls compare equal, so assigning null over null returns silently, while null
 				// replacing an empty string does notify.
-				if (string.Equals(this.vo, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_开标要求5, value, System.StringComparison.Ordinal))
 					return;
 				// Storing before notifying matters: a listener that reads the property back from
 				// inside its change handler sees the new text, not the old one.
-				this.vo = value;
+				this._盐城有限数量制入围盐城ABCD合成法_开标要求5 = value;
 				// The string passed must match the property name character for character;
 				// otherwise the notification goes out under a name no binding listens for and the
 				// displayed value stays stale.
@@ -45,12 +45,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_开标要求D值说明 {
 			get {
-				return this.vp;
+				return this._盐城有限数量制入围盐城ABCD合成法_开标要求D值说明;
 			}
 			set {
-				if (string.Equals(this.vp, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_开标要求D值说明, value, System.StringComparison.Ordinal))
 					return;
-				this.vp = value;
+				this._盐城有限数量制入围盐城ABCD合成法_开标要求D值说明 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_开标要求D值说明");
 			}
 		}
@@ -62,12 +62,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_评标基准价 {
 			get {
-				return this.vq;
+				return this._盐城有限数量制入围盐城ABCD合成法_评标基准价;
 			}
 			set {
-				if (string.Equals(this.vq, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_评标基准价, value, System.StringComparison.Ordinal))
 					return;
-				this.vq = value;
+				this._盐城有限数量制入围盐城ABCD合成法_评标基准价 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_评标基准价");
 			}
 		}
@@ -78,12 +78,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_K值取值范围 {
 			get {
-				return this.vr;
+				return this._盐城有限数量制入围盐城ABCD合成法_K值取值范围;
 			}
 			set {
-				if (string.Equals(this.vr, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_K值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.vr = value;
+				this._盐城有限数量制入围盐城ABCD合成法_K值取值范围 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_K值取值范围");
 			}
 		}
@@ -94,48 +94,48 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式 {
 			get {
-				return this.vs;
+				return this._盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式;
 			}
 			set {
-				if (string.Equals(this.vs, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式, value, System.StringComparison.Ordinal))
 					return;
-				this.vs = value;
+				this._盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_定标补充规定 {
 			get {
-				return this.vt;
+				return this._盐城有限数量制入围盐城ABCD合成法_定标补充规定;
 			}
 			set {
-				if (string.Equals(this.vt, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_定标补充规定, value, System.StringComparison.Ordinal))
 					return;
-				this.vt = value;
+				this._盐城有限数量制入围盐城ABCD合成法_定标补充规定 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_定标补充规定");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_资格预审评价说明 {
 			get {
-				return this.vu;
+				return this._盐城有限数量制入围盐城ABCD合成法_资格预审评价说明;
 			}
 			set {
-				if (string.Equals(this.vu, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_资格预审评价说明, value, System.StringComparison.Ordinal))
 					return;
-				this.vu = value;
+				this._盐城有限数量制入围盐城ABCD合成法_资格预审评价说明 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_资格预审评价说明");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法D值说明 {
 			get {
-				return this.vv;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法D值说明;
 			}
 			set {
-				if (string.Equals(this.vv, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法D值说明, value, System.StringComparison.Ordinal))
 					return;
-				this.vv = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法D值说明 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法D值说明");
 			}
 		}
@@ -146,36 +146,36 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价 {
 			get {
-				return this.vw;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价;
 			}
 			set {
-				if (string.Equals(this.vw, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价, value, System.StringComparison.Ordinal))
 					return;
-				this.vw = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围 {
 			get {
-				return this.vx;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围;
 			}
 			set {
-				if (string.Equals(this.vx, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.vx = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式 {
 			get {
-				return this.vy;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式;
 			}
 			set {
-				if (string.Equals(this.vy, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式, value, System.StringComparison.Ordinal))
 					return;
-				this.vy = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式");
 			}
 		}
@@ -186,24 +186,24 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分 {
 			get {
-				return this.vz;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分;
 			}
 			set {
-				if (string.Equals(this.vz, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分, value, System.StringComparison.Ordinal))
 					return;
-				this.vz = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分 {
 			get {
-				return this.wa;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分;
 			}
 			set {
-				if (string.Equals(this.wa, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分, value, System.StringComparison.Ordinal))
 					return;
-				this.wa = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分");
 			}
 		}
@@ -214,12 +214,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比 {
 			get {
-				return this.wb;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比;
 			}
 			set {
-				if (string.Equals(this.wb, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比, value, System.StringComparison.Ordinal))
 					return;
-				this.wb = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比");
 			}
 		}
@@ -230,24 +230,24 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数 {
 			get {
-				return this.wc;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数;
 			}
 			set {
-				if (string.Equals(this.wc, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数, value, System.StringComparison.Ordinal))
 					return;
-				this.wc = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数 {
 			get {
-				return this.wd;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数;
 			}
 			set {
-				if (string.Equals(this.wd, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数, value, System.StringComparison.Ordinal))
 					return;
-				this.wd = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数");
 			}
 		}
@@ -258,36 +258,36 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度 {
 			get {
-				return this.we;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度;
 			}
 			set {
-				if (string.Equals(this.we, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度, value, System.StringComparison.Ordinal))
 					return;
-				this.we = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分 {
 			get {
-				return this.wf;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分;
 			}
 			set {
-				if (string.Equals(this.wf, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分, value, System.StringComparison.Ordinal))
 					return;
-				this.wf = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分 {
 			get {
-				return this.wg;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分;
 			}
 			set {
-				if (string.Equals(this.wg, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分, value, System.StringComparison.Ordinal))
 					return;
-				this.wg = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分");
 			}
 		}
@@ -298,48 +298,48 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法 {
 			get {
-				return this.wh;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法;
 			}
 			set {
-				if (string.Equals(this.wh, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法, value, System.StringComparison.Ordinal))
 					return;
-				this.wh = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序 {
 			get {
-				return this.wi;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序;
 			}
 			set {
-				if (string.Equals(this.wi, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序, value, System.StringComparison.Ordinal))
 					return;
-				this.wi = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序 {
 			get {
-				return this.wj;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序;
 			}
 			set {
-				if (string.Equals(this.wj, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序, value, System.StringComparison.Ordinal))
 					return;
-				this.wj = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定 {
 			get {
-				return this.wk;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定;
 			}
 			set {
-				if (string.Equals(this.wk, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定, value, System.StringComparison.Ordinal))
 					return;
-				this.wk = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定");
 			}
 		}
@@ -350,48 +350,48 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_多标段定标方法 {
 			get {
-				return this.wl;
+				return this._盐城有限数量制入围盐城ABCD合成法_多标段定标方法;
 			}
 			set {
-				if (string.Equals(this.wl, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_多标段定标方法, value, System.StringComparison.Ordinal))
 					return;
-				this.wl = value;
+				this._盐城有限数量制入围盐城ABCD合成法_多标段定标方法 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_多标段定标方法");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序 {
 			get {
-				return this.wm;
+				return this._盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序;
 			}
 			set {
-				if (string.Equals(this.wm, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序, value, System.StringComparison.Ordinal))
 					return;
-				this.wm = value;
+				this._盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序 {
 			get {
-				return this.wn;
+				return this._盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序;
 			}
 			set {
-				if (string.Equals(this.wn, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序, value, System.StringComparison.Ordinal))
 					return;
-				this.wn = value;
+				this._盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明 {
 			get {
-				return this.wo;
+				return this._盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明;
 			}
 			set {
-				if (string.Equals(this.wo, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明, value, System.StringComparison.Ordinal))
 					return;
-				this.wo = value;
+				this._盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明");
 			}
 		}
@@ -402,36 +402,36 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数 {
 			get {
-				return this.wp;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数;
 			}
 			set {
-				if (string.Equals(this.wp, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数, value, System.StringComparison.Ordinal))
 					return;
-				this.wp = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数 {
 			get {
-				return this.wq;
+				return this._盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数;
 			}
 			set {
-				if (string.Equals(this.wq, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数, value, System.StringComparison.Ordinal))
 					return;
-				this.wq = value;
+				this._盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数 {
 			get {
-				return this.wr;
+				return this._盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数;
 			}
 			set {
-				if (string.Equals(this.wr, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数, value, System.StringComparison.Ordinal))
 					return;
-				this.wr = value;
+				this._盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数");
 			}
 		}
@@ -442,24 +442,24 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围 {
 			get {
-				return this.ws;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围;
 			}
 			set {
-				if (string.Equals(this.ws, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.ws = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围");
 			}
 		}
 
 		public string 盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分 {
 			get {
-				return this.wt;
+				return this._盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分;
 			}
 			set {
-				if (string.Equals(this.wt, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分, value, System.StringComparison.Ordinal))
 					return;
-				this.wt = value;
+				this._盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分");
 			}
 		}
@@ -470,36 +470,36 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围综合评估法ABCD_入围说明 {
 			get {
-				return this.wu;
+				return this._盐城有限数量制入围综合评估法ABCD_入围说明;
 			}
 			set {
-				if (string.Equals(this.wu, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_入围说明, value, System.StringComparison.Ordinal))
 					return;
-				this.wu = value;
+				this._盐城有限数量制入围综合评估法ABCD_入围说明 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_入围说明");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_投标报价及系数 {
 			get {
-				return this.wv;
+				return this._盐城有限数量制入围综合评估法ABCD_投标报价及系数;
 			}
 			set {
-				if (string.Equals(this.wv, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_投标报价及系数, value, System.StringComparison.Ordinal))
 					return;
-				this.wv = value;
+				this._盐城有限数量制入围综合评估法ABCD_投标报价及系数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_投标报价及系数");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_D值说明 {
 			get {
-				return this.ww;
+				return this._盐城有限数量制入围综合评估法ABCD_D值说明;
 			}
 			set {
-				if (string.Equals(this.ww, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_D值说明, value, System.StringComparison.Ordinal))
 					return;
-				this.ww = value;
+				this._盐城有限数量制入围综合评估法ABCD_D值说明 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_D值说明");
 			}
 		}
@@ -510,36 +510,36 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围综合评估法ABCD__评标基准价 {
 			get {
-				return this.wx;
+				return this._盐城有限数量制入围综合评估法ABCD__评标基准价;
 			}
 			set {
-				if (string.Equals(this.wx, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD__评标基准价, value, System.StringComparison.Ordinal))
 					return;
-				this.wx = value;
+				this._盐城有限数量制入围综合评估法ABCD__评标基准价 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD__评标基准价");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_K值取值范围 {
 			get {
-				return this.wy;
+				return this._盐城有限数量制入围综合评估法ABCD_K值取值范围;
 			}
 			set {
-				if (string.Equals(this.wy, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_K值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.wy = value;
+				this._盐城有限数量制入围综合评估法ABCD_K值取值范围 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_K值取值范围");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_评标基准价调整方式 {
 			get {
-				return this.wz;
+				return this._盐城有限数量制入围综合评估法ABCD_评标基准价调整方式;
 			}
 			set {
-				if (string.Equals(this.wz, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_评标基准价调整方式, value, System.StringComparison.Ordinal))
 					return;
-				this.wz = value;
+				this._盐城有限数量制入围综合评估法ABCD_评标基准价调整方式 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_评标基准价调整方式");
 			}
 		}
@@ -550,108 +550,108 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围综合评估法ABCD_报价得分 {
 			get {
-				return this.xa;
+				return this._盐城有限数量制入围综合评估法ABCD_报价得分;
 			}
 			set {
-				if (string.Equals(this.xa, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_报价得分, value, System.StringComparison.Ordinal))
 					return;
-				this.xa = value;
+				this._盐城有限数量制入围综合评估法ABCD_报价得分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_报价得分");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_每低扣分 {
 			get {
-				return this.xb;
+				return this._盐城有限数量制入围综合评估法ABCD_每低扣分;
 			}
 			set {
-				if (string.Equals(this.xb, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_每低扣分, value, System.StringComparison.Ordinal))
 					return;
-				this.xb = value;
+				this._盐城有限数量制入围综合评估法ABCD_每低扣分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_每低扣分");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_每高扣分 {
 			get {
-				return this.xc;
+				return this._盐城有限数量制入围综合评估法ABCD_每高扣分;
 			}
 			set {
-				if (string.Equals(this.xc, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_每高扣分, value, System.StringComparison.Ordinal))
 					return;
-				this.xc = value;
+				this._盐城有限数量制入围综合评估法ABCD_每高扣分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_每高扣分");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_招标控制价下浮比 {
 			get {
-				return this.xd;
+				return this._盐城有限数量制入围综合评估法ABCD_招标控制价下浮比;
 			}
 			set {
-				if (string.Equals(this.xd, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_招标控制价下浮比, value, System.StringComparison.Ordinal))
 					return;
-				this.xd = value;
+				this._盐城有限数量制入围综合评估法ABCD_招标控制价下浮比 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_招标控制价下浮比");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_调整权重系数 {
 			get {
-				return this.xe;
+				return this._盐城有限数量制入围综合评估法ABCD_调整权重系数;
 			}
 			set {
-				if (string.Equals(this.xe, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_调整权重系数, value, System.StringComparison.Ordinal))
 					return;
-				this.xe = value;
+				this._盐城有限数量制入围综合评估法ABCD_调整权重系数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_调整权重系数");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_算术平均值权重系数 {
 			get {
-				return this.xf;
+				return this._盐城有限数量制入围综合评估法ABCD_算术平均值权重系数;
 			}
 			set {
-				if (string.Equals(this.xf, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_算术平均值权重系数, value, System.StringComparison.Ordinal))
 					return;
-				this.xf = value;
+				this._盐城有限数量制入围综合评估法ABCD_算术平均值权重系数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_算术平均值权重系数");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度 {
 			get {
-				return this.xg;
+				return this._盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度;
 			}
 			set {
-				if (string.Equals(this.xg, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度, value, System.StringComparison.Ordinal))
 					return;
-				this.xg = value;
+				this._盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分 {
 			get {
-				return this.xh;
+				return this._盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分;
 			}
 			set {
-				if (string.Equals(this.xh, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分, value, System.StringComparison.Ordinal))
 					return;
-				this.xh = value;
+				this._盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分 {
 			get {
-				return this.xi;
+				return this._盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分;
 			}
 			set {
-				if (string.Equals(this.xi, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分, value, System.StringComparison.Ordinal))
 					return;
-				this.xi = value;
+				this._盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分");
 			}
 		}
@@ -661,96 +661,96 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 盐城有限数量制入围综合评估法ABCD_评审要点齐全得分 {
 			get {
-				return this.xj;
+				return this._盐城有限数量制入围综合评估法ABCD_评审要点齐全得分;
 			}
 			set {
-				if (string.Equals(this.xj, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_评审要点齐全得分, value, System.StringComparison.Ordinal))
 					return;
-				this.xj = value;
+				this._盐城有限数量制入围综合评估法ABCD_评审要点齐全得分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_评审要点齐全得分");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_评审加分 {
 			get {
-				return this.xk;
+				return this._盐城有限数量制入围综合评估法ABCD_评审加分;
 			}
 			set {
-				if (string.Equals(this.xk, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_评审加分, value, System.StringComparison.Ordinal))
 					return;
-				this.xk = value;
+				this._盐城有限数量制入围综合评估法ABCD_评审加分 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_评审加分");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_多标段定标方法 {
 			get {
-				return this.xl;
+				return this._盐城有限数量制入围综合评估法ABCD_多标段定标方法;
 			}
 			set {
-				if (string.Equals(this.xl, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_多标段定标方法, value, System.StringComparison.Ordinal))
 					return;
-				this.xl = value;
+				this._盐城有限数量制入围综合评估法ABCD_多标段定标方法 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_多标段定标方法");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序 {
 			get {
-				return this.xm;
+				return this._盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序;
 			}
 			set {
-				if (string.Equals(this.xm, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序, value, System.StringComparison.Ordinal))
 					return;
-				this.xm = value;
+				this._盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序 {
 			get {
-				return this.xn;
+				return this._盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序;
 			}
 			set {
-				if (string.Equals(this.xn, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序, value, System.StringComparison.Ordinal))
 					return;
-				this.xn = value;
+				this._盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明 {
 			get {
-				return this.xo;
+				return this._盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明;
 			}
 			set {
-				if (string.Equals(this.xo, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明, value, System.StringComparison.Ordinal))
 					return;
-				this.xo = value;
+				this._盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数 {
 			get {
-				return this.xp;
+				return this._盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数;
 			}
 			set {
-				if (string.Equals(this.xp, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数, value, System.StringComparison.Ordinal))
 					return;
-				this.xp = value;
+				this._盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数");
 			}
 		}
 
 		public string 盐城有限数量制入围综合评估法ABCD_定标补充规定 {
 			get {
-				return this.xq;
+				return this._盐城有限数量制入围综合评估法ABCD_定标补充规定;
 			}
 			set {
-				if (string.Equals(this.xq, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._盐城有限数量制入围综合评估法ABCD_定标补充规定, value, System.StringComparison.Ordinal))
 					return;
-				this.xq = value;
+				this._盐城有限数量制入围综合评估法ABCD_定标补充规定 = value;
 				this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_定标补充规定");
 			}
 		}
@@ -761,12 +761,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 省综合评估法_技术标评审类型 {
 			get {
-				return this.xr;
+				return this._省综合评估法_技术标评审类型;
 			}
 			set {
-				if (string.Equals(this.xr, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_技术标评审类型, value, System.StringComparison.Ordinal))
 					return;
-				this.xr = value;
+				this._省综合评估法_技术标评审类型 = value;
 				this.RaisePropertyChanged("省综合评估法_技术标评审类型");
 			}
 		}
@@ -777,12 +777,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 省综合评估法_明暗标 {
 			get {
-				return this.xs;
+				return this._省综合评估法_明暗标;
 			}
 			set {
-				if (string.Equals(this.xs, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_明暗标, value, System.StringComparison.Ordinal))
 					return;
-				this.xs = value;
+				this._省综合评估法_明暗标 = value;
 				this.RaisePropertyChanged("省综合评估法_明暗标");
 			}
 		}
@@ -793,24 +793,24 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 省综合评估法_分项符合评分项通过率 {
 			get {
-				return this.xt;
+				return this._省综合评估法_分项符合评分项通过率;
 			}
 			set {
-				if (string.Equals(this.xt, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_分项符合评分项通过率, value, System.StringComparison.Ordinal))
 					return;
-				this.xt = value;
+				this._省综合评估法_分项符合评分项通过率 = value;
 				this.RaisePropertyChanged("省综合评估法_分项符合评分项通过率");
 			}
 		}
 
 		public string 省综合评估法_评委通过率 {
 			get {
-				return this.xu;
+				return this._省综合评估法_评委通过率;
 			}
 			set {
-				if (string.Equals(this.xu, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_评委通过率, value, System.StringComparison.Ordinal))
 					return;
-				this.xu = value;
+				this._省综合评估法_评委通过率 = value;
 				this.RaisePropertyChanged("省综合评估法_评委通过率");
 			}
 		}
@@ -821,24 +821,24 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 省综合评估法_方法一R值 {
 			get {
-				return this.xv;
+				return this._省综合评估法_方法一R值;
 			}
 			set {
-				if (string.Equals(this.xv, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_方法一R值, value, System.StringComparison.Ordinal))
 					return;
-				this.xv = value;
+				this._省综合评估法_方法一R值 = value;
 				this.RaisePropertyChanged("省综合评估法_方法一R值");
 			}
 		}
 
 		public string 省综合评估法_方法二R值 {
 			get {
-				return this.xw;
+				return this._省综合评估法_方法二R值;
 			}
 			set {
-				if (string.Equals(this.xw, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_方法二R值, value, System.StringComparison.Ordinal))
 					return;
-				this.xw = value;
+				this._省综合评估法_方法二R值 = value;
 				this.RaisePropertyChanged("省综合评估法_方法二R值");
 			}
 		}
@@ -849,24 +849,24 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 省综合评估法_平均值以上家数 {
 			get {
-				return this.xx;
+				return this._省综合评估法_平均值以上家数;
 			}
 			set {
-				if (string.Equals(this.xx, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_平均值以上家数, value, System.StringComparison.Ordinal))
 					return;
-				this.xx = value;
+				this._省综合评估法_平均值以上家数 = value;
 				this.RaisePropertyChanged("省综合评估法_平均值以上家数");
 			}
 		}
 
 		public string 省综合评估法_平均值以下家数 {
 			get {
-				return this.xy;
+				return this._省综合评估法_平均值以下家数;
 			}
 			set {
-				if (string.Equals(this.xy, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_平均值以下家数, value, System.StringComparison.Ordinal))
 					return;
-				this.xy = value;
+				this._省综合评估法_平均值以下家数 = value;
 				this.RaisePropertyChanged("省综合评估法_平均值以下家数");
 			}
 		}
@@ -877,84 +877,84 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 省综合评估法_K值取值范围 {
 			get {
-				return this.xz;
+				return this._省综合评估法_K值取值范围;
 			}
 			set {
-				if (string.Equals(this.xz, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_K值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.xz = value;
+				this._省综合评估法_K值取值范围 = value;
 				this.RaisePropertyChanged("省综合评估法_K值取值范围");
 			}
 		}
 
 		public string 省综合评估法_K1值取值范围 {
 			get {
-				return this.ya;
+				return this._省综合评估法_K1值取值范围;
 			}
 			set {
-				if (string.Equals(this.ya, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_K1值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.ya = value;
+				this._省综合评估法_K1值取值范围 = value;
 				this.RaisePropertyChanged("省综合评估法_K1值取值范围");
 			}
 		}
 
 		public string 省综合评估法_Q1值取值范围 {
 			get {
-				return this.yb;
+				return this._省综合评估法_Q1值取值范围;
 			}
 			set {
-				if (string.Equals(this.yb, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_Q1值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.yb = value;
+				this._省综合评估法_Q1值取值范围 = value;
 				this.RaisePropertyChanged("省综合评估法_Q1值取值范围");
 			}
 		}
 
 		public string 省综合评估法_K2值取值范围 {
 			get {
-				return this.yc;
+				return this._省综合评估法_K2值取值范围;
 			}
 			set {
-				if (string.Equals(this.yc, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_K2值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.yc = value;
+				this._省综合评估法_K2值取值范围 = value;
 				this.RaisePropertyChanged("省综合评估法_K2值取值范围");
 			}
 		}
 
 		public string 省综合评估法_方法四K值取值范围 {
 			get {
-				return this.yd;
+				return this._省综合评估法_方法四K值取值范围;
 			}
 			set {
-				if (string.Equals(this.yd, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_方法四K值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.yd = value;
+				this._省综合评估法_方法四K值取值范围 = value;
 				this.RaisePropertyChanged("省综合评估法_方法四K值取值范围");
 			}
 		}
 
 		public string 省综合评估法_Δ值取值范围 {
 			get {
-				return this.ye;
+				return this._省综合评估法_Δ值取值范围;
 			}
 			set {
-				if (string.Equals(this.ye, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_Δ值取值范围, value, System.StringComparison.Ordinal))
 					return;
-				this.ye = value;
+				this._省综合评估法_Δ值取值范围 = value;
 				this.RaisePropertyChanged("省综合评估法_Δ值取值范围");
 			}
 		}
 
 		public string 省综合评估法_评标基准价调整方式 {
 			get {
-				return this.yf;
+				return this._省综合评估法_评标基准价调整方式;
 			}
 			set {
-				if (string.Equals(this.yf, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_评标基准价调整方式, value, System.StringComparison.Ordinal))
 					return;
-				this.yf = value;
+				this._省综合评估法_评标基准价调整方式 = value;
 				this.RaisePropertyChanged("省综合评估法_评标基准价调整方式");
 			}
 		}
@@ -965,12 +965,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 是否需要合理报价评审 {
 			get {
-				return this.yg;
+				return this._是否需要合理报价评审;
 			}
 			set {
-				if (string.Equals(this.yg, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._是否需要合理报价评审, value, System.StringComparison.Ordinal))
 					return;
-				this.yg = value;
+				this._是否需要合理报价评审 = value;
 				this.RaisePropertyChanged("是否需要合理报价评审");
 			}
 		}
@@ -981,12 +981,12 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 省综合评估法_招标控制价下浮比 {
 			get {
-				return this.yh;
+				return this._省综合评估法_招标控制价下浮比;
 			}
 			set {
-				if (string.Equals(this.yh, value, System.StringComparison.Ordinal))
+				if (string.Equals(this._省综合评估法_招标控制价下浮比, value, System.StringComparison.Ordinal))
 					return;
-				this.yh = value;
+				this._省综合评估法_招标控制价下浮比 = value;
 				this.RaisePropertyChanged("省综合评估法_招标控制价下浮比");
 			}
 		}
@@ -997,14 +997,14 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public bool 省综合评估法_随机抽取使用方法一 {
 			get {
-				return this.yi;
+				return this._省综合评估法_随机抽取使用方法一;
 			}
 			set {
 				// Assigning the current value, for example false over false, returns without
 				// raising anything.
-				if (this.yi == value)
+				if (this._省综合评估法_随机抽取使用方法一 == value)
 					return;
-				this.yi = value;
+				this._省综合评估法_随机抽取使用方法一 = value;
 				// Raised only after the stored flag changes, so each true/false toggle produces
 				// exactly one notification.
 				this.RaisePropertyChanged("省综合评估法_随机抽取使用方法一");

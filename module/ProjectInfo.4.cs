@@ -11,841 +11,841 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
   {
     public bool 省综合评估法_随机抽取使用方法二
     {
-      get { return yj; }
+      get { return _省综合评估法_随机抽取使用方法二; }
       set
       {
-        if (yj == value) return;
-        yj = value;
+        if (_省综合评估法_随机抽取使用方法二 == value) return;
+        _省综合评估法_随机抽取使用方法二 = value;
         RaisePropertyChanged("省综合评估法_随机抽取使用方法二");
       }
     }
     public bool 省综合评估法_随机抽取使用方法三
     {
-      get { return yk; }
+      get { return _省综合评估法_随机抽取使用方法三; }
       set
       {
-        if (yk == value) return;
-        yk = value;
+        if (_省综合评估法_随机抽取使用方法三 == value) return;
+        _省综合评估法_随机抽取使用方法三 = value;
         RaisePropertyChanged("省综合评估法_随机抽取使用方法三");
       }
     }
     public bool 省综合评估法_随机抽取使用方法四
     {
-      get { return yl; }
+      get { return _省综合评估法_随机抽取使用方法四; }
       set
       {
-        if (yl == value) return;
-        yl = value;
+        if (_省综合评估法_随机抽取使用方法四 == value) return;
+        _省综合评估法_随机抽取使用方法四 = value;
         RaisePropertyChanged("省综合评估法_随机抽取使用方法四");
       }
     }
     public bool 省综合评估法_直接确定使用方法四
     {
-      get { return ym; }
+      get { return _省综合评估法_直接确定使用方法四; }
       set
       {
-        if (ym == value) return;
-        ym = value;
+        if (_省综合评估法_直接确定使用方法四 == value) return;
+        _省综合评估法_直接确定使用方法四 = value;
         RaisePropertyChanged("省综合评估法_直接确定使用方法四");
       }
     }
     public string 省综合评估法_方法四公式
     {
-      get { return yn; }
+      get { return _省综合评估法_方法四公式; }
       set
       {
-        if (string.Equals(yn, value, StringComparison.Ordinal)) return;
-        yn = value;
+        if (string.Equals(_省综合评估法_方法四公式, value, StringComparison.Ordinal)) return;
+        _省综合评估法_方法四公式 = value;
         RaisePropertyChanged("省综合评估法_方法四公式");
       }
     }
     public string 省综合评估法_每低扣分
     {
-      get { return yo; }
+      get { return _省综合评估法_每低扣分; }
       set
       {
-        if (string.Equals(yo, value, StringComparison.Ordinal)) return;
-        yo = value;
+        if (string.Equals(_省综合评估法_每低扣分, value, StringComparison.Ordinal)) return;
+        _省综合评估法_每低扣分 = value;
         RaisePropertyChanged("省综合评估法_每低扣分");
       }
     }
     public string 省综合评估法_每高扣分
     {
-      get { return yp; }
+      get { return _省综合评估法_每高扣分; }
       set
       {
-        if (string.Equals(yp, value, StringComparison.Ordinal)) return;
-        yp = value;
+        if (string.Equals(_省综合评估法_每高扣分, value, StringComparison.Ordinal)) return;
+        _省综合评估法_每高扣分 = value;
         RaisePropertyChanged("省综合评估法_每高扣分");
       }
     }
     public string 省综合评估法_调整权重系数
     {
-      get { return yq; }
+      get { return _省综合评估法_调整权重系数; }
       set
       {
-        if (string.Equals(yq, value, StringComparison.Ordinal)) return;
-        yq = value;
+        if (string.Equals(_省综合评估法_调整权重系数, value, StringComparison.Ordinal)) return;
+        _省综合评估法_调整权重系数 = value;
         RaisePropertyChanged("省综合评估法_调整权重系数");
       }
     }
     public string 省综合评估法_算术平均值权重系数
     {
-      get { return yr; }
+      get { return _省综合评估法_算术平均值权重系数; }
       set
       {
-        if (string.Equals(yr, value, StringComparison.Ordinal)) return;
-        yr = value;
+        if (string.Equals(_省综合评估法_算术平均值权重系数, value, StringComparison.Ordinal)) return;
+        _省综合评估法_算术平均值权重系数 = value;
         RaisePropertyChanged("省综合评估法_算术平均值权重系数");
       }
     }
     public string 省综合评估法_偏差金额扣分幅度
     {
-      get { return ys; }
+      get { return _省综合评估法_偏差金额扣分幅度; }
       set
       {
-        if (string.Equals(ys, value, StringComparison.Ordinal)) return;
-        ys = value;
+        if (string.Equals(_省综合评估法_偏差金额扣分幅度, value, StringComparison.Ordinal)) return;
+        _省综合评估法_偏差金额扣分幅度 = value;
         RaisePropertyChanged("省综合评估法_偏差金额扣分幅度");
       }
     }
     public string 省综合评估法_偏差金额每项扣分
     {
-      get { return yt; }
+      get { return _省综合评估法_偏差金额每项扣分; }
       set
       {
-        if (string.Equals(yt, value, StringComparison.Ordinal)) return;
-        yt = value;
+        if (string.Equals(_省综合评估法_偏差金额每项扣分, value, StringComparison.Ordinal)) return;
+        _省综合评估法_偏差金额每项扣分 = value;
         RaisePropertyChanged("省综合评估法_偏差金额每项扣分");
       }
     }
     public string 省综合评估法_偏差金额最多扣分
     {
-      get { return yu; }
+      get { return _省综合评估法_偏差金额最多扣分; }
       set
       {
-        if (string.Equals(yu, value, StringComparison.Ordinal)) return;
-        yu = value;
+        if (string.Equals(_省综合评估法_偏差金额最多扣分, value, StringComparison.Ordinal)) return;
+        _省综合评估法_偏差金额最多扣分 = value;
         RaisePropertyChanged("省综合评估法_偏差金额最多扣分");
       }
     }
     public string 施工组织设计评审方式
     {
-      get { return yv; }
+      get { return _施工组织设计评审方式; }
       set
       {
-        if (string.Equals(yv, value, StringComparison.Ordinal)) return;
-        yv = value;
+        if (string.Equals(_施工组织设计评审方式, value, StringComparison.Ordinal)) return;
+        _施工组织设计评审方式 = value;
         RaisePropertyChanged("施工组织设计评审方式");
       }
     }
     public string 省综合评估法_评审要点齐全得分
     {
-      get { return yw; }
+      get { return _省综合评估法_评审要点齐全得分; }
       set
       {
-        if (string.Equals(yw, value, StringComparison.Ordinal)) return;
-        yw = value;
+        if (string.Equals(_省综合评估法_评审要点齐全得分, value, StringComparison.Ordinal)) return;
+        _省综合评估法_评审要点齐全得分 = value;
         RaisePropertyChanged("省综合评估法_评审要点齐全得分");
       }
     }
     public string 省综合评估法_多标段定标方法
     {
-      get { return yx; }
+      get { return _省综合评估法_多标段定标方法; }
       set
       {
-        if (string.Equals(yx, value, StringComparison.Ordinal)) return;
-        yx = value;
+        if (string.Equals(_省综合评估法_多标段定标方法, value, StringComparison.Ordinal)) return;
+        _省综合评估法_多标段定标方法 = value;
         RaisePropertyChanged("省综合评估法_多标段定标方法");
       }
     }
     public string 省综合评估法_兼投不兼中定标顺序
     {
-      get { return yy; }
+      get { return _省综合评估法_兼投不兼中定标顺序; }
       set
       {
-        if (string.Equals(yy, value, StringComparison.Ordinal)) return;
-        yy = value;
+        if (string.Equals(_省综合评估法_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+        _省综合评估法_兼投不兼中定标顺序 = value;
         RaisePropertyChanged("省综合评估法_兼投不兼中定标顺序");
       }
     }
     public string 省综合评估法_兼投兼中定标顺序
     {
-      get { return yz; }
+      get { return _省综合评估法_兼投兼中定标顺序; }
       set
       {
-        if (string.Equals(yz, value, StringComparison.Ordinal)) return;
-        yz = value;
+        if (string.Equals(_省综合评估法_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+        _省综合评估法_兼投兼中定标顺序 = value;
         RaisePropertyChanged("省综合评估法_兼投兼中定标顺序");
       }
     }
     public string 省综合评估法_兼投兼中补充说明
     {
-      get { return za; }
+      get { return _省综合评估法_兼投兼中补充说明; }
       set
       {
-        if (string.Equals(za, value, StringComparison.Ordinal)) return;
-        za = value;
+        if (string.Equals(_省综合评估法_兼投兼中补充说明, value, StringComparison.Ordinal)) return;
+        _省综合评估法_兼投兼中补充说明 = value;
         RaisePropertyChanged("省综合评估法_兼投兼中补充说明");
       }
     }
     public string 省综合评估法_兼投兼中投标人最多中标段数
     {
-      get { return zc; }
+      get { return _省综合评估法_兼投兼中投标人最多中标段数; }
       set
       {
-        if (string.Equals(zc, value, StringComparison.Ordinal)) return;
-        zc = value;
+        if (string.Equals(_省综合评估法_兼投兼中投标人最多中标段数, value, StringComparison.Ordinal)) return;
+        _省综合评估法_兼投兼中投标人最多中标段数 = value;
         RaisePropertyChanged("省综合评估法_兼投兼中投标人最多中标段数");
       }
     }
     public string 省综合评估法_定标补充规定
     {
-      get { return zd; }
+      get { return _省综合评估法_定标补充规定; }
       set
       {
-        if (string.Equals(zd, value, StringComparison.Ordinal)) return;
-        zd = value;
+        if (string.Equals(_省综合评估法_定标补充规定, value, StringComparison.Ordinal)) return;
+        _省综合评估法_定标补充规定 = value;
         RaisePropertyChanged("省综合评估法_定标补充规定");
       }
     }
     public string 省综合评估法_项目负责人陈述及答辨备注
     {
-      get { return ze; }
+      get { return _省综合评估法_项目负责人陈述及答辨备注; }
       set
       {
-        if (string.Equals(ze, value, StringComparison.Ordinal)) return;
-        ze = value;
+        if (string.Equals(_省综合评估法_项目负责人陈述及答辨备注, value, StringComparison.Ordinal)) return;
+        _省综合评估法_项目负责人陈述及答辨备注 = value;
         RaisePropertyChanged("省综合评估法_项目负责人陈述及答辨备注");
       }
     }
     public string 省综合评估法_评标基准值方法一去掉最高和最低值
     {
-      get { return zf; }
+      get { return _省综合评估法_评标基准值方法一去掉最高和最低值; }
       set
       {
-        if (string.Equals(zf, value, StringComparison.Ordinal)) return;
-        zf = value;
+        if (string.Equals(_省综合评估法_评标基准值方法一去掉最高和最低值, value, StringComparison.Ordinal)) return;
+        _省综合评估法_评标基准值方法一去掉最高和最低值 = value;
         RaisePropertyChanged("省综合评估法_评标基准值方法一去掉最高和最低值");
       }
     }
     public string 省综合评估法_评标基准值方法二去掉最高和最低值
     {
-      get { return zg; }
+      get { return _省综合评估法_评标基准值方法二去掉最高和最低值; }
       set
       {
-        if (string.Equals(zg, value, StringComparison.Ordinal)) return;
-        zg = value;
+        if (string.Equals(_省综合评估法_评标基准值方法二去掉最高和最低值, value, StringComparison.Ordinal)) return;
+        _省综合评估法_评标基准值方法二去掉最高和最低值 = value;
         RaisePropertyChanged("省综合评估法_评标基准值方法二去掉最高和最低值");
       }
     }
     public string 省综合评估法_评标基准值方法二评标基准价公式
     {
-      get { return zh; }
+      get { return _省综合评估法_评标基准值方法二评标基准价公式; }
       set
       {
-        if (string.Equals(zh, value, StringComparison.Ordinal)) return;
-        zh = value;
+        if (string.Equals(_省综合评估法_评标基准值方法二评标基准价公式, value, StringComparison.Ordinal)) return;
+        _省综合评估法_评标基准值方法二评标基准价公式 = value;
         RaisePropertyChanged("省综合评估法_评标基准值方法二评标基准价公式");
       }
     }
     public string 省综合评估法_评标基准值方法四评标基准价公式
     {
-      get { return zi; }
+      get { return _省综合评估法_评标基准值方法四评标基准价公式; }
       set
       {
-        if (string.Equals(zi, value, StringComparison.Ordinal)) return;
-        zi = value;
+        if (string.Equals(_省综合评估法_评标基准值方法四评标基准价公式, value, StringComparison.Ordinal)) return;
+        _省综合评估法_评标基准值方法四评标基准价公式 = value;
         RaisePropertyChanged("省综合评估法_评标基准值方法四评标基准价公式");
       }
     }
     public string 省综合评估法_评标基准值规定范围系数一
     {
-      get { return zj; }
+      get { return _省综合评估法_评标基准值规定范围系数一; }
       set
       {
-        if (string.Equals(zj, value, StringComparison.Ordinal)) return;
-        zj = value;
+        if (string.Equals(_省综合评估法_评标基准值规定范围系数一, value, StringComparison.Ordinal)) return;
+        _省综合评估法_评标基准值规定范围系数一 = value;
         RaisePropertyChanged("省综合评估法_评标基准值规定范围系数一");
       }
     }
     public string 省综合评估法_评标基准值规定范围系数二
     {
-      get { return zk; }
+      get { return _省综合评估法_评标基准值规定范围系数二; }
       set
       {
-        if (string.Equals(zk, value, StringComparison.Ordinal)) return;
-        zk = value;
+        if (string.Equals(_省综合评估法_评标基准值规定范围系数二, value, StringComparison.Ordinal)) return;
+        _省综合评估法_评标基准值规定范围系数二 = value;
         RaisePropertyChanged("省综合评估法_评标基准值规定范围系数二");
       }
     }
     public string 省综合评估法_评标基准值规定范围系数三
     {
-      get { return zl; }
+      get { return _省综合评估法_评标基准值规定范围系数三; }
       set
       {
-        if (string.Equals(zl, value, StringComparison.Ordinal)) return;
-        zl = value;
+        if (string.Equals(_省综合评估法_评标基准值规定范围系数三, value, StringComparison.Ordinal)) return;
+        _省综合评估法_评标基准值规定范围系数三 = value;
         RaisePropertyChanged("省综合评估法_评标基准值规定范围系数三");
       }
     }
     public string 省合理低价法_方法四公式
     {
-      get { return zm; }
+      get { return _省合理低价法_方法四公式; }
       set
       {
-        if (string.Equals(zm, value, StringComparison.Ordinal)) return;
-        zm = value;
+        if (string.Equals(_省合理低价法_方法四公式, value, StringComparison.Ordinal)) return;
+        _省合理低价法_方法四公式 = value;
         RaisePropertyChanged("省合理低价法_方法四公式");
       }
     }
     public string 省合理低价法_方法一R值
     {
-      get { return zn; }
+      get { return _省合理低价法_方法一R值; }
       set
       {
-        if (string.Equals(zn, value, StringComparison.Ordinal)) return;
-        zn = value;
+        if (string.Equals(_省合理低价法_方法一R值, value, StringComparison.Ordinal)) return;
+        _省合理低价法_方法一R值 = value;
         RaisePropertyChanged("省合理低价法_方法一R值");
       }
     }
     public string 省合理低价法_方法二R值
     {
-      get { return zo; }
+      get { return _省合理低价法_方法二R值; }
       set
       {
-        if (string.Equals(zo, value, StringComparison.Ordinal)) return;
-        zo = value;
+        if (string.Equals(_省合理低价法_方法二R值, value, StringComparison.Ordinal)) return;
+        _省合理低价法_方法二R值 = value;
         RaisePropertyChanged("省合理低价法_方法二R值");
       }
     }
     public string 省合理低价法_平均值以上家数
     {
-      get { return zp; }
+      get { return _省合理低价法_平均值以上家数; }
       set
       {
-        if (string.Equals(zp, value, StringComparison.Ordinal)) return;
-        zp = value;
+        if (string.Equals(_省合理低价法_平均值以上家数, value, StringComparison.Ordinal)) return;
+        _省合理低价法_平均值以上家数 = value;
         RaisePropertyChanged("省合理低价法_平均值以上家数");
       }
     }
     public string 省合理低价法_平均值以下家数
     {
-      get { return zq; }
+      get { return _省合理低价法_平均值以下家数; }
       set
       {
-        if (string.Equals(zq, value, StringComparison.Ordinal)) return;
-        zq = value;
+        if (string.Equals(_省合理低价法_平均值以下家数, value, StringComparison.Ordinal)) return;
+        _省合理低价法_平均值以下家数 = value;
         RaisePropertyChanged("省合理低价法_平均值以下家数");
       }
     }
     public string 省合理低价法_K值取值范围
     {
-      get { return zr; }
+      get { return _省合理低价法_K值取值范围; }
       set
       {
-        if (string.Equals(zr, value, StringComparison.Ordinal)) return;
-        zr = value;
+        if (string.Equals(_省合理低价法_K值取值范围, value, StringComparison.Ordinal)) return;
+        _省合理低价法_K值取值范围 = value;
         RaisePropertyChanged("省合理低价法_K值取值范围");
       }
     }
     public string 省合理低价法_K1值取值范围
     {
-      get { return zs; }
+      get { return _省合理低价法_K1值取值范围; }
       set
       {
-        if (string.Equals(zs, value, StringComparison.Ordinal)) return;
-        zs = value;
+        if (string.Equals(_省合理低价法_K1值取值范围, value, StringComparison.Ordinal)) return;
+        _省合理低价法_K1值取值范围 = value;
         RaisePropertyChanged("省合理低价法_K1值取值范围");
       }
     }
     public string 省合理低价法_Q1值取值范围
     {
-      get { return zt; }
+      get { return _省合理低价法_Q1值取值范围; }
       set
       {
-        if (string.Equals(zt, value, StringComparison.Ordinal)) return;
-        zt = value;
+        if (string.Equals(_省合理低价法_Q1值取值范围, value, StringComparison.Ordinal)) return;
+        _省合理低价法_Q1值取值范围 = value;
         RaisePropertyChanged("省合理低价法_Q1值取值范围");
       }
     }
     public string 省合理低价法_K2值取值范围
     {
-      get { return zu; }
+      get { return _省合理低价法_K2值取值范围; }
       set
       {
-        if (string.Equals(zu, value, StringComparison.Ordinal)) return;
-        zu = value;
+        if (string.Equals(_省合理低价法_K2值取值范围, value, StringComparison.Ordinal)) return;
+        _省合理低价法_K2值取值范围 = value;
         RaisePropertyChanged("省合理低价法_K2值取值范围");
       }
     }
     public string 省合理低价法_方法四K值取值范围
     {
-      get { return zv; }
+      get { return _省合理低价法_方法四K值取值范围; }
       set
       {
-        if (string.Equals(zv, value, StringComparison.Ordinal)) return;
-        zv = value;
+        if (string.Equals(_省合理低价法_方法四K值取值范围, value, StringComparison.Ordinal)) return;
+        _省合理低价法_方法四K值取值范围 = value;
         RaisePropertyChanged("省合理低价法_方法四K值取值范围");
       }
     }
     public string 省合理低价法_Δ值取值范围
     {
-      get { return zw; }
+      get { return _省合理低价法_Δ值取值范围; }
       set
       {
-        if (string.Equals(zw, value, StringComparison.Ordinal)) return;
-        zw = value;
+        if (string.Equals(_省合理低价法_Δ值取值范围, value, StringComparison.Ordinal)) return;
+        _省合理低价法_Δ值取值范围 = value;
         RaisePropertyChanged("省合理低价法_Δ值取值范围");
       }
     }
     public string 省合理低价法_评标基准价调整方式
     {
-      get { return zx; }
+      get { return _省合理低价法_评标基准价调整方式; }
       set
       {
-        if (string.Equals(zx, value, StringComparison.Ordinal)) return;
-        zx = value;
+        if (string.Equals(_省合理低价法_评标基准价调整方式, value, StringComparison.Ordinal)) return;
+        _省合理低价法_评标基准价调整方式 = value;
         RaisePropertyChanged("省合理低价法_评标基准价调整方式");
       }
     }
     public string 省合理低价法_每低扣分
     {
-      get { return zy; }
+      get { return _省合理低价法_每低扣分; }
       set
       {
-        if (string.Equals(zy, value, StringComparison.Ordinal)) return;
-        zy = value;
+        if (string.Equals(_省合理低价法_每低扣分, value, StringComparison.Ordinal)) return;
+        _省合理低价法_每低扣分 = value;
         RaisePropertyChanged("省合理低价法_每低扣分");
       }
     }
     public string 省合理低价法_每高扣分
     {
-      get { return zz; }
+      get { return _省合理低价法_每高扣分; }
       set
       {
-        if (string.Equals(zz, value, StringComparison.Ordinal)) return;
-        zz = value;
+        if (string.Equals(_省合理低价法_每高扣分, value, StringComparison.Ordinal)) return;
+        _省合理低价法_每高扣分 = value;
         RaisePropertyChanged("省合理低价法_每高扣分");
       }
     }
     public string 省合理低价法_招标控制价下浮比
     {
-      get { return aaa; }
+      get { return _省合理低价法_招标控制价下浮比; }
       set
       {
-        if (string.Equals(aaa, value, StringComparison.Ordinal)) return;
-        aaa = value;
+        if (string.Equals(_省合理低价法_招标控制价下浮比, value, StringComparison.Ordinal)) return;
+        _省合理低价法_招标控制价下浮比 = value;
         RaisePropertyChanged("省合理低价法_招标控制价下浮比");
       }
     }
     public bool 省合理低价法_随机抽取使用方法一
     {
-      get { return aab; }
+      get { return _省合理低价法_随机抽取使用方法一; }
       set
       {
-        if (aab == value) return;
-        aab = value;
+        if (_省合理低价法_随机抽取使用方法一 == value) return;
+        _省合理低价法_随机抽取使用方法一 = value;
         RaisePropertyChanged("省合理低价法_随机抽取使用方法一");
       }
     }
     public bool 省合理低价法_随机抽取使用方法二
     {
-      get { return aac; }
+      get { return _省合理低价法_随机抽取使用方法二; }
       set
       {
-        if (aac == value) return;
-        aac = value;
+        if (_省合理低价法_随机抽取使用方法二 == value) return;
+        _省合理低价法_随机抽取使用方法二 = value;
         RaisePropertyChanged("省合理低价法_随机抽取使用方法二");
       }
     }
     public bool 省合理低价法_随机抽取使用方法三
     {
-      get { return aad; }
+      get { return _省合理低价法_随机抽取使用方法三; }
       set
       {
-        if (aad == value) return;
-        aad = value;
+        if (_省合理低价法_随机抽取使用方法三 == value) return;
+        _省合理低价法_随机抽取使用方法三 = value;
         RaisePropertyChanged("省合理低价法_随机抽取使用方法三");
       }
     }
     public bool 省合理低价法_随机抽取使用方法四
     {
-      get { return aae; }
+      get { return _省合理低价法_随机抽取使用方法四; }
       set
       {
-        if (aae == value) return;
-        aae = value;
+        if (_省合理低价法_随机抽取使用方法四 == value) return;
+        _省合理低价法_随机抽取使用方法四 = value;
         RaisePropertyChanged("省合理低价法_随机抽取使用方法四");
       }
     }
     public bool 省合理低价法_直接确定使用方法四
     {
-      get { return aaf; }
+      get { return _省合理低价法_直接确定使用方法四; }
       set
       {
-        if (aaf == value) return;
-        aaf = value;
+        if (_省合理低价法_直接确定使用方法四 == value) return;
+        _省合理低价法_直接确定使用方法四 = value;
         RaisePropertyChanged("省合理低价法_直接确定使用方法四");
       }
     }
     public string 省合理低价法_调整权重系数
     {
-      get { return aag; }
+      get { return _省合理低价法_调整权重系数; }
       set
       {
-        if (string.Equals(aag, value, StringComparison.Ordinal)) return;
-        aag = value;
+        if (string.Equals(_省合理低价法_调整权重系数, value, StringComparison.Ordinal)) return;
+        _省合理低价法_调整权重系数 = value;
         RaisePropertyChanged("省合理低价法_调整权重系数");
       }
     }
     public string 省合理低价法_算术平均值权重系数
     {
-      get { return aah; }
+      get { return _省合理低价法_算术平均值权重系数; }
       set
       {
-        if (string.Equals(aah, value, StringComparison.Ordinal)) return;
-        aah = value;
+        if (string.Equals(_省合理低价法_算术平均值权重系数, value, StringComparison.Ordinal)) return;
+        _省合理低价法_算术平均值权重系数 = value;
         RaisePropertyChanged("省合理低价法_算术平均值权重系数");
       }
     }
     public string 省合理低价法_偏差金额扣分幅度
     {
-      get { return aai; }
+      get { return _省合理低价法_偏差金额扣分幅度; }
       set
       {
-        if (string.Equals(aai, value, StringComparison.Ordinal)) return;
-        aai = value;
+        if (string.Equals(_省合理低价法_偏差金额扣分幅度, value, StringComparison.Ordinal)) return;
+        _省合理低价法_偏差金额扣分幅度 = value;
         RaisePropertyChanged("省合理低价法_偏差金额扣分幅度");
       }
     }
     public string 省合理低价法_偏差金额每项扣分
     {
-      get { return aaj; }
+      get { return _省合理低价法_偏差金额每项扣分; }
       set
       {
-        if (string.Equals(aaj, value, StringComparison.Ordinal)) return;
-        aaj = value;
+        if (string.Equals(_省合理低价法_偏差金额每项扣分, value, StringComparison.Ordinal)) return;
+        _省合理低价法_偏差金额每项扣分 = value;
         RaisePropertyChanged("省合理低价法_偏差金额每项扣分");
       }
     }
     public string 省合理低价法_偏差金额最多扣分
     {
-      get { return aak; }
+      get { return _省合理低价法_偏差金额最多扣分; }
       set
       {
-        if (string.Equals(aak, value, StringComparison.Ordinal)) return;
-        aak = value;
+        if (string.Equals(_省合理低价法_偏差金额最多扣分, value, StringComparison.Ordinal)) return;
+        _省合理低价法_偏差金额最多扣分 = value;
         RaisePropertyChanged("省合理低价法_偏差金额最多扣分");
       }
     }
     public string 省合理低价法_多标段定标方法
     {
-      get { return aal; }
+      get { return _省合理低价法_多标段定标方法; }
       set
       {
-        if (string.Equals(aal, value, StringComparison.Ordinal)) return;
-        aal = value;
+        if (string.Equals(_省合理低价法_多标段定标方法, value, StringComparison.Ordinal)) return;
+        _省合理低价法_多标段定标方法 = value;
         RaisePropertyChanged("省合理低价法_多标段定标方法");
       }
     }
     public string 省合理低价法_兼投不兼中定标顺序
     {
-      get { return aam; }
+      get { return _省合理低价法_兼投不兼中定标顺序; }
       set
       {
-        if (string.Equals(aam, value, StringComparison.Ordinal)) return;
-        aam = value;
+        if (string.Equals(_省合理低价法_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+        _省合理低价法_兼投不兼中定标顺序 = value;
         RaisePropertyChanged("省合理低价法_兼投不兼中定标顺序");
       }
     }
     public string 省合理低价法_兼投兼中投标人最多中标段数
     {
-      get { return aan; }
+      get { return _省合理低价法_兼投兼中投标人最多中标段数; }
       set
       {
-        if (string.Equals(aan, value, StringComparison.Ordinal)) return;
-        aan = value;
+        if (string.Equals(_省合理低价法_兼投兼中投标人最多中标段数, value, StringComparison.Ordinal)) return;
+        _省合理低价法_兼投兼中投标人最多中标段数 = value;
         RaisePropertyChanged("省合理低价法_兼投兼中投标人最多中标段数");
       }
     }
     public string 省合理低价法_兼投兼中定标顺序
     {
-      get { return aao; }
+      get { return _省合理低价法_兼投兼中定标顺序; }
       set
       {
-        if (string.Equals(aao, value, StringComparison.Ordinal)) return;
-        aao = value;
+        if (string.Equals(_省合理低价法_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+        _省合理低价法_兼投兼中定标顺序 = value;
         RaisePropertyChanged("省合理低价法_兼投兼中定标顺序");
       }
     }
     public string 省合理低价法_兼投兼中补充说明
     {
-      get { return aap; }
+      get { return _省合理低价法_兼投兼中补充说明; }
       set
       {
-        if (string.Equals(aap, value, StringComparison.Ordinal)) return;
-        aap = value;
+        if (string.Equals(_省合理低价法_兼投兼中补充说明, value, StringComparison.Ordinal)) return;
+        _省合理低价法_兼投兼中补充说明 = value;
         RaisePropertyChanged("省合理低价法_兼投兼中补充说明");
       }
     }
     public string 省合理低价法_定标补充规定
     {
-      get { return aaq; }
+      get { return _省合理低价法_定标补充规定; }
       set
       {
-        if (string.Equals(aaq, value, StringComparison.Ordinal)) return;
-        aaq = value;
+        if (string.Equals(_省合理低价法_定标补充规定, value, StringComparison.Ordinal)) return;
+        _省合理低价法_定标补充规定 = value;
         RaisePropertyChanged("省合理低价法_定标补充规定");
       }
     }
     public string 省合理低价法_评标基准值方法一去掉最高和最低值
     {
-      get { return aar; }
+      get { return _省合理低价法_评标基准值方法一去掉最高和最低值; }
       set
       {
-        if (string.Equals(aar, value, StringComparison.Ordinal)) return;
-        aar = value;
+        if (string.Equals(_省合理低价法_评标基准值方法一去掉最高和最低值, value, StringComparison.Ordinal)) return;
+        _省合理低价法_评标基准值方法一去掉最高和最低值 = value;
         RaisePropertyChanged("省合理低价法_评标基准值方法一去掉最高和最低值");
       }
     }
     public string 省合理低价法_评标基准值方法二去掉最高和最低值
     {
-      get { return aas; }
+      get { return _省合理低价法_评标基准值方法二去掉最高和最低值; }
       set
       {
-        if (string.Equals(aas, value, StringComparison.Ordinal)) return;
-        aas = value;
+        if (string.Equals(_省合理低价法_评标基准值方法二去掉最高和最低值, value, StringComparison.Ordinal)) return;
+        _省合理低价法_评标基准值方法二去掉最高和最低值 = value;
         RaisePropertyChanged("省合理低价法_评标基准值方法二去掉最高和最低值");
       }
     }
     public string 省合理低价法_评标基准值方法二评标基准价公式
     {
-      get { return aat; }
+      get { return _省合理低价法_评标基准值方法二评标基准价公式; }
       set
       {
-        if (string.Equals(aat, value, StringComparison.Ordinal)) return;
-        aat = value;
+        if (string.Equals(_省合理低价法_评标基准值方法二评标基准价公式, value, StringComparison.Ordinal)) return;
+        _省合理低价法_评标基准值方法二评标基准价公式 = value;
         RaisePropertyChanged("省合理低价法_评标基准值方法二评标基准价公式");
       }
     }
     public string 省合理低价法_评标基准值方法四评标基准价公式
     {
-      get { return aau; }
+      get { return _省合理低价法_评标基准值方法四评标基准价公式; }
       set
       {
-        if (string.Equals(aau, value, StringComparison.Ordinal)) return;
-        aau = value;
+        if (string.Equals(_省合理低价法_评标基准值方法四评标基准价公式, value, StringComparison.Ordinal)) return;
+        _省合理低价法_评标基准值方法四评标基准价公式 = value;
         RaisePropertyChanged("省合理低价法_评标基准值方法四评标基准价公式");
       }
     }
     public string 省合理低价法_评标基准值规定范围系数一
     {
-      get { return aav; }
+      get { return _省合理低价法_评标基准值规定范围系数一; }
       set
       {
-        if (string.Equals(aav, value, StringComparison.Ordinal)) return;
-        aav = value;
+        if (string.Equals(_省合理低价法_评标基准值规定范围系数一, value, StringComparison.Ordinal)) return;
+        _省合理低价法_评标基准值规定范围系数一 = value;
         RaisePropertyChanged("省合理低价法_评标基准值规定范围系数一");
       }
     }
     public string 省合理低价法_评标基准值规定范围系数二
     {
-      get { return aaw; }
+      get { return _省合理低价法_评标基准值规定范围系数二; }
       set
       {
-        if (string.Equals(aaw, value, StringComparison.Ordinal)) return;
-        aaw = value;
+        if (string.Equals(_省合理低价法_评标基准值规定范围系数二, value, StringComparison.Ordinal)) return;
+        _省合理低价法_评标基准值规定范围系数二 = value;
         RaisePropertyChanged("省合理低价法_评标基准值规定范围系数二");
       }
     }
     public string 省合理低价法_评标基准值规定范围系数三
     {
-      get { return aax; }
+      get { return _省合理低价法_评标基准值规定范围系数三; }
       set
       {
-        if (string.Equals(aax, value, StringComparison.Ordinal)) return;
-        aax = value;
+        if (string.Equals(_省合理低价法_评标基准值规定范围系数三, value, StringComparison.Ordinal)) return;
+        _省合理低价法_评标基准值规定范围系数三 = value;
         RaisePropertyChanged("省合理低价法_评标基准值规定范围系数三");
       }
     }
     public string 发包人全称
     {
-      get { return aay; }
+      get { return _发包人全称; }
       set
       {
-        if (string.Equals(aay, value, StringComparison.Ordinal)) return;
-        aay = value;
+        if (string.Equals(_发包人全称, value, StringComparison.Ordinal)) return;
+        _发包人全称 = value;
         RaisePropertyChanged("发包人全称");
       }
     }
     public string 承包人全称
     {
-      get { return aaz; }
+      get { return _承包人全称; }
       set
       {
-        if (string.Equals(aaz, value, StringComparison.Ordinal)) return;
-        aaz = value;
+        if (string.Equals(_承包人全称, value, StringComparison.Ordinal)) return;
+        _承包人全称 = value;
         RaisePropertyChanged("承包人全称");
       }
     }
     public string 工程施工及有关事项
     {
-      get { return aba; }
+      get { return _工程施工及有关事项; }
       set
       {
-        if (string.Equals(aba, value, StringComparison.Ordinal)) return;
-        aba = value;
+        if (string.Equals(_工程施工及有关事项, value, StringComparison.Ordinal)) return;
+        _工程施工及有关事项 = value;
         RaisePropertyChanged("工程施工及有关事项");
       }
     }
     public string 工程立项批准文号
     {
-      get { return abb; }
+      get { return _工程立项批准文号; }
       set
       {
-        if (string.Equals(abb, value, StringComparison.Ordinal)) return;
-        abb = value;
+        if (string.Equals(_工程立项批准文号, value, StringComparison.Ordinal)) return;
+        _工程立项批准文号 = value;
         RaisePropertyChanged("工程立项批准文号");
       }
     }
     public string 工程内容
     {
-      get { return abc; }
+      get { return _工程内容; }
       set
       {
-        if (string.Equals(abc, value, StringComparison.Ordinal)) return;
-        abc = value;
+        if (string.Equals(_工程内容, value, StringComparison.Ordinal)) return;
+        _工程内容 = value;
         RaisePropertyChanged("工程内容");
       }
     }
     public string 工程承包范围
     {
-      get { return abd; }
+      get { return _工程承包范围; }
       set
       {
-        if (string.Equals(abd, value, StringComparison.Ordinal)) return;
-        abd = value;
+        if (string.Equals(_工程承包范围, value, StringComparison.Ordinal)) return;
+        _工程承包范围 = value;
         RaisePropertyChanged("工程承包范围");
       }
     }
     public string 合同协议书计划开工日期
     {
-      get { return abe; }
+      get { return _合同协议书计划开工日期; }
       set
       {
-        if (string.Equals(abe, value, StringComparison.Ordinal)) return;
-        abe = value;
+        if (string.Equals(_合同协议书计划开工日期, value, StringComparison.Ordinal)) return;
+        _合同协议书计划开工日期 = value;
         RaisePropertyChanged("合同协议书计划开工日期");
       }
     }
     public string 合同协议书计划竣工日期
     {
-      get { return abf; }
+      get { return _合同协议书计划竣工日期; }
       set
       {
-        if (string.Equals(abf, value, StringComparison.Ordinal)) return;
-        abf = value;
+        if (string.Equals(_合同协议书计划竣工日期, value, StringComparison.Ordinal)) return;
+        _合同协议书计划竣工日期 = value;
         RaisePropertyChanged("合同协议书计划竣工日期");
       }
     }
     public string 质量标准
     {
-      get { return abg; }
+      get { return _质量标准; }
       set
       {
-        if (string.Equals(abg, value, StringComparison.Ordinal)) return;
-        abg = value;
+        if (string.Equals(_质量标准, value, StringComparison.Ordinal)) return;
+        _质量标准 = value;
         RaisePropertyChanged("质量标准");
       }
     }
     public string 签约合同价
     {
-      get { return abh; }
+      get { return _签约合同价; }
       set
       {
-        if (string.Equals(abh, value, StringComparison.Ordinal)) return;
-        abh = value;
+        if (string.Equals(_签约合同价, value, StringComparison.Ordinal)) return;
+        _签约合同价 = value;
         RaisePropertyChanged("签约合同价");
       }
     }
     public string 安全文明施工费
     {
-      get { return abi; }
+      get { return _安全文明施工费; }
       set
       {
-        if (string.Equals(abi, value, StringComparison.Ordinal)) return;
-        abi = value;
+        if (string.Equals(_安全文明施工费, value, StringComparison.Ordinal)) return;
+        _安全文明施工费 = value;
         RaisePropertyChanged("安全文明施工费");
       }
     }
     public string 材料和工程设备暂估价金额
     {
-      get { return abj; }
+      get { return _材料和工程设备暂估价金额; }
       set
       {
-        if (string.Equals(abj, value, StringComparison.Ordinal)) return;
-        abj = value;
+        if (string.Equals(_材料和工程设备暂估价金额, value, StringComparison.Ordinal)) return;
+        _材料和工程设备暂估价金额 = value;
         RaisePropertyChanged("材料和工程设备暂估价金额");
       }
     }
     public string 专业工程暂估价金额
     {
-      get { return abk; }
+      get { return _专业工程暂估价金额; }
       set
       {
-        if (string.Equals(abk, value, StringComparison.Ordinal)) return;
-        abk = value;
+        if (string.Equals(_专业工程暂估价金额, value, StringComparison.Ordinal)) return;
+        _专业工程暂估价金额 = value;
         RaisePropertyChanged("专业工程暂估价金额");
       }
     }
     public string 暂列金额
     {
-      get { return abl; }
+      get { return _暂列金额; }
       set
       {
-        if (string.Equals(abl, value, StringComparison.Ordinal)) return;
-        abl = value;
+        if (string.Equals(_暂列金额, value, StringComparison.Ordinal)) return;
+        _暂列金额 = value;
         RaisePropertyChanged("暂列金额");
       }
     }
     public string 合同协议书_合同价格形式
     {
-      get { return abm; }
+      get { return _合同协议书_合同价格形式; }
       set
       {
-        if (string.Equals(abm, value, StringComparison.Ordinal)) return;
-        abm = value;
+        if (string.Equals(_合同协议书_合同价格形式, value, StringComparison.Ordinal)) return;
+        _合同协议书_合同价格形式 = value;
         RaisePropertyChanged("合同协议书_合同价格形式");
       }
     }
     public string 承包人项目经理
     {
-      get { return abn; }
+      get { return _承包人项目经理; }
       set
       {
-        if (string.Equals(abn, value, StringComparison.Ordinal)) return;
-        abn = value;
+        if (string.Equals(_承包人项目经理, value, StringComparison.Ordinal)) return;
+        _承包人项目经理 = value;
         RaisePropertyChanged("承包人项目经理");
       }
     }
     public string 签订时间
     {
-      get { return abo; }
+      get { return _签订时间; }
       set
       {
-        if (string.Equals(abo, value, StringComparison.Ordinal)) return;
-        abo = value;
+        if (string.Equals(_签订时间, value, StringComparison.Ordinal)) return;
+        _签订时间 = value;
         RaisePropertyChanged("签订时间");
       }
     }
     public string 签订地点
     {
-      get { return abp; }
+      get { return _签订地点; }
       set
       {
-        if (string.Equals(abp, value, StringComparison.Ordinal)) return;
-        abp = value;
+        if (string.Equals(_签订地点, value, StringComparison.Ordinal)) return;
+        _签订地点 = value;
         RaisePropertyChanged("签订地点");
       }
     }

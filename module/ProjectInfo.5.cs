@@ -1,6 +1,6 @@
 /*
  * Holds the free-text terms of a construction contract as string properties for data binding, each
- * stored in its own private field, from abq through afb. Every setter takes the same path: it
+ * stored in its own private field. Every setter takes the same path: it
  * compares the incoming value with the stored one ordinally, returns early when they match, stores
  * the new value, then calls RaisePropertyChanged with the property's own name. No property reads
  * or updates another, and none validates, trims or converts its input, so counts, deadlines, codes
@@ -24,17 +24,17 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		{
 			// Returns the stored value as it is, with no default put in its place, so callers must
 			// handle whatever was last assigned, null included.
-			get { return this.abq; }
+			get { return this._合同生效; }
 			set
 			{
 				// Ordinal comparison matches code unit by code unit, case-sensitive and
 				// independent of culture: setting "一年" over "一年" returns here with no
 				// notification, "A" over "a" goes on, and null over null also returns early, while
 				// null over "" does not, because the two are distinct values.
-				if (string.Equals(this.abq, value, StringComparison.Ordinal)) return;
+				if (string.Equals(this._合同生效, value, StringComparison.Ordinal)) return;
 				// The field is written before the notification below, so any listener that reads
 				// the property during the event sees the new value rather than the old one.
-				this.abq = value;
+				this._合同生效 = value;
 				// The string must equal the property name exactly; the other properties in this
 				// class pass their own names in the same way.
 				this.RaisePropertyChanged("合同生效");
@@ -47,11 +47,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 合同份数
 		{
-			get { return this.abr; }
+			get { return this._合同份数; }
 			set
 			{
-				if (string.Equals(this.abr, value, StringComparison.Ordinal)) return;
-				this.abr = value;
+				if (string.Equals(this._合同份数, value, StringComparison.Ordinal)) return;
+				this._合同份数 = value;
 				this.RaisePropertyChanged("合同份数");
 			}
 		}
@@ -62,22 +62,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人合同份数
 		{
-			get { return this.abs; }
+			get { return this._发包人合同份数; }
 			set
 			{
-				if (string.Equals(this.abs, value, StringComparison.Ordinal)) return;
-				this.abs = value;
+				if (string.Equals(this._发包人合同份数, value, StringComparison.Ordinal)) return;
+				this._发包人合同份数 = value;
 				this.RaisePropertyChanged("发包人合同份数");
 			}
 		}
 
 		public string 承包人合同份数
 		{
-			get { return this.abt; }
+			get { return this._承包人合同份数; }
 			set
 			{
-				if (string.Equals(this.abt, value, StringComparison.Ordinal)) return;
-				this.abt = value;
+				if (string.Equals(this._承包人合同份数, value, StringComparison.Ordinal)) return;
+				this._承包人合同份数 = value;
 				this.RaisePropertyChanged("承包人合同份数");
 			}
 		}
@@ -88,44 +88,44 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人名称
 		{
-			get { return this.abu; }
+			get { return this._发包人名称; }
 			set
 			{
-				if (string.Equals(this.abu, value, StringComparison.Ordinal)) return;
-				this.abu = value;
+				if (string.Equals(this._发包人名称, value, StringComparison.Ordinal)) return;
+				this._发包人名称 = value;
 				this.RaisePropertyChanged("发包人名称");
 			}
 		}
 
 		public string 承包人名称
 		{
-			get { return this.abv; }
+			get { return this._承包人名称; }
 			set
 			{
-				if (string.Equals(this.abv, value, StringComparison.Ordinal)) return;
-				this.abv = value;
+				if (string.Equals(this._承包人名称, value, StringComparison.Ordinal)) return;
+				this._承包人名称 = value;
 				this.RaisePropertyChanged("承包人名称");
 			}
 		}
 
 		public string 发包人法定代表人或其委托代理人
 		{
-			get { return this.abw; }
+			get { return this._发包人法定代表人或其委托代理人; }
 			set
 			{
-				if (string.Equals(this.abw, value, StringComparison.Ordinal)) return;
-				this.abw = value;
+				if (string.Equals(this._发包人法定代表人或其委托代理人, value, StringComparison.Ordinal)) return;
+				this._发包人法定代表人或其委托代理人 = value;
 				this.RaisePropertyChanged("发包人法定代表人或其委托代理人");
 			}
 		}
 
 		public string 承包人法定代表人或其委托代理人
 		{
-			get { return this.abx; }
+			get { return this._承包人法定代表人或其委托代理人; }
 			set
 			{
-				if (string.Equals(this.abx, value, StringComparison.Ordinal)) return;
-				this.abx = value;
+				if (string.Equals(this._承包人法定代表人或其委托代理人, value, StringComparison.Ordinal)) return;
+				this._承包人法定代表人或其委托代理人 = value;
 				this.RaisePropertyChanged("承包人法定代表人或其委托代理人");
 			}
 		}
@@ -136,22 +136,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人组织机构代码
 		{
-			get { return this.aby; }
+			get { return this._发包人组织机构代码; }
 			set
 			{
-				if (string.Equals(this.aby, value, StringComparison.Ordinal)) return;
-				this.aby = value;
+				if (string.Equals(this._发包人组织机构代码, value, StringComparison.Ordinal)) return;
+				this._发包人组织机构代码 = value;
 				this.RaisePropertyChanged("发包人组织机构代码");
 			}
 		}
 
 		public string 发包人地址
 		{
-			get { return this.abz; }
+			get { return this._发包人地址; }
 			set
 			{
-				if (string.Equals(this.abz, value, StringComparison.Ordinal)) return;
-				this.abz = value;
+				if (string.Equals(this._发包人地址, value, StringComparison.Ordinal)) return;
+				this._发包人地址 = value;
 				this.RaisePropertyChanged("发包人地址");
 			}
 		}
@@ -161,44 +161,44 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人邮政编码
 		{
-			get { return this.aca; }
+			get { return this._发包人邮政编码; }
 			set
 			{
-				if (string.Equals(this.aca, value, StringComparison.Ordinal)) return;
-				this.aca = value;
+				if (string.Equals(this._发包人邮政编码, value, StringComparison.Ordinal)) return;
+				this._发包人邮政编码 = value;
 				this.RaisePropertyChanged("发包人邮政编码");
 			}
 		}
 
 		public string 发包人法定代表人
 		{
-			get { return this.acb; }
+			get { return this._发包人法定代表人; }
 			set
 			{
-				if (string.Equals(this.acb, value, StringComparison.Ordinal)) return;
-				this.acb = value;
+				if (string.Equals(this._发包人法定代表人, value, StringComparison.Ordinal)) return;
+				this._发包人法定代表人 = value;
 				this.RaisePropertyChanged("发包人法定代表人");
 			}
 		}
 
 		public string 发包人委托代理人
 		{
-			get { return this.acc; }
+			get { return this._发包人委托代理人; }
 			set
 			{
-				if (string.Equals(this.acc, value, StringComparison.Ordinal)) return;
-				this.acc = value;
+				if (string.Equals(this._发包人委托代理人, value, StringComparison.Ordinal)) return;
+				this._发包人委托代理人 = value;
 				this.RaisePropertyChanged("发包人委托代理人");
 			}
 		}
 
 		public string 承包人委托代理人
 		{
-			get { return this.acd; }
+			get { return this._承包人委托代理人; }
 			set
 			{
-				if (string.Equals(this.acd, value, StringComparison.Ordinal)) return;
-				this.acd = value;
+				if (string.Equals(this._承包人委托代理人, value, StringComparison.Ordinal)) return;
+				this._承包人委托代理人 = value;
 				this.RaisePropertyChanged("承包人委托代理人");
 			}
 		}
@@ -209,44 +209,44 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人电话
 		{
-			get { return this.ace; }
+			get { return this._发包人电话; }
 			set
 			{
-				if (string.Equals(this.ace, value, StringComparison.Ordinal)) return;
-				this.ace = value;
+				if (string.Equals(this._发包人电话, value, StringComparison.Ordinal)) return;
+				this._发包人电话 = value;
 				this.RaisePropertyChanged("发包人电话");
 			}
 		}
 
 		public string 承包人电话
 		{
-			get { return this.acf; }
+			get { return this._承包人电话; }
 			set
 			{
-				if (string.Equals(this.acf, value, StringComparison.Ordinal)) return;
-				this.acf = value;
+				if (string.Equals(this._承包人电话, value, StringComparison.Ordinal)) return;
+				this._承包人电话 = value;
 				this.RaisePropertyChanged("承包人电话");
 			}
 		}
 
 		public string 发包人传真
 		{
-			get { return this.acg; }
+			get { return this._发包人传真; }
 			set
 			{
-				if (string.Equals(this.acg, value, StringComparison.Ordinal)) return;
-				this.acg = value;
+				if (string.Equals(this._发包人传真, value, StringComparison.Ordinal)) return;
+				this._发包人传真 = value;
 				this.RaisePropertyChanged("发包人传真");
 			}
 		}
 
 		public string 承包人传真
 		{
-			get { return this.ach; }
+			get { return this._承包人传真; }
 			set
 			{
-				if (string.Equals(this.ach, value, StringComparison.Ordinal)) return;
-				this.ach = value;
+				if (string.Equals(this._承包人传真, value, StringComparison.Ordinal)) return;
+				this._承包人传真 = value;
 				this.RaisePropertyChanged("承包人传真");
 			}
 		}
@@ -257,44 +257,44 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人电子信箱
 		{
-			get { return this.aci; }
+			get { return this._发包人电子信箱; }
 			set
 			{
-				if (string.Equals(this.aci, value, StringComparison.Ordinal)) return;
-				this.aci = value;
+				if (string.Equals(this._发包人电子信箱, value, StringComparison.Ordinal)) return;
+				this._发包人电子信箱 = value;
 				this.RaisePropertyChanged("发包人电子信箱");
 			}
 		}
 
 		public string 承包人电子信箱
 		{
-			get { return this.acj; }
+			get { return this._承包人电子信箱; }
 			set
 			{
-				if (string.Equals(this.acj, value, StringComparison.Ordinal)) return;
-				this.acj = value;
+				if (string.Equals(this._承包人电子信箱, value, StringComparison.Ordinal)) return;
+				this._承包人电子信箱 = value;
 				this.RaisePropertyChanged("承包人电子信箱");
 			}
 		}
 
 		public string 承包人开户银行
 		{
-			get { return this.ack; }
+			get { return this._承包人开户银行; }
 			set
 			{
-				if (string.Equals(this.ack, value, StringComparison.Ordinal)) return;
-				this.ack = value;
+				if (string.Equals(this._承包人开户银行, value, StringComparison.Ordinal)) return;
+				this._承包人开户银行 = value;
 				this.RaisePropertyChanged("承包人开户银行");
 			}
 		}
 
 		public string 发包人开户银行
 		{
-			get { return this.acl; }
+			get { return this._发包人开户银行; }
 			set
 			{
-				if (string.Equals(this.acl, value, StringComparison.Ordinal)) return;
-				this.acl = value;
+				if (string.Equals(this._发包人开户银行, value, StringComparison.Ordinal)) return;
+				this._发包人开户银行 = value;
 				this.RaisePropertyChanged("发包人开户银行");
 			}
 		}
@@ -305,66 +305,66 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人账号
 		{
-			get { return this.acm; }
+			get { return this._发包人账号; }
 			set
 			{
-				if (string.Equals(this.acm, value, StringComparison.Ordinal)) return;
-				this.acm = value;
+				if (string.Equals(this._发包人账号, value, StringComparison.Ordinal)) return;
+				this._发包人账号 = value;
 				this.RaisePropertyChanged("发包人账号");
 			}
 		}
 
 		public string 承包人账号
 		{
-			get { return this.acn; }
+			get { return this._承包人账号; }
 			set
 			{
-				if (string.Equals(this.acn, value, StringComparison.Ordinal)) return;
-				this.acn = value;
+				if (string.Equals(this._承包人账号, value, StringComparison.Ordinal)) return;
+				this._承包人账号 = value;
 				this.RaisePropertyChanged("承包人账号");
 			}
 		}
 
 		public string 承包人法定代表人
 		{
-			get { return this.aco; }
+			get { return this._承包人法定代表人; }
 			set
 			{
-				if (string.Equals(this.aco, value, StringComparison.Ordinal)) return;
-				this.aco = value;
+				if (string.Equals(this._承包人法定代表人, value, StringComparison.Ordinal)) return;
+				this._承包人法定代表人 = value;
 				this.RaisePropertyChanged("承包人法定代表人");
 			}
 		}
 
 		public string 承包人邮政编码
 		{
-			get { return this.acp; }
+			get { return this._承包人邮政编码; }
 			set
 			{
-				if (string.Equals(this.acp, value, StringComparison.Ordinal)) return;
-				this.acp = value;
+				if (string.Equals(this._承包人邮政编码, value, StringComparison.Ordinal)) return;
+				this._承包人邮政编码 = value;
 				this.RaisePropertyChanged("承包人邮政编码");
 			}
 		}
 
 		public string 承包人地址
 		{
-			get { return this.acq; }
+			get { return this._承包人地址; }
 			set
 			{
-				if (string.Equals(this.acq, value, StringComparison.Ordinal)) return;
-				this.acq = value;
+				if (string.Equals(this._承包人地址, value, StringComparison.Ordinal)) return;
+				this._承包人地址 = value;
 				this.RaisePropertyChanged("承包人地址");
 			}
 		}
 
 		public string 承包人组织机构代码
 		{
-			get { return this.acr; }
+			get { return this._承包人组织机构代码; }
 			set
 			{
-				if (string.Equals(this.acr, value, StringComparison.Ordinal)) return;
-				this.acr = value;
+				if (string.Equals(this._承包人组织机构代码, value, StringComparison.Ordinal)) return;
+				this._承包人组织机构代码 = value;
 				this.RaisePropertyChanged("承包人组织机构代码");
 			}
 		}
@@ -375,11 +375,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 其他合同文件
 		{
-			get { return this.acs; }
+			get { return this._其他合同文件; }
 			set
 			{
-				if (string.Equals(this.acs, value, StringComparison.Ordinal)) return;
-				this.acs = value;
+				if (string.Equals(this._其他合同文件, value, StringComparison.Ordinal)) return;
+				this._其他合同文件 = value;
 				this.RaisePropertyChanged("其他合同文件");
 			}
 		}
@@ -390,55 +390,55 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 监理人名称
 		{
-			get { return this.act; }
+			get { return this._监理人名称; }
 			set
 			{
-				if (string.Equals(this.act, value, StringComparison.Ordinal)) return;
-				this.act = value;
+				if (string.Equals(this._监理人名称, value, StringComparison.Ordinal)) return;
+				this._监理人名称 = value;
 				this.RaisePropertyChanged("监理人名称");
 			}
 		}
 
 		public string 监理人资质类别和等级
 		{
-			get { return this.acu; }
+			get { return this._监理人资质类别和等级; }
 			set
 			{
-				if (string.Equals(this.acu, value, StringComparison.Ordinal)) return;
-				this.acu = value;
+				if (string.Equals(this._监理人资质类别和等级, value, StringComparison.Ordinal)) return;
+				this._监理人资质类别和等级 = value;
 				this.RaisePropertyChanged("监理人资质类别和等级");
 			}
 		}
 
 		public string 监理人联系电话
 		{
-			get { return this.acv; }
+			get { return this._监理人联系电话; }
 			set
 			{
-				if (string.Equals(this.acv, value, StringComparison.Ordinal)) return;
-				this.acv = value;
+				if (string.Equals(this._监理人联系电话, value, StringComparison.Ordinal)) return;
+				this._监理人联系电话 = value;
 				this.RaisePropertyChanged("监理人联系电话");
 			}
 		}
 
 		public string 监理人电子信箱
 		{
-			get { return this.acw; }
+			get { return this._监理人电子信箱; }
 			set
 			{
-				if (string.Equals(this.acw, value, StringComparison.Ordinal)) return;
-				this.acw = value;
+				if (string.Equals(this._监理人电子信箱, value, StringComparison.Ordinal)) return;
+				this._监理人电子信箱 = value;
 				this.RaisePropertyChanged("监理人电子信箱");
 			}
 		}
 
 		public string 监理人通信地址
 		{
-			get { return this.acx; }
+			get { return this._监理人通信地址; }
 			set
 			{
-				if (string.Equals(this.acx, value, StringComparison.Ordinal)) return;
-				this.acx = value;
+				if (string.Equals(this._监理人通信地址, value, StringComparison.Ordinal)) return;
+				this._监理人通信地址 = value;
 				this.RaisePropertyChanged("监理人通信地址");
 			}
 		}
@@ -449,66 +449,66 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 设计人名称
 		{
-			get { return this.acy; }
+			get { return this._设计人名称; }
 			set
 			{
-				if (string.Equals(this.acy, value, StringComparison.Ordinal)) return;
-				this.acy = value;
+				if (string.Equals(this._设计人名称, value, StringComparison.Ordinal)) return;
+				this._设计人名称 = value;
 				this.RaisePropertyChanged("设计人名称");
 			}
 		}
 
 		public string 设计人资质类别和等级
 		{
-			get { return this.acz; }
+			get { return this._设计人资质类别和等级; }
 			set
 			{
-				if (string.Equals(this.acz, value, StringComparison.Ordinal)) return;
-				this.acz = value;
+				if (string.Equals(this._设计人资质类别和等级, value, StringComparison.Ordinal)) return;
+				this._设计人资质类别和等级 = value;
 				this.RaisePropertyChanged("设计人资质类别和等级");
 			}
 		}
 
 		public string 设计人联系电话
 		{
-			get { return this.ada; }
+			get { return this._设计人联系电话; }
 			set
 			{
-				if (string.Equals(this.ada, value, StringComparison.Ordinal)) return;
-				this.ada = value;
+				if (string.Equals(this._设计人联系电话, value, StringComparison.Ordinal)) return;
+				this._设计人联系电话 = value;
 				this.RaisePropertyChanged("设计人联系电话");
 			}
 		}
 
 		public string 设计人电子信箱
 		{
-			get { return this.adb; }
+			get { return this._设计人电子信箱; }
 			set
 			{
-				if (string.Equals(this.adb, value, StringComparison.Ordinal)) return;
-				this.adb = value;
+				if (string.Equals(this._设计人电子信箱, value, StringComparison.Ordinal)) return;
+				this._设计人电子信箱 = value;
 				this.RaisePropertyChanged("设计人电子信箱");
 			}
 		}
 
 		public string 设计人通信地址
 		{
-			get { return this.adc; }
+			get { return this._设计人通信地址; }
 			set
 			{
-				if (string.Equals(this.adc, value, StringComparison.Ordinal)) return;
-				this.adc = value;
+				if (string.Equals(this._设计人通信地址, value, StringComparison.Ordinal)) return;
+				this._设计人通信地址 = value;
 				this.RaisePropertyChanged("设计人通信地址");
 			}
 		}
 
 		public string 工程和设备其他场所
 		{
-			get { return this.ade; }
+			get { return this._工程和设备其他场所; }
 			set
 			{
-				if (string.Equals(this.ade, value, StringComparison.Ordinal)) return;
-				this.ade = value;
+				if (string.Equals(this._工程和设备其他场所, value, StringComparison.Ordinal)) return;
+				this._工程和设备其他场所 = value;
 				this.RaisePropertyChanged("工程和设备其他场所");
 			}
 		}
@@ -519,55 +519,55 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 永久占地包括
 		{
-			get { return this.adf; }
+			get { return this._永久占地包括; }
 			set
 			{
-				if (string.Equals(this.adf, value, StringComparison.Ordinal)) return;
-				this.adf = value;
+				if (string.Equals(this._永久占地包括, value, StringComparison.Ordinal)) return;
+				this._永久占地包括 = value;
 				this.RaisePropertyChanged("永久占地包括");
 			}
 		}
 
 		public string 临时占地包括
 		{
-			get { return this.adg; }
+			get { return this._临时占地包括; }
 			set
 			{
-				if (string.Equals(this.adg, value, StringComparison.Ordinal)) return;
-				this.adg = value;
+				if (string.Equals(this._临时占地包括, value, StringComparison.Ordinal)) return;
+				this._临时占地包括 = value;
 				this.RaisePropertyChanged("临时占地包括");
 			}
 		}
 
 		public string 适用于合同的其他规范性文件
 		{
-			get { return this.adh; }
+			get { return this._适用于合同的其他规范性文件; }
 			set
 			{
-				if (string.Equals(this.adh, value, StringComparison.Ordinal)) return;
-				this.adh = value;
+				if (string.Equals(this._适用于合同的其他规范性文件, value, StringComparison.Ordinal)) return;
+				this._适用于合同的其他规范性文件 = value;
 				this.RaisePropertyChanged("适用于合同的其他规范性文件");
 			}
 		}
 
 		public string 适用于工程的标准规范包括
 		{
-			get { return this.adi; }
+			get { return this._适用于工程的标准规范包括; }
 			set
 			{
-				if (string.Equals(this.adi, value, StringComparison.Ordinal)) return;
-				this.adi = value;
+				if (string.Equals(this._适用于工程的标准规范包括, value, StringComparison.Ordinal)) return;
+				this._适用于工程的标准规范包括 = value;
 				this.RaisePropertyChanged("适用于工程的标准规范包括");
 			}
 		}
 
 		public string 发包人提供国外标准规范的名称
 		{
-			get { return this.adj; }
+			get { return this._发包人提供国外标准规范的名称; }
 			set
 			{
-				if (string.Equals(this.adj, value, StringComparison.Ordinal)) return;
-				this.adj = value;
+				if (string.Equals(this._发包人提供国外标准规范的名称, value, StringComparison.Ordinal)) return;
+				this._发包人提供国外标准规范的名称 = value;
 				this.RaisePropertyChanged("发包人提供国外标准规范的名称");
 			}
 		}
@@ -578,22 +578,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人提供国外标准规范的份数
 		{
-			get { return this.adk; }
+			get { return this._发包人提供国外标准规范的份数; }
 			set
 			{
-				if (string.Equals(this.adk, value, StringComparison.Ordinal)) return;
-				this.adk = value;
+				if (string.Equals(this._发包人提供国外标准规范的份数, value, StringComparison.Ordinal)) return;
+				this._发包人提供国外标准规范的份数 = value;
 				this.RaisePropertyChanged("发包人提供国外标准规范的份数");
 			}
 		}
 
 		public string 发包人对工程的技术标准和功能要求的特殊要求
 		{
-			get { return this.adl; }
+			get { return this._发包人对工程的技术标准和功能要求的特殊要求; }
 			set
 			{
-				if (string.Equals(this.adl, value, StringComparison.Ordinal)) return;
-				this.adl = value;
+				if (string.Equals(this._发包人对工程的技术标准和功能要求的特殊要求, value, StringComparison.Ordinal)) return;
+				this._发包人对工程的技术标准和功能要求的特殊要求 = value;
 				this.RaisePropertyChanged("发包人对工程的技术标准和功能要求的特殊要求");
 			}
 		}
@@ -604,11 +604,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 合同文件的优先顺序
 		{
-			get { return this.adm; }
+			get { return this._合同文件的优先顺序; }
 			set
 			{
-				if (string.Equals(this.adm, value, StringComparison.Ordinal)) return;
-				this.adm = value;
+				if (string.Equals(this._合同文件的优先顺序, value, StringComparison.Ordinal)) return;
+				this._合同文件的优先顺序 = value;
 				this.RaisePropertyChanged("合同文件的优先顺序");
 			}
 		}
@@ -620,33 +620,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人向承包人提供图纸的期限
 		{
-			get { return this.adn; }
+			get { return this._发包人向承包人提供图纸的期限; }
 			set
 			{
-				if (string.Equals(this.adn, value, StringComparison.Ordinal)) return;
-				this.adn = value;
+				if (string.Equals(this._发包人向承包人提供图纸的期限, value, StringComparison.Ordinal)) return;
+				this._发包人向承包人提供图纸的期限 = value;
 				this.RaisePropertyChanged("发包人向承包人提供图纸的期限");
 			}
 		}
 
 		public string 发包人向承包人提供图纸的数量
 		{
-			get { return this.ado; }
+			get { return this._发包人向承包人提供图纸的数量; }
 			set
 			{
-				if (string.Equals(this.ado, value, StringComparison.Ordinal)) return;
-				this.ado = value;
+				if (string.Equals(this._发包人向承包人提供图纸的数量, value, StringComparison.Ordinal)) return;
+				this._发包人向承包人提供图纸的数量 = value;
 				this.RaisePropertyChanged("发包人向承包人提供图纸的数量");
 			}
 		}
 
 		public string 发包人向承包人提供图纸的内容
 		{
-			get { return this.adp; }
+			get { return this._发包人向承包人提供图纸的内容; }
 			set
 			{
-				if (string.Equals(this.adp, value, StringComparison.Ordinal)) return;
-				this.adp = value;
+				if (string.Equals(this._发包人向承包人提供图纸的内容, value, StringComparison.Ordinal)) return;
+				this._发包人向承包人提供图纸的内容 = value;
 				this.RaisePropertyChanged("发包人向承包人提供图纸的内容");
 			}
 		}
@@ -657,44 +657,44 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 由承包人提供的文件
 		{
-			get { return this.adq; }
+			get { return this._由承包人提供的文件; }
 			set
 			{
-				if (string.Equals(this.adq, value, StringComparison.Ordinal)) return;
-				this.adq = value;
+				if (string.Equals(this._由承包人提供的文件, value, StringComparison.Ordinal)) return;
+				this._由承包人提供的文件 = value;
 				this.RaisePropertyChanged("由承包人提供的文件");
 			}
 		}
 
 		public string 承包人提供的文件的期限
 		{
-			get { return this.adr; }
+			get { return this._承包人提供的文件的期限; }
 			set
 			{
-				if (string.Equals(this.adr, value, StringComparison.Ordinal)) return;
-				this.adr = value;
+				if (string.Equals(this._承包人提供的文件的期限, value, StringComparison.Ordinal)) return;
+				this._承包人提供的文件的期限 = value;
 				this.RaisePropertyChanged("承包人提供的文件的期限");
 			}
 		}
 
 		public string 承包人提供的文件的数量
 		{
-			get { return this.ads; }
+			get { return this._承包人提供的文件的数量; }
 			set
 			{
-				if (string.Equals(this.ads, value, StringComparison.Ordinal)) return;
-				this.ads = value;
+				if (string.Equals(this._承包人提供的文件的数量, value, StringComparison.Ordinal)) return;
+				this._承包人提供的文件的数量 = value;
 				this.RaisePropertyChanged("承包人提供的文件的数量");
 			}
 		}
 
 		public string 承包人提供的文件的形式
 		{
-			get { return this.adt; }
+			get { return this._承包人提供的文件的形式; }
 			set
 			{
-				if (string.Equals(this.adt, value, StringComparison.Ordinal)) return;
-				this.adt = value;
+				if (string.Equals(this._承包人提供的文件的形式, value, StringComparison.Ordinal)) return;
+				this._承包人提供的文件的形式 = value;
 				this.RaisePropertyChanged("承包人提供的文件的形式");
 			}
 		}
@@ -705,22 +705,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人审批承包人文件的期限
 		{
-			get { return this.adu; }
+			get { return this._发包人审批承包人文件的期限; }
 			set
 			{
-				if (string.Equals(this.adu, value, StringComparison.Ordinal)) return;
-				this.adu = value;
+				if (string.Equals(this._发包人审批承包人文件的期限, value, StringComparison.Ordinal)) return;
+				this._发包人审批承包人文件的期限 = value;
 				this.RaisePropertyChanged("发包人审批承包人文件的期限");
 			}
 		}
 
 		public string 现场图纸准备
 		{
-			get { return this.adv; }
+			get { return this._现场图纸准备; }
 			set
 			{
-				if (string.Equals(this.adv, value, StringComparison.Ordinal)) return;
-				this.adv = value;
+				if (string.Equals(this._现场图纸准备, value, StringComparison.Ordinal)) return;
+				this._现场图纸准备 = value;
 				this.RaisePropertyChanged("现场图纸准备");
 			}
 		}
@@ -731,11 +731,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 合同有关送达天数
 		{
-			get { return this.adw; }
+			get { return this._合同有关送达天数; }
 			set
 			{
-				if (string.Equals(this.adw, value, StringComparison.Ordinal)) return;
-				this.adw = value;
+				if (string.Equals(this._合同有关送达天数, value, StringComparison.Ordinal)) return;
+				this._合同有关送达天数 = value;
 				this.RaisePropertyChanged("合同有关送达天数");
 			}
 		}
@@ -746,66 +746,66 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人接收文件的地点
 		{
-			get { return this.adx; }
+			get { return this._发包人接收文件的地点; }
 			set
 			{
-				if (string.Equals(this.adx, value, StringComparison.Ordinal)) return;
-				this.adx = value;
+				if (string.Equals(this._发包人接收文件的地点, value, StringComparison.Ordinal)) return;
+				this._发包人接收文件的地点 = value;
 				this.RaisePropertyChanged("发包人接收文件的地点");
 			}
 		}
 
 		public string 发包人指定的接收人
 		{
-			get { return this.ady; }
+			get { return this._发包人指定的接收人; }
 			set
 			{
-				if (string.Equals(this.ady, value, StringComparison.Ordinal)) return;
-				this.ady = value;
+				if (string.Equals(this._发包人指定的接收人, value, StringComparison.Ordinal)) return;
+				this._发包人指定的接收人 = value;
 				this.RaisePropertyChanged("发包人指定的接收人");
 			}
 		}
 
 		public string 承包人接收文件的地点
 		{
-			get { return this.adz; }
+			get { return this._承包人接收文件的地点; }
 			set
 			{
-				if (string.Equals(this.adz, value, StringComparison.Ordinal)) return;
-				this.adz = value;
+				if (string.Equals(this._承包人接收文件的地点, value, StringComparison.Ordinal)) return;
+				this._承包人接收文件的地点 = value;
 				this.RaisePropertyChanged("承包人接收文件的地点");
 			}
 		}
 
 		public string 承包人指定的接收人
 		{
-			get { return this.aea; }
+			get { return this._承包人指定的接收人; }
 			set
 			{
-				if (string.Equals(this.aea, value, StringComparison.Ordinal)) return;
-				this.aea = value;
+				if (string.Equals(this._承包人指定的接收人, value, StringComparison.Ordinal)) return;
+				this._承包人指定的接收人 = value;
 				this.RaisePropertyChanged("承包人指定的接收人");
 			}
 		}
 
 		public string 监理人接收文件的地点
 		{
-			get { return this.aeb; }
+			get { return this._监理人接收文件的地点; }
 			set
 			{
-				if (string.Equals(this.aeb, value, StringComparison.Ordinal)) return;
-				this.aeb = value;
+				if (string.Equals(this._监理人接收文件的地点, value, StringComparison.Ordinal)) return;
+				this._监理人接收文件的地点 = value;
 				this.RaisePropertyChanged("监理人接收文件的地点");
 			}
 		}
 
 		public string 监理人指定的接收人
 		{
-			get { return this.aec; }
+			get { return this._监理人指定的接收人; }
 			set
 			{
-				if (string.Equals(this.aec, value, StringComparison.Ordinal)) return;
-				this.aec = value;
+				if (string.Equals(this._监理人指定的接收人, value, StringComparison.Ordinal)) return;
+				this._监理人指定的接收人 = value;
 				this.RaisePropertyChanged("监理人指定的接收人");
 			}
 		}
@@ -816,11 +816,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 出入现场的权利
 		{
-			get { return this.aed; }
+			get { return this._出入现场的权利; }
 			set
 			{
-				if (string.Equals(this.aed, value, StringComparison.Ordinal)) return;
-				this.aed = value;
+				if (string.Equals(this._出入现场的权利, value, StringComparison.Ordinal)) return;
+				this._出入现场的权利 = value;
 				this.RaisePropertyChanged("出入现场的权利");
 			}
 		}
@@ -831,33 +831,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 场外交通和场内交通的边界的约定
 		{
-			get { return this.aee; }
+			get { return this._场外交通和场内交通的边界的约定; }
 			set
 			{
-				if (string.Equals(this.aee, value, StringComparison.Ordinal)) return;
-				this.aee = value;
+				if (string.Equals(this._场外交通和场内交通的边界的约定, value, StringComparison.Ordinal)) return;
+				this._场外交通和场内交通的边界的约定 = value;
 				this.RaisePropertyChanged("场外交通和场内交通的边界的约定");
 			}
 		}
 
 		public string 免费提供满足工程施工约定
 		{
-			get { return this.aef; }
+			get { return this._免费提供满足工程施工约定; }
 			set
 			{
-				if (string.Equals(this.aef, value, StringComparison.Ordinal)) return;
-				this.aef = value;
+				if (string.Equals(this._免费提供满足工程施工约定, value, StringComparison.Ordinal)) return;
+				this._免费提供满足工程施工约定 = value;
 				this.RaisePropertyChanged("免费提供满足工程施工约定");
 			}
 		}
 
 		public string 超大件和超重件的运输
 		{
-			get { return this.aeg; }
+			get { return this._超大件和超重件的运输; }
 			set
 			{
-				if (string.Equals(this.aeg, value, StringComparison.Ordinal)) return;
-				this.aeg = value;
+				if (string.Equals(this._超大件和超重件的运输, value, StringComparison.Ordinal)) return;
+				this._超大件和超重件的运输 = value;
 				this.RaisePropertyChanged("超大件和超重件的运输");
 			}
 		}
@@ -868,44 +868,44 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 知识产权著作权的归属
 		{
-			get { return this.aeh; }
+			get { return this._知识产权著作权的归属; }
 			set
 			{
-				if (string.Equals(this.aeh, value, StringComparison.Ordinal)) return;
-				this.aeh = value;
+				if (string.Equals(this._知识产权著作权的归属, value, StringComparison.Ordinal)) return;
+				this._知识产权著作权的归属 = value;
 				this.RaisePropertyChanged("知识产权著作权的归属");
 			}
 		}
 
 		public string 发包人知识产权使用限制的要求
 		{
-			get { return this.aei; }
+			get { return this._发包人知识产权使用限制的要求; }
 			set
 			{
-				if (string.Equals(this.aei, value, StringComparison.Ordinal)) return;
-				this.aei = value;
+				if (string.Equals(this._发包人知识产权使用限制的要求, value, StringComparison.Ordinal)) return;
+				this._发包人知识产权使用限制的要求 = value;
 				this.RaisePropertyChanged("发包人知识产权使用限制的要求");
 			}
 		}
 
 		public string 承包人著作权的归属
 		{
-			get { return this.aej; }
+			get { return this._承包人著作权的归属; }
 			set
 			{
-				if (string.Equals(this.aej, value, StringComparison.Ordinal)) return;
-				this.aej = value;
+				if (string.Equals(this._承包人著作权的归属, value, StringComparison.Ordinal)) return;
+				this._承包人著作权的归属 = value;
 				this.RaisePropertyChanged("承包人著作权的归属");
 			}
 		}
 
 		public string 承包人知识产权使用限制的要求
 		{
-			get { return this.aek; }
+			get { return this._承包人知识产权使用限制的要求; }
 			set
 			{
-				if (string.Equals(this.aek, value, StringComparison.Ordinal)) return;
-				this.aek = value;
+				if (string.Equals(this._承包人知识产权使用限制的要求, value, StringComparison.Ordinal)) return;
+				this._承包人知识产权使用限制的要求 = value;
 				this.RaisePropertyChanged("承包人知识产权使用限制的要求");
 			}
 		}
@@ -916,11 +916,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 承包人承包人使用费的承担方式
 		{
-			get { return this.ael; }
+			get { return this._承包人承包人使用费的承担方式; }
 			set
 			{
-				if (string.Equals(this.ael, value, StringComparison.Ordinal)) return;
-				this.ael = value;
+				if (string.Equals(this._承包人承包人使用费的承担方式, value, StringComparison.Ordinal)) return;
+				this._承包人承包人使用费的承担方式 = value;
 				this.RaisePropertyChanged("承包人承包人使用费的承担方式");
 			}
 		}
@@ -931,11 +931,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 工程量清单错误时是否调整合同价格
 		{
-			get { return this.aem; }
+			get { return this._工程量清单错误时是否调整合同价格; }
 			set
 			{
-				if (string.Equals(this.aem, value, StringComparison.Ordinal)) return;
-				this.aem = value;
+				if (string.Equals(this._工程量清单错误时是否调整合同价格, value, StringComparison.Ordinal)) return;
+				this._工程量清单错误时是否调整合同价格 = value;
 				this.RaisePropertyChanged("工程量清单错误时是否调整合同价格");
 			}
 		}
@@ -946,22 +946,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 允许调整合同价格的工程量偏差范围
 		{
-			get { return this.aen; }
+			get { return this._允许调整合同价格的工程量偏差范围; }
 			set
 			{
-				if (string.Equals(this.aen, value, StringComparison.Ordinal)) return;
-				this.aen = value;
+				if (string.Equals(this._允许调整合同价格的工程量偏差范围, value, StringComparison.Ordinal)) return;
+				this._允许调整合同价格的工程量偏差范围 = value;
 				this.RaisePropertyChanged("允许调整合同价格的工程量偏差范围");
 			}
 		}
 
 		public string 发包人代表姓名
 		{
-			get { return this.aeo; }
+			get { return this._发包人代表姓名; }
 			set
 			{
-				if (string.Equals(this.aeo, value, StringComparison.Ordinal)) return;
-				this.aeo = value;
+				if (string.Equals(this._发包人代表姓名, value, StringComparison.Ordinal)) return;
+				this._发包人代表姓名 = value;
 				this.RaisePropertyChanged("发包人代表姓名");
 			}
 		}
@@ -972,55 +972,55 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人代表身份证号
 		{
-			get { return this.aep; }
+			get { return this._发包人代表身份证号; }
 			set
 			{
-				if (string.Equals(this.aep, value, StringComparison.Ordinal)) return;
-				this.aep = value;
+				if (string.Equals(this._发包人代表身份证号, value, StringComparison.Ordinal)) return;
+				this._发包人代表身份证号 = value;
 				this.RaisePropertyChanged("发包人代表身份证号");
 			}
 		}
 
 		public string 发包人代表职务
 		{
-			get { return this.aeq; }
+			get { return this._发包人代表职务; }
 			set
 			{
-				if (string.Equals(this.aeq, value, StringComparison.Ordinal)) return;
-				this.aeq = value;
+				if (string.Equals(this._发包人代表职务, value, StringComparison.Ordinal)) return;
+				this._发包人代表职务 = value;
 				this.RaisePropertyChanged("发包人代表职务");
 			}
 		}
 
 		public string 发包人代表联系电话
 		{
-			get { return this.aer; }
+			get { return this._发包人代表联系电话; }
 			set
 			{
-				if (string.Equals(this.aer, value, StringComparison.Ordinal)) return;
-				this.aer = value;
+				if (string.Equals(this._发包人代表联系电话, value, StringComparison.Ordinal)) return;
+				this._发包人代表联系电话 = value;
 				this.RaisePropertyChanged("发包人代表联系电话");
 			}
 		}
 
 		public string 发包人代表电子信箱
 		{
-			get { return this.aes; }
+			get { return this._发包人代表电子信箱; }
 			set
 			{
-				if (string.Equals(this.aes, value, StringComparison.Ordinal)) return;
-				this.aes = value;
+				if (string.Equals(this._发包人代表电子信箱, value, StringComparison.Ordinal)) return;
+				this._发包人代表电子信箱 = value;
 				this.RaisePropertyChanged("发包人代表电子信箱");
 			}
 		}
 
 		public string 发包人代表通信地址
 		{
-			get { return this.aet; }
+			get { return this._发包人代表通信地址; }
 			set
 			{
-				if (string.Equals(this.aet, value, StringComparison.Ordinal)) return;
-				this.aet = value;
+				if (string.Equals(this._发包人代表通信地址, value, StringComparison.Ordinal)) return;
+				this._发包人代表通信地址 = value;
 				this.RaisePropertyChanged("发包人代表通信地址");
 			}
 		}
@@ -1031,11 +1031,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人对发包人代表的授权范围
 		{
-			get { return this.aeu; }
+			get { return this._发包人对发包人代表的授权范围; }
 			set
 			{
-				if (string.Equals(this.aeu, value, StringComparison.Ordinal)) return;
-				this.aeu = value;
+				if (string.Equals(this._发包人对发包人代表的授权范围, value, StringComparison.Ordinal)) return;
+				this._发包人对发包人代表的授权范围 = value;
 				this.RaisePropertyChanged("发包人对发包人代表的授权范围");
 			}
 		}
@@ -1046,33 +1046,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人移交施工现场的期限要求
 		{
-			get { return this.aev; }
+			get { return this._发包人移交施工现场的期限要求; }
 			set
 			{
-				if (string.Equals(this.aev, value, StringComparison.Ordinal)) return;
-				this.aev = value;
+				if (string.Equals(this._发包人移交施工现场的期限要求, value, StringComparison.Ordinal)) return;
+				this._发包人移交施工现场的期限要求 = value;
 				this.RaisePropertyChanged("发包人移交施工现场的期限要求");
 			}
 		}
 
 		public string 发包人应负责提供施工所需要的条件
 		{
-			get { return this.aew; }
+			get { return this._发包人应负责提供施工所需要的条件; }
 			set
 			{
-				if (string.Equals(this.aew, value, StringComparison.Ordinal)) return;
-				this.aew = value;
+				if (string.Equals(this._发包人应负责提供施工所需要的条件, value, StringComparison.Ordinal)) return;
+				this._发包人应负责提供施工所需要的条件 = value;
 				this.RaisePropertyChanged("发包人应负责提供施工所需要的条件");
 			}
 		}
 
 		public string 发包人提供资金来源证明的期限要求
 		{
-			get { return this.aex; }
+			get { return this._发包人提供资金来源证明的期限要求; }
 			set
 			{
-				if (string.Equals(this.aex, value, StringComparison.Ordinal)) return;
-				this.aex = value;
+				if (string.Equals(this._发包人提供资金来源证明的期限要求, value, StringComparison.Ordinal)) return;
+				this._发包人提供资金来源证明的期限要求 = value;
 				this.RaisePropertyChanged("发包人提供资金来源证明的期限要求");
 			}
 		}
@@ -1083,22 +1083,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 发包人是否提供支付担保
 		{
-			get { return this.aey; }
+			get { return this._发包人是否提供支付担保; }
 			set
 			{
-				if (string.Equals(this.aey, value, StringComparison.Ordinal)) return;
-				this.aey = value;
+				if (string.Equals(this._发包人是否提供支付担保, value, StringComparison.Ordinal)) return;
+				this._发包人是否提供支付担保 = value;
 				this.RaisePropertyChanged("发包人是否提供支付担保");
 			}
 		}
 
 		public string 发包人提供支付担保的形式
 		{
-			get { return this.aez; }
+			get { return this._发包人提供支付担保的形式; }
 			set
 			{
-				if (string.Equals(this.aez, value, StringComparison.Ordinal)) return;
-				this.aez = value;
+				if (string.Equals(this._发包人提供支付担保的形式, value, StringComparison.Ordinal)) return;
+				this._发包人提供支付担保的形式 = value;
 				this.RaisePropertyChanged("发包人提供支付担保的形式");
 			}
 		}
@@ -1109,11 +1109,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 承包人提交的竣工资料的内容
 		{
-			get { return this.afa; }
+			get { return this._承包人提交的竣工资料的内容; }
 			set
 			{
-				if (string.Equals(this.afa, value, StringComparison.Ordinal)) return;
-				this.afa = value;
+				if (string.Equals(this._承包人提交的竣工资料的内容, value, StringComparison.Ordinal)) return;
+				this._承包人提交的竣工资料的内容 = value;
 				this.RaisePropertyChanged("承包人提交的竣工资料的内容");
 			}
 		}
@@ -1124,11 +1124,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 		/// </summary>
 		public string 承包人需要提交的竣工资料套数
 		{
-			get { return this.afb; }
+			get { return this._承包人需要提交的竣工资料套数; }
 			set
 			{
-				if (string.Equals(this.afb, value, StringComparison.Ordinal)) return;
-				this.afb = value;
+				if (string.Equals(this._承包人需要提交的竣工资料套数, value, StringComparison.Ordinal)) return;
+				this._承包人需要提交的竣工资料套数 = value;
 				this.RaisePropertyChanged("承包人需要提交的竣工资料套数");
 			}
 		}

@@ -19,17 +19,17 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人提交的竣工资料的费用承担
         {
-            get { return afc; }
+            get { return _承包人提交的竣工资料的费用承担; }
             set
             {
                 // The static ordinal Equals accepts null on either side. Two nulls count as equal,
                 // so the setter returns. Null against "" counts as different, so clearing an unset
                 // field still raises a notification. "A" against "a" also differs, because each
                 // character is compared by code unit with no culture or case folding.
-                if (string.Equals(afc, value, System.StringComparison.Ordinal)) return;
+                if (string.Equals(_承包人提交的竣工资料的费用承担, value, System.StringComparison.Ordinal)) return;
                 // The store comes before the notification, so any handler that reads the property
                 // back during the event already sees the new text.
-                afc = value;
+                _承包人提交的竣工资料的费用承担 = value;
                 // The literal is exactly the property name. A listener that matches on the name,
                 // as WPF bindings do, will stop refreshing if the property is renamed without
                 // updating this string too.
@@ -44,14 +44,14 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人提交的竣工资料移交时间
         {
-            get { return afd; }
+            get { return _承包人提交的竣工资料移交时间; }
             set
             {
                 // If the same text is typed again, the setter returns here without storing or
                 // notifying, so a two-way binding that writes back an unchanged value does not
                 // trigger a further round of updates.
-                if (string.Equals(afd, value, System.StringComparison.Ordinal)) return;
-                afd = value;
+                if (string.Equals(_承包人提交的竣工资料移交时间, value, System.StringComparison.Ordinal)) return;
+                _承包人提交的竣工资料移交时间 = value;
                 RaisePropertyChanged("承包人提交的竣工资料移交时间");
             }
         }
@@ -63,11 +63,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人提交的竣工资料形式要求
         {
-            get { return afe; }
+            get { return _承包人提交的竣工资料形式要求; }
             set
             {
-                if (string.Equals(afe, value, System.StringComparison.Ordinal)) return;
-                afe = value;
+                if (string.Equals(_承包人提交的竣工资料形式要求, value, System.StringComparison.Ordinal)) return;
+                _承包人提交的竣工资料形式要求 = value;
                 RaisePropertyChanged("承包人提交的竣工资料形式要求");
             }
         }
@@ -80,11 +80,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人应履行的其他义务
         {
-            get { return aff; }
+            get { return _承包人应履行的其他义务; }
             set
             {
-                if (string.Equals(aff, value, System.StringComparison.Ordinal)) return;
-                aff = value;
+                if (string.Equals(_承包人应履行的其他义务, value, System.StringComparison.Ordinal)) return;
+                _承包人应履行的其他义务 = value;
                 RaisePropertyChanged("承包人应履行的其他义务");
             }
         }
@@ -96,11 +96,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 项目经理姓名
         {
-            get { return afg; }
+            get { return _项目经理姓名; }
             set
             {
-                if (string.Equals(afg, value, System.StringComparison.Ordinal)) return;
-                afg = value;
+                if (string.Equals(_项目经理姓名, value, System.StringComparison.Ordinal)) return;
+                _项目经理姓名 = value;
                 RaisePropertyChanged("项目经理姓名");
             }
         }
@@ -112,11 +112,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 身份证号
         {
-            get { return afh; }
+            get { return _身份证号; }
             set
             {
-                if (string.Equals(afh, value, System.StringComparison.Ordinal)) return;
-                afh = value;
+                if (string.Equals(_身份证号, value, System.StringComparison.Ordinal)) return;
+                _身份证号 = value;
                 RaisePropertyChanged("身份证号");
             }
         }
@@ -127,11 +127,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 建造师执业资格等级
         {
-            get { return afi; }
+            get { return _建造师执业资格等级; }
             set
             {
-                if (string.Equals(afi, value, System.StringComparison.Ordinal)) return;
-                afi = value;
+                if (string.Equals(_建造师执业资格等级, value, System.StringComparison.Ordinal)) return;
+                _建造师执业资格等级 = value;
                 RaisePropertyChanged("建造师执业资格等级");
             }
         }
@@ -143,11 +143,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 建造师注册证书号
         {
-            get { return afj; }
+            get { return _建造师注册证书号; }
             set
             {
-                if (string.Equals(afj, value, System.StringComparison.Ordinal)) return;
-                afj = value;
+                if (string.Equals(_建造师注册证书号, value, System.StringComparison.Ordinal)) return;
+                _建造师注册证书号 = value;
                 RaisePropertyChanged("建造师注册证书号");
             }
         }
@@ -158,11 +158,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 建造师执业印章号
         {
-            get { return afk; }
+            get { return _建造师执业印章号; }
             set
             {
-                if (string.Equals(afk, value, System.StringComparison.Ordinal)) return;
-                afk = value;
+                if (string.Equals(_建造师执业印章号, value, System.StringComparison.Ordinal)) return;
+                _建造师执业印章号 = value;
                 RaisePropertyChanged("建造师执业印章号");
             }
         }
@@ -173,11 +173,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 安全生产考核合格证书号
         {
-            get { return afl; }
+            get { return _安全生产考核合格证书号; }
             set
             {
-                if (string.Equals(afl, value, System.StringComparison.Ordinal)) return;
-                afl = value;
+                if (string.Equals(_安全生产考核合格证书号, value, System.StringComparison.Ordinal)) return;
+                _安全生产考核合格证书号 = value;
                 RaisePropertyChanged("安全生产考核合格证书号");
             }
         }
@@ -188,11 +188,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 联系电话
         {
-            get { return afm; }
+            get { return _联系电话; }
             set
             {
-                if (string.Equals(afm, value, System.StringComparison.Ordinal)) return;
-                afm = value;
+                if (string.Equals(_联系电话, value, System.StringComparison.Ordinal)) return;
+                _联系电话 = value;
                 RaisePropertyChanged("联系电话");
             }
         }
@@ -203,11 +203,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 电子信箱
         {
-            get { return afn; }
+            get { return _电子信箱; }
             set
             {
-                if (string.Equals(afn, value, System.StringComparison.Ordinal)) return;
-                afn = value;
+                if (string.Equals(_电子信箱, value, System.StringComparison.Ordinal)) return;
+                _电子信箱 = value;
                 RaisePropertyChanged("电子信箱");
             }
         }
@@ -218,11 +218,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 通信地址
         {
-            get { return afo; }
+            get { return _通信地址; }
             set
             {
-                if (string.Equals(afo, value, System.StringComparison.Ordinal)) return;
-                afo = value;
+                if (string.Equals(_通信地址, value, System.StringComparison.Ordinal)) return;
+                _通信地址 = value;
                 RaisePropertyChanged("通信地址");
             }
         }
@@ -233,11 +233,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人对项目经理的授权范围
         {
-            get { return afp; }
+            get { return _承包人对项目经理的授权范围; }
             set
             {
-                if (string.Equals(afp, value, System.StringComparison.Ordinal)) return;
-                afp = value;
+                if (string.Equals(_承包人对项目经理的授权范围, value, System.StringComparison.Ordinal)) return;
+                _承包人对项目经理的授权范围 = value;
                 RaisePropertyChanged("承包人对项目经理的授权范围");
             }
         }
@@ -248,11 +248,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 项目经理每月在施工现场的时间要求
         {
-            get { return afq; }
+            get { return _项目经理每月在施工现场的时间要求; }
             set
             {
-                if (string.Equals(afq, value, System.StringComparison.Ordinal)) return;
-                afq = value;
+                if (string.Equals(_项目经理每月在施工现场的时间要求, value, System.StringComparison.Ordinal)) return;
+                _项目经理每月在施工现场的时间要求 = value;
                 RaisePropertyChanged("项目经理每月在施工现场的时间要求");
             }
         }
@@ -263,22 +263,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人未提交劳动合同违约责任
         {
-            get { return afr; }
+            get { return _承包人未提交劳动合同违约责任; }
             set
             {
-                if (string.Equals(afr, value, System.StringComparison.Ordinal)) return;
-                afr = value;
+                if (string.Equals(_承包人未提交劳动合同违约责任, value, System.StringComparison.Ordinal)) return;
+                _承包人未提交劳动合同违约责任 = value;
                 RaisePropertyChanged("承包人未提交劳动合同违约责任");
             }
         }
 
         public string 项目经理未经批准离开施工现场的违约责任
         {
-            get { return afs; }
+            get { return _项目经理未经批准离开施工现场的违约责任; }
             set
             {
-                if (string.Equals(afs, value, System.StringComparison.Ordinal)) return;
-                afs = value;
+                if (string.Equals(_项目经理未经批准离开施工现场的违约责任, value, System.StringComparison.Ordinal)) return;
+                _项目经理未经批准离开施工现场的违约责任 = value;
                 RaisePropertyChanged("项目经理未经批准离开施工现场的违约责任");
             }
         }
@@ -290,22 +290,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人擅自更换项目经理的违约责任
         {
-            get { return aft; }
+            get { return _承包人擅自更换项目经理的违约责任; }
             set
             {
-                if (string.Equals(aft, value, System.StringComparison.Ordinal)) return;
-                aft = value;
+                if (string.Equals(_承包人擅自更换项目经理的违约责任, value, System.StringComparison.Ordinal)) return;
+                _承包人擅自更换项目经理的违约责任 = value;
                 RaisePropertyChanged("承包人擅自更换项目经理的违约责任");
             }
         }
 
         public string 承包人无正当理由拒绝更换项目经理的违约责任
         {
-            get { return afu; }
+            get { return _承包人无正当理由拒绝更换项目经理的违约责任; }
             set
             {
-                if (string.Equals(afu, value, System.StringComparison.Ordinal)) return;
-                afu = value;
+                if (string.Equals(_承包人无正当理由拒绝更换项目经理的违约责任, value, System.StringComparison.Ordinal)) return;
+                _承包人无正当理由拒绝更换项目经理的违约责任 = value;
                 RaisePropertyChanged("承包人无正当理由拒绝更换项目经理的违约责任");
             }
         }
@@ -316,22 +316,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人提交项目管理机构及施工现场管理人员安排报告的期限
         {
-            get { return afv; }
+            get { return _承包人提交项目管理机构及施工现场管理人员安排报告的期限; }
             set
             {
-                if (string.Equals(afv, value, System.StringComparison.Ordinal)) return;
-                afv = value;
+                if (string.Equals(_承包人提交项目管理机构及施工现场管理人员安排报告的期限, value, System.StringComparison.Ordinal)) return;
+                _承包人提交项目管理机构及施工现场管理人员安排报告的期限 = value;
                 RaisePropertyChanged("承包人提交项目管理机构及施工现场管理人员安排报告的期限");
             }
         }
 
         public string 承包人无正当理由拒绝撤换主要施工管理人员的违约责任
         {
-            get { return afw; }
+            get { return _承包人无正当理由拒绝撤换主要施工管理人员的违约责任; }
             set
             {
-                if (string.Equals(afw, value, System.StringComparison.Ordinal)) return;
-                afw = value;
+                if (string.Equals(_承包人无正当理由拒绝撤换主要施工管理人员的违约责任, value, System.StringComparison.Ordinal)) return;
+                _承包人无正当理由拒绝撤换主要施工管理人员的违约责任 = value;
                 RaisePropertyChanged("承包人无正当理由拒绝撤换主要施工管理人员的违约责任");
             }
         }
@@ -343,33 +343,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人主要施工管理人员离开施工现场的批准要求
         {
-            get { return afx; }
+            get { return _承包人主要施工管理人员离开施工现场的批准要求; }
             set
             {
-                if (string.Equals(afx, value, System.StringComparison.Ordinal)) return;
-                afx = value;
+                if (string.Equals(_承包人主要施工管理人员离开施工现场的批准要求, value, System.StringComparison.Ordinal)) return;
+                _承包人主要施工管理人员离开施工现场的批准要求 = value;
                 RaisePropertyChanged("承包人主要施工管理人员离开施工现场的批准要求");
             }
         }
 
         public string 承包人擅自更换主要施工管理人员的违约责任
         {
-            get { return afy; }
+            get { return _承包人擅自更换主要施工管理人员的违约责任; }
             set
             {
-                if (string.Equals(afy, value, System.StringComparison.Ordinal)) return;
-                afy = value;
+                if (string.Equals(_承包人擅自更换主要施工管理人员的违约责任, value, System.StringComparison.Ordinal)) return;
+                _承包人擅自更换主要施工管理人员的违约责任 = value;
                 RaisePropertyChanged("承包人擅自更换主要施工管理人员的违约责任");
             }
         }
 
         public string 承包人主要施工管理人员擅自离开施工现场的违约责任
         {
-            get { return afz; }
+            get { return _承包人主要施工管理人员擅自离开施工现场的违约责任; }
             set
             {
-                if (string.Equals(afz, value, System.StringComparison.Ordinal)) return;
-                afz = value;
+                if (string.Equals(_承包人主要施工管理人员擅自离开施工现场的违约责任, value, System.StringComparison.Ordinal)) return;
+                _承包人主要施工管理人员擅自离开施工现场的违约责任 = value;
                 RaisePropertyChanged("承包人主要施工管理人员擅自离开施工现场的违约责任");
             }
         }
@@ -382,33 +382,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 禁止分包的工程包
         {
-            get { return aga; }
+            get { return _禁止分包的工程包; }
             set
             {
-                if (string.Equals(aga, value, System.StringComparison.Ordinal)) return;
-                aga = value;
+                if (string.Equals(_禁止分包的工程包, value, System.StringComparison.Ordinal)) return;
+                _禁止分包的工程包 = value;
                 RaisePropertyChanged("禁止分包的工程包");
             }
         }
 
         public string 主体结构关键性工作的范围
         {
-            get { return agb; }
+            get { return _主体结构关键性工作的范围; }
             set
             {
-                if (string.Equals(agb, value, System.StringComparison.Ordinal)) return;
-                agb = value;
+                if (string.Equals(_主体结构关键性工作的范围, value, System.StringComparison.Ordinal)) return;
+                _主体结构关键性工作的范围 = value;
                 RaisePropertyChanged("主体结构关键性工作的范围");
             }
         }
 
         public string 允许分包的专业工程
         {
-            get { return agc; }
+            get { return _允许分包的专业工程; }
             set
             {
-                if (string.Equals(agc, value, System.StringComparison.Ordinal)) return;
-                agc = value;
+                if (string.Equals(_允许分包的专业工程, value, System.StringComparison.Ordinal)) return;
+                _允许分包的专业工程 = value;
                 RaisePropertyChanged("允许分包的专业工程");
             }
         }
@@ -419,22 +419,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 其他关于分包的约定
         {
-            get { return agd; }
+            get { return _其他关于分包的约定; }
             set
             {
-                if (string.Equals(agd, value, System.StringComparison.Ordinal)) return;
-                agd = value;
+                if (string.Equals(_其他关于分包的约定, value, System.StringComparison.Ordinal)) return;
+                _其他关于分包的约定 = value;
                 RaisePropertyChanged("其他关于分包的约定");
             }
         }
 
         public string 分包合同价款支付的约定
         {
-            get { return age; }
+            get { return _分包合同价款支付的约定; }
             set
             {
-                if (string.Equals(age, value, System.StringComparison.Ordinal)) return;
-                age = value;
+                if (string.Equals(_分包合同价款支付的约定, value, System.StringComparison.Ordinal)) return;
+                _分包合同价款支付的约定 = value;
                 RaisePropertyChanged("分包合同价款支付的约定");
             }
         }
@@ -446,11 +446,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人负责照管工程及工程相关的材料工程设备的起始时间
         {
-            get { return agf; }
+            get { return _承包人负责照管工程及工程相关的材料工程设备的起始时间; }
             set
             {
-                if (string.Equals(agf, value, System.StringComparison.Ordinal)) return;
-                agf = value;
+                if (string.Equals(_承包人负责照管工程及工程相关的材料工程设备的起始时间, value, System.StringComparison.Ordinal)) return;
+                _承包人负责照管工程及工程相关的材料工程设备的起始时间 = value;
                 RaisePropertyChanged("承包人负责照管工程及工程相关的材料工程设备的起始时间");
             }
         }
@@ -463,11 +463,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人是否提供履约担保
         {
-            get { return agg; }
+            get { return _承包人是否提供履约担保; }
             set
             {
-                if (string.Equals(agg, value, System.StringComparison.Ordinal)) return;
-                agg = value;
+                if (string.Equals(_承包人是否提供履约担保, value, System.StringComparison.Ordinal)) return;
+                _承包人是否提供履约担保 = value;
                 RaisePropertyChanged("承包人是否提供履约担保");
             }
         }
@@ -478,11 +478,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人提供履约担保的形式金额及期限
         {
-            get { return agh; }
+            get { return _承包人提供履约担保的形式金额及期限; }
             set
             {
-                if (string.Equals(agh, value, System.StringComparison.Ordinal)) return;
-                agh = value;
+                if (string.Equals(_承包人提供履约担保的形式金额及期限, value, System.StringComparison.Ordinal)) return;
+                _承包人提供履约担保的形式金额及期限 = value;
                 RaisePropertyChanged("承包人提供履约担保的形式金额及期限");
             }
         }
@@ -494,33 +494,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 监理人的监理内容
         {
-            get { return agi; }
+            get { return _监理人的监理内容; }
             set
             {
-                if (string.Equals(agi, value, System.StringComparison.Ordinal)) return;
-                agi = value;
+                if (string.Equals(_监理人的监理内容, value, System.StringComparison.Ordinal)) return;
+                _监理人的监理内容 = value;
                 RaisePropertyChanged("监理人的监理内容");
             }
         }
 
         public string 监理人的监理权限
         {
-            get { return agj; }
+            get { return _监理人的监理权限; }
             set
             {
-                if (string.Equals(agj, value, System.StringComparison.Ordinal)) return;
-                agj = value;
+                if (string.Equals(_监理人的监理权限, value, System.StringComparison.Ordinal)) return;
+                _监理人的监理权限 = value;
                 RaisePropertyChanged("监理人的监理权限");
             }
         }
 
         public string 监理人在施工现场的办公场所费用承担的约定
         {
-            get { return agk; }
+            get { return _监理人在施工现场的办公场所费用承担的约定; }
             set
             {
-                if (string.Equals(agk, value, System.StringComparison.Ordinal)) return;
-                agk = value;
+                if (string.Equals(_监理人在施工现场的办公场所费用承担的约定, value, System.StringComparison.Ordinal)) return;
+                _监理人在施工现场的办公场所费用承担的约定 = value;
                 RaisePropertyChanged("监理人在施工现场的办公场所费用承担的约定");
             }
         }
@@ -532,22 +532,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 总监理工程师姓名
         {
-            get { return agl; }
+            get { return _总监理工程师姓名; }
             set
             {
-                if (string.Equals(agl, value, System.StringComparison.Ordinal)) return;
-                agl = value;
+                if (string.Equals(_总监理工程师姓名, value, System.StringComparison.Ordinal)) return;
+                _总监理工程师姓名 = value;
                 RaisePropertyChanged("总监理工程师姓名");
             }
         }
 
         public string 总监理工程师职务
         {
-            get { return agm; }
+            get { return _总监理工程师职务; }
             set
             {
-                if (string.Equals(agm, value, System.StringComparison.Ordinal)) return;
-                agm = value;
+                if (string.Equals(_总监理工程师职务, value, System.StringComparison.Ordinal)) return;
+                _总监理工程师职务 = value;
                 RaisePropertyChanged("总监理工程师职务");
             }
         }
@@ -558,44 +558,44 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 监理工程师执业资格证书号
         {
-            get { return agn; }
+            get { return _监理工程师执业资格证书号; }
             set
             {
-                if (string.Equals(agn, value, System.StringComparison.Ordinal)) return;
-                agn = value;
+                if (string.Equals(_监理工程师执业资格证书号, value, System.StringComparison.Ordinal)) return;
+                _监理工程师执业资格证书号 = value;
                 RaisePropertyChanged("监理工程师执业资格证书号");
             }
         }
 
         public string 总监理工程师联系电话
         {
-            get { return ago; }
+            get { return _总监理工程师联系电话; }
             set
             {
-                if (string.Equals(ago, value, System.StringComparison.Ordinal)) return;
-                ago = value;
+                if (string.Equals(_总监理工程师联系电话, value, System.StringComparison.Ordinal)) return;
+                _总监理工程师联系电话 = value;
                 RaisePropertyChanged("总监理工程师联系电话");
             }
         }
 
         public string 总监理工程师电子信箱
         {
-            get { return agp; }
+            get { return _总监理工程师电子信箱; }
             set
             {
-                if (string.Equals(agp, value, System.StringComparison.Ordinal)) return;
-                agp = value;
+                if (string.Equals(_总监理工程师电子信箱, value, System.StringComparison.Ordinal)) return;
+                _总监理工程师电子信箱 = value;
                 RaisePropertyChanged("总监理工程师电子信箱");
             }
         }
 
         public string 总监理工程师通信地址
         {
-            get { return agq; }
+            get { return _总监理工程师通信地址; }
             set
             {
-                if (string.Equals(agq, value, System.StringComparison.Ordinal)) return;
-                agq = value;
+                if (string.Equals(_总监理工程师通信地址, value, System.StringComparison.Ordinal)) return;
+                _总监理工程师通信地址 = value;
                 RaisePropertyChanged("总监理工程师通信地址");
             }
         }
@@ -606,11 +606,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 监理人的其他约定
         {
-            get { return agr; }
+            get { return _监理人的其他约定; }
             set
             {
-                if (string.Equals(agr, value, System.StringComparison.Ordinal)) return;
-                agr = value;
+                if (string.Equals(_监理人的其他约定, value, System.StringComparison.Ordinal)) return;
+                _监理人的其他约定 = value;
                 RaisePropertyChanged("监理人的其他约定");
             }
         }
@@ -623,22 +623,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 发包人和承包人不能通过协商达成一致意见时确定1
         {
-            get { return ags; }
+            get { return _发包人和承包人不能通过协商达成一致意见时确定1; }
             set
             {
-                if (string.Equals(ags, value, System.StringComparison.Ordinal)) return;
-                ags = value;
+                if (string.Equals(_发包人和承包人不能通过协商达成一致意见时确定1, value, System.StringComparison.Ordinal)) return;
+                _发包人和承包人不能通过协商达成一致意见时确定1 = value;
                 RaisePropertyChanged("发包人和承包人不能通过协商达成一致意见时确定1");
             }
         }
 
         public string 发包人和承包人不能通过协商达成一致意见时确定2
         {
-            get { return agt; }
+            get { return _发包人和承包人不能通过协商达成一致意见时确定2; }
             set
             {
-                if (string.Equals(agt, value, System.StringComparison.Ordinal)) return;
-                agt = value;
+                if (string.Equals(_发包人和承包人不能通过协商达成一致意见时确定2, value, System.StringComparison.Ordinal)) return;
+                _发包人和承包人不能通过协商达成一致意见时确定2 = value;
                 RaisePropertyChanged("发包人和承包人不能通过协商达成一致意见时确定2");
             }
         }
@@ -649,11 +649,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 发包人和承包人不能通过协商达成一致意见时确定3
         {
-            get { return agu; }
+            get { return _发包人和承包人不能通过协商达成一致意见时确定3; }
             set
             {
-                if (string.Equals(agu, value, System.StringComparison.Ordinal)) return;
-                agu = value;
+                if (string.Equals(_发包人和承包人不能通过协商达成一致意见时确定3, value, System.StringComparison.Ordinal)) return;
+                _发包人和承包人不能通过协商达成一致意见时确定3 = value;
                 RaisePropertyChanged("发包人和承包人不能通过协商达成一致意见时确定3");
             }
         }
@@ -665,11 +665,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 特殊质量标准和要求
         {
-            get { return agv; }
+            get { return _特殊质量标准和要求; }
             set
             {
-                if (string.Equals(agv, value, System.StringComparison.Ordinal)) return;
-                agv = value;
+                if (string.Equals(_特殊质量标准和要求, value, System.StringComparison.Ordinal)) return;
+                _特殊质量标准和要求 = value;
                 RaisePropertyChanged("特殊质量标准和要求");
             }
         }
@@ -677,11 +677,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 工程奖项的约定
         {
-            get { return agw; }
+            get { return _工程奖项的约定; }
             set
             {
-                if (string.Equals(agw, value, System.StringComparison.Ordinal)) return;
-                agw = value;
+                if (string.Equals(_工程奖项的约定, value, System.StringComparison.Ordinal)) return;
+                _工程奖项的约定 = value;
                 RaisePropertyChanged("工程奖项的约定");
             }
         }
@@ -693,22 +693,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人提前通知监理人隐蔽工程检查的期限的约定
         {
-            get { return agx; }
+            get { return _承包人提前通知监理人隐蔽工程检查的期限的约定; }
             set
             {
-                if (string.Equals(agx, value, System.StringComparison.Ordinal)) return;
-                agx = value;
+                if (string.Equals(_承包人提前通知监理人隐蔽工程检查的期限的约定, value, System.StringComparison.Ordinal)) return;
+                _承包人提前通知监理人隐蔽工程检查的期限的约定 = value;
                 RaisePropertyChanged("承包人提前通知监理人隐蔽工程检查的期限的约定");
             }
         }
 
         public string 监理人延期检查时间要求
         {
-            get { return agy; }
+            get { return _监理人延期检查时间要求; }
             set
             {
-                if (string.Equals(agy, value, System.StringComparison.Ordinal)) return;
-                agy = value;
+                if (string.Equals(_监理人延期检查时间要求, value, System.StringComparison.Ordinal)) return;
+                _监理人延期检查时间要求 = value;
                 RaisePropertyChanged("监理人延期检查时间要求");
             }
         }
@@ -719,11 +719,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 延期最长不得超过
         {
-            get { return agz; }
+            get { return _延期最长不得超过; }
             set
             {
-                if (string.Equals(agz, value, System.StringComparison.Ordinal)) return;
-                agz = value;
+                if (string.Equals(_延期最长不得超过, value, System.StringComparison.Ordinal)) return;
+                _延期最长不得超过 = value;
                 RaisePropertyChanged("延期最长不得超过");
             }
         }
@@ -735,44 +735,44 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 项目安全生产的达标目标及相应事项的约定
         {
-            get { return aha; }
+            get { return _项目安全生产的达标目标及相应事项的约定; }
             set
             {
-                if (string.Equals(aha, value, System.StringComparison.Ordinal)) return;
-                aha = value;
+                if (string.Equals(_项目安全生产的达标目标及相应事项的约定, value, System.StringComparison.Ordinal)) return;
+                _项目安全生产的达标目标及相应事项的约定 = value;
                 RaisePropertyChanged("项目安全生产的达标目标及相应事项的约定");
             }
         }
 
         public string 治安保卫的特别约定
         {
-            get { return ahb; }
+            get { return _治安保卫的特别约定; }
             set
             {
-                if (string.Equals(ahb, value, System.StringComparison.Ordinal)) return;
-                ahb = value;
+                if (string.Equals(_治安保卫的特别约定, value, System.StringComparison.Ordinal)) return;
+                _治安保卫的特别约定 = value;
                 RaisePropertyChanged("治安保卫的特别约定");
             }
         }
 
         public string 编制施工场地治安管理计划的约定
         {
-            get { return ahc; }
+            get { return _编制施工场地治安管理计划的约定; }
             set
             {
-                if (string.Equals(ahc, value, System.StringComparison.Ordinal)) return;
-                ahc = value;
+                if (string.Equals(_编制施工场地治安管理计划的约定, value, System.StringComparison.Ordinal)) return;
+                _编制施工场地治安管理计划的约定 = value;
                 RaisePropertyChanged("编制施工场地治安管理计划的约定");
             }
         }
 
         public string 合同当事人对文明施工的要求
         {
-            get { return ahd; }
+            get { return _合同当事人对文明施工的要求; }
             set
             {
-                if (string.Equals(ahd, value, System.StringComparison.Ordinal)) return;
-                ahd = value;
+                if (string.Equals(_合同当事人对文明施工的要求, value, System.StringComparison.Ordinal)) return;
+                _合同当事人对文明施工的要求 = value;
                 RaisePropertyChanged("合同当事人对文明施工的要求");
             }
         }
@@ -783,11 +783,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 关于安全文明施工费支付比例和支付期限的约定
         {
-            get { return ahe; }
+            get { return _关于安全文明施工费支付比例和支付期限的约定; }
             set
             {
-                if (string.Equals(ahe, value, System.StringComparison.Ordinal)) return;
-                ahe = value;
+                if (string.Equals(_关于安全文明施工费支付比例和支付期限的约定, value, System.StringComparison.Ordinal)) return;
+                _关于安全文明施工费支付比例和支付期限的约定 = value;
                 RaisePropertyChanged("关于安全文明施工费支付比例和支付期限的约定");
             }
         }
@@ -799,33 +799,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 合同当事人约定的施工组织设计包括的其他内容
         {
-            get { return ahf; }
+            get { return _合同当事人约定的施工组织设计包括的其他内容; }
             set
             {
-                if (string.Equals(ahf, value, System.StringComparison.Ordinal)) return;
-                ahf = value;
+                if (string.Equals(_合同当事人约定的施工组织设计包括的其他内容, value, System.StringComparison.Ordinal)) return;
+                _合同当事人约定的施工组织设计包括的其他内容 = value;
                 RaisePropertyChanged("合同当事人约定的施工组织设计包括的其他内容");
             }
         }
 
         public string 承包人提交详细施工组织设计的期限的约定
         {
-            get { return ahg; }
+            get { return _承包人提交详细施工组织设计的期限的约定; }
             set
             {
-                if (string.Equals(ahg, value, System.StringComparison.Ordinal)) return;
-                ahg = value;
+                if (string.Equals(_承包人提交详细施工组织设计的期限的约定, value, System.StringComparison.Ordinal)) return;
+                _承包人提交详细施工组织设计的期限的约定 = value;
                 RaisePropertyChanged("承包人提交详细施工组织设计的期限的约定");
             }
         }
 
         public string 施工组织设计修改意见的期限
         {
-            get { return ahh; }
+            get { return _施工组织设计修改意见的期限; }
             set
             {
-                if (string.Equals(ahh, value, System.StringComparison.Ordinal)) return;
-                ahh = value;
+                if (string.Equals(_施工组织设计修改意见的期限, value, System.StringComparison.Ordinal)) return;
+                _施工组织设计修改意见的期限 = value;
                 RaisePropertyChanged("施工组织设计修改意见的期限");
             }
         }
@@ -835,11 +835,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 施工进度计划的修订
         {
-            get { return ahi; }
+            get { return _施工进度计划的修订; }
             set
             {
-                if (string.Equals(ahi, value, System.StringComparison.Ordinal)) return;
-                ahi = value;
+                if (string.Equals(_施工进度计划的修订, value, System.StringComparison.Ordinal)) return;
+                _施工进度计划的修订 = value;
                 RaisePropertyChanged("施工进度计划的修订");
             }
         }
@@ -851,33 +851,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人提交工程开工报审表的期限
         {
-            get { return ahj; }
+            get { return _承包人提交工程开工报审表的期限; }
             set
             {
-                if (string.Equals(ahj, value, System.StringComparison.Ordinal)) return;
-                ahj = value;
+                if (string.Equals(_承包人提交工程开工报审表的期限, value, System.StringComparison.Ordinal)) return;
+                _承包人提交工程开工报审表的期限 = value;
                 RaisePropertyChanged("承包人提交工程开工报审表的期限");
             }
         }
 
         public string 发包人应完成的其他开工准备工作及期限
         {
-            get { return ahk; }
+            get { return _发包人应完成的其他开工准备工作及期限; }
             set
             {
-                if (string.Equals(ahk, value, System.StringComparison.Ordinal)) return;
-                ahk = value;
+                if (string.Equals(_发包人应完成的其他开工准备工作及期限, value, System.StringComparison.Ordinal)) return;
+                _发包人应完成的其他开工准备工作及期限 = value;
                 RaisePropertyChanged("发包人应完成的其他开工准备工作及期限");
             }
         }
 
         public string 承包人应完成的其他开工准备工作及期限
         {
-            get { return ahl; }
+            get { return _承包人应完成的其他开工准备工作及期限; }
             set
             {
-                if (string.Equals(ahl, value, System.StringComparison.Ordinal)) return;
-                ahl = value;
+                if (string.Equals(_承包人应完成的其他开工准备工作及期限, value, System.StringComparison.Ordinal)) return;
+                _承包人应完成的其他开工准备工作及期限 = value;
                 RaisePropertyChanged("承包人应完成的其他开工准备工作及期限");
             }
         }
@@ -888,22 +888,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 开工通知
         {
-            get { return ahm; }
+            get { return _开工通知; }
             set
             {
-                if (string.Equals(ahm, value, System.StringComparison.Ordinal)) return;
-                ahm = value;
+                if (string.Equals(_开工通知, value, System.StringComparison.Ordinal)) return;
+                _开工通知 = value;
                 RaisePropertyChanged("开工通知");
             }
         }
 
         public string 测量放线
         {
-            get { return ahn; }
+            get { return _测量放线; }
             set
             {
-                if (string.Equals(ahn, value, System.StringComparison.Ordinal)) return;
-                ahn = value;
+                if (string.Equals(_测量放线, value, System.StringComparison.Ordinal)) return;
+                _测量放线 = value;
                 RaisePropertyChanged("测量放线");
             }
         }
@@ -915,11 +915,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 因发包人原因导致工期延误的其他情形
         {
-            get { return aho; }
+            get { return _因发包人原因导致工期延误的其他情形; }
             set
             {
-                if (string.Equals(aho, value, System.StringComparison.Ordinal)) return;
-                aho = value;
+                if (string.Equals(_因发包人原因导致工期延误的其他情形, value, System.StringComparison.Ordinal)) return;
+                _因发包人原因导致工期延误的其他情形 = value;
                 RaisePropertyChanged("因发包人原因导致工期延误的其他情形");
             }
         }
@@ -930,22 +930,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 因承包人原因导致工期延误违约金的计算方法
         {
-            get { return ahp; }
+            get { return _因承包人原因导致工期延误违约金的计算方法; }
             set
             {
-                if (string.Equals(ahp, value, System.StringComparison.Ordinal)) return;
-                ahp = value;
+                if (string.Equals(_因承包人原因导致工期延误违约金的计算方法, value, System.StringComparison.Ordinal)) return;
+                _因承包人原因导致工期延误违约金的计算方法 = value;
                 RaisePropertyChanged("因承包人原因导致工期延误违约金的计算方法");
             }
         }
 
         public string 承包人原因造成工期延误逾期竣工违约金的上限
         {
-            get { return ahq; }
+            get { return _承包人原因造成工期延误逾期竣工违约金的上限; }
             set
             {
-                if (string.Equals(ahq, value, System.StringComparison.Ordinal)) return;
-                ahq = value;
+                if (string.Equals(_承包人原因造成工期延误逾期竣工违约金的上限, value, System.StringComparison.Ordinal)) return;
+                _承包人原因造成工期延误逾期竣工违约金的上限 = value;
                 RaisePropertyChanged("承包人原因造成工期延误逾期竣工违约金的上限");
             }
         }
@@ -957,11 +957,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 不利物质条件的其他情形和有关约定
         {
-            get { return ahr; }
+            get { return _不利物质条件的其他情形和有关约定; }
             set
             {
-                if (string.Equals(ahr, value, System.StringComparison.Ordinal)) return;
-                ahr = value;
+                if (string.Equals(_不利物质条件的其他情形和有关约定, value, System.StringComparison.Ordinal)) return;
+                _不利物质条件的其他情形和有关约定 = value;
                 RaisePropertyChanged("不利物质条件的其他情形和有关约定");
             }
         }
@@ -973,33 +973,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 异常恶劣的气候条件1
         {
-            get { return ahs; }
+            get { return _异常恶劣的气候条件1; }
             set
             {
-                if (string.Equals(ahs, value, System.StringComparison.Ordinal)) return;
-                ahs = value;
+                if (string.Equals(_异常恶劣的气候条件1, value, System.StringComparison.Ordinal)) return;
+                _异常恶劣的气候条件1 = value;
                 RaisePropertyChanged("异常恶劣的气候条件1");
             }
         }
 
         public string 异常恶劣的气候条件2
         {
-            get { return aht; }
+            get { return _异常恶劣的气候条件2; }
             set
             {
-                if (string.Equals(aht, value, System.StringComparison.Ordinal)) return;
-                aht = value;
+                if (string.Equals(_异常恶劣的气候条件2, value, System.StringComparison.Ordinal)) return;
+                _异常恶劣的气候条件2 = value;
                 RaisePropertyChanged("异常恶劣的气候条件2");
             }
         }
 
         public string 异常恶劣的气候条件3
         {
-            get { return ahu; }
+            get { return _异常恶劣的气候条件3; }
             set
             {
-                if (string.Equals(ahu, value, System.StringComparison.Ordinal)) return;
-                ahu = value;
+                if (string.Equals(_异常恶劣的气候条件3, value, System.StringComparison.Ordinal)) return;
+                _异常恶劣的气候条件3 = value;
                 RaisePropertyChanged("异常恶劣的气候条件3");
             }
         }
@@ -1011,22 +1011,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 提前竣工的奖励
         {
-            get { return ahv; }
+            get { return _提前竣工的奖励; }
             set
             {
-                if (string.Equals(ahv, value, System.StringComparison.Ordinal)) return;
-                ahv = value;
+                if (string.Equals(_提前竣工的奖励, value, System.StringComparison.Ordinal)) return;
+                _提前竣工的奖励 = value;
                 RaisePropertyChanged("提前竣工的奖励");
             }
         }
 
         public string 发包人供应的材料设备的保管费用的承担
         {
-            get { return ahw; }
+            get { return _发包人供应的材料设备的保管费用的承担; }
             set
             {
-                if (string.Equals(ahw, value, System.StringComparison.Ordinal)) return;
-                ahw = value;
+                if (string.Equals(_发包人供应的材料设备的保管费用的承担, value, System.StringComparison.Ordinal)) return;
+                _发包人供应的材料设备的保管费用的承担 = value;
                 RaisePropertyChanged("发包人供应的材料设备的保管费用的承担");
             }
         }
@@ -1036,11 +1036,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 样品的报送与封存
         {
-            get { return ahx; }
+            get { return _样品的报送与封存; }
             set
             {
-                if (string.Equals(ahx, value, System.StringComparison.Ordinal)) return;
-                ahx = value;
+                if (string.Equals(_样品的报送与封存, value, System.StringComparison.Ordinal)) return;
+                _样品的报送与封存 = value;
                 RaisePropertyChanged("样品的报送与封存");
             }
         }
@@ -1048,11 +1048,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 修建临时设施费用承担的约定
         {
-            get { return ahy; }
+            get { return _修建临时设施费用承担的约定; }
             set
             {
-                if (string.Equals(ahy, value, System.StringComparison.Ordinal)) return;
-                ahy = value;
+                if (string.Equals(_修建临时设施费用承担的约定, value, System.StringComparison.Ordinal)) return;
+                _修建临时设施费用承担的约定 = value;
                 RaisePropertyChanged("修建临时设施费用承担的约定");
             }
         }
@@ -1064,33 +1064,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 施工现场需要配置的试验场所
         {
-            get { return ahz; }
+            get { return _施工现场需要配置的试验场所; }
             set
             {
-                if (string.Equals(ahz, value, System.StringComparison.Ordinal)) return;
-                ahz = value;
+                if (string.Equals(_施工现场需要配置的试验场所, value, System.StringComparison.Ordinal)) return;
+                _施工现场需要配置的试验场所 = value;
                 RaisePropertyChanged("施工现场需要配置的试验场所");
             }
         }
 
         public string 施工现场需要配备的试验设备
         {
-            get { return aia; }
+            get { return _施工现场需要配备的试验设备; }
             set
             {
-                if (string.Equals(aia, value, System.StringComparison.Ordinal)) return;
-                aia = value;
+                if (string.Equals(_施工现场需要配备的试验设备, value, System.StringComparison.Ordinal)) return;
+                _施工现场需要配备的试验设备 = value;
                 RaisePropertyChanged("施工现场需要配备的试验设备");
             }
         }
 
         public string 施工现场需要具备的其他试验条件
         {
-            get { return aib; }
+            get { return _施工现场需要具备的其他试验条件; }
             set
             {
-                if (string.Equals(aib, value, System.StringComparison.Ordinal)) return;
-                aib = value;
+                if (string.Equals(_施工现场需要具备的其他试验条件, value, System.StringComparison.Ordinal)) return;
+                _施工现场需要具备的其他试验条件 = value;
                 RaisePropertyChanged("施工现场需要具备的其他试验条件");
             }
         }
@@ -1101,11 +1101,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 现场工艺试验的有关约定
         {
-            get { return aic; }
+            get { return _现场工艺试验的有关约定; }
             set
             {
-                if (string.Equals(aic, value, System.StringComparison.Ordinal)) return;
-                aic = value;
+                if (string.Equals(_现场工艺试验的有关约定, value, System.StringComparison.Ordinal)) return;
+                _现场工艺试验的有关约定 = value;
                 RaisePropertyChanged("现场工艺试验的有关约定");
             }
         }
@@ -1117,22 +1117,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 变更的范围的约定
         {
-            get { return aid; }
+            get { return _变更的范围的约定; }
             set
             {
-                if (string.Equals(aid, value, System.StringComparison.Ordinal)) return;
-                aid = value;
+                if (string.Equals(_变更的范围的约定, value, System.StringComparison.Ordinal)) return;
+                _变更的范围的约定 = value;
                 RaisePropertyChanged("变更的范围的约定");
             }
         }
 
         public string 变更估价的约定
         {
-            get { return aie; }
+            get { return _变更估价的约定; }
             set
             {
-                if (string.Equals(aie, value, System.StringComparison.Ordinal)) return;
-                aie = value;
+                if (string.Equals(_变更估价的约定, value, System.StringComparison.Ordinal)) return;
+                _变更估价的约定 = value;
                 RaisePropertyChanged("变更估价的约定");
             }
         }
@@ -1144,22 +1144,22 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 监理人审查承包人合理化建议的期限
         {
-            get { return aif; }
+            get { return _监理人审查承包人合理化建议的期限; }
             set
             {
-                if (string.Equals(aif, value, System.StringComparison.Ordinal)) return;
-                aif = value;
+                if (string.Equals(_监理人审查承包人合理化建议的期限, value, System.StringComparison.Ordinal)) return;
+                _监理人审查承包人合理化建议的期限 = value;
                 RaisePropertyChanged("监理人审查承包人合理化建议的期限");
             }
         }
 
         public string 发包人审批承包人合理化建议的期限
         {
-            get { return aig; }
+            get { return _发包人审批承包人合理化建议的期限; }
             set
             {
-                if (string.Equals(aig, value, System.StringComparison.Ordinal)) return;
-                aig = value;
+                if (string.Equals(_发包人审批承包人合理化建议的期限, value, System.StringComparison.Ordinal)) return;
+                _发包人审批承包人合理化建议的期限 = value;
                 RaisePropertyChanged("发包人审批承包人合理化建议的期限");
             }
         }
@@ -1170,11 +1170,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 提高工程经济效益的奖励的方法和金额
         {
-            get { return aih; }
+            get { return _提高工程经济效益的奖励的方法和金额; }
             set
             {
-                if (string.Equals(aih, value, System.StringComparison.Ordinal)) return;
-                aih = value;
+                if (string.Equals(_提高工程经济效益的奖励的方法和金额, value, System.StringComparison.Ordinal)) return;
+                _提高工程经济效益的奖励的方法和金额 = value;
                 RaisePropertyChanged("提高工程经济效益的奖励的方法和金额");
             }
         }

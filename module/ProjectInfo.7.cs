@@ -15,33 +15,33 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 依法必须招标的暂估价项目确定方式
         {
-            get { return aii; }
+            get { return _依法必须招标的暂估价项目确定方式; }
             set
             {
-                if (string.Equals(aii, value, StringComparison.Ordinal)) return;
-                aii = value;
+                if (string.Equals(_依法必须招标的暂估价项目确定方式, value, StringComparison.Ordinal)) return;
+                _依法必须招标的暂估价项目确定方式 = value;
                 RaisePropertyChanged("依法必须招标的暂估价项目确定方式");
             }
         }
 
         public string 不属于依法必须招标的暂估价项目确定方式
         {
-            get { return aij; }
+            get { return _不属于依法必须招标的暂估价项目确定方式; }
             set
             {
-                if (string.Equals(aij, value, StringComparison.Ordinal)) return;
-                aij = value;
+                if (string.Equals(_不属于依法必须招标的暂估价项目确定方式, value, StringComparison.Ordinal)) return;
+                _不属于依法必须招标的暂估价项目确定方式 = value;
                 RaisePropertyChanged("不属于依法必须招标的暂估价项目确定方式");
             }
         }
 
         public string 承包人直接实施的暂估价项目的约定
         {
-            get { return aik; }
+            get { return _承包人直接实施的暂估价项目的约定; }
             set
             {
-                if (string.Equals(aik, value, StringComparison.Ordinal)) return;
-                aik = value;
+                if (string.Equals(_承包人直接实施的暂估价项目的约定, value, StringComparison.Ordinal)) return;
+                _承包人直接实施的暂估价项目的约定 = value;
                 RaisePropertyChanged("承包人直接实施的暂估价项目的约定");
             }
         }
@@ -49,192 +49,192 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public string 合同当事人关于暂列金额使用的约定
         {
-            get { return ail; }
+            get { return _合同当事人关于暂列金额使用的约定; }
             set
             {
-                if (string.Equals(ail, value, StringComparison.Ordinal)) return;
-                ail = value;
+                if (string.Equals(_合同当事人关于暂列金额使用的约定, value, StringComparison.Ordinal)) return;
+                _合同当事人关于暂列金额使用的约定 = value;
                 RaisePropertyChanged("合同当事人关于暂列金额使用的约定");
             }
         }
 
         public string 市场价格波动是否调整合同价格的约定
         {
-            get { return aim; }
+            get { return _市场价格波动是否调整合同价格的约定; }
             set
             {
-                if (string.Equals(aim, value, StringComparison.Ordinal)) return;
-                aim = value;
+                if (string.Equals(_市场价格波动是否调整合同价格的约定, value, StringComparison.Ordinal)) return;
+                _市场价格波动是否调整合同价格的约定 = value;
                 RaisePropertyChanged("市场价格波动是否调整合同价格的约定");
             }
         }
 
         public string 因市场价格波动调整合同价格调整方式
         {
-            get { return ain; }
+            get { return _因市场价格波动调整合同价格调整方式; }
             set
             {
-                if (string.Equals(ain, value, StringComparison.Ordinal)) return;
-                ain = value;
+                if (string.Equals(_因市场价格波动调整合同价格调整方式, value, StringComparison.Ordinal)) return;
+                _因市场价格波动调整合同价格调整方式 = value;
                 RaisePropertyChanged("因市场价格波动调整合同价格调整方式");
             }
         }
 
         public string 采用价格指数进行价格调整约定
         {
-            get { return aio; }
+            get { return _采用价格指数进行价格调整约定; }
             set
             {
-                if (string.Equals(aio, value, StringComparison.Ordinal)) return;
-                aio = value;
+                if (string.Equals(_采用价格指数进行价格调整约定, value, StringComparison.Ordinal)) return;
+                _采用价格指数进行价格调整约定 = value;
                 RaisePropertyChanged("采用价格指数进行价格调整约定");
             }
         }
 
         public string 采用造价信息进行价格调整约定
         {
-            get { return aip; }
+            get { return _采用造价信息进行价格调整约定; }
             set
             {
-                if (string.Equals(aip, value, StringComparison.Ordinal)) return;
-                aip = value;
+                if (string.Equals(_采用造价信息进行价格调整约定, value, StringComparison.Ordinal)) return;
+                _采用造价信息进行价格调整约定 = value;
                 RaisePropertyChanged("采用造价信息进行价格调整约定");
             }
         }
 
         public string 材料单价跌幅
         {
-            get { return aiq; }
+            get { return _材料单价跌幅; }
             set
             {
-                if (string.Equals(aiq, value, StringComparison.Ordinal)) return;
-                aiq = value;
+                if (string.Equals(_材料单价跌幅, value, StringComparison.Ordinal)) return;
+                _材料单价跌幅 = value;
                 RaisePropertyChanged("材料单价跌幅");
             }
         }
 
         public string 专用合同条款合同履行期间材料单价跌幅
         {
-            get { return air; }
+            get { return _专用合同条款合同履行期间材料单价跌幅; }
             set
             {
-                if (string.Equals(air, value, StringComparison.Ordinal)) return;
-                air = value;
+                if (string.Equals(_专用合同条款合同履行期间材料单价跌幅, value, StringComparison.Ordinal)) return;
+                _专用合同条款合同履行期间材料单价跌幅 = value;
                 RaisePropertyChanged("专用合同条款合同履行期间材料单价跌幅");
             }
         }
 
         public string 专用合同条款合同履行期间材料单价涨幅
         {
-            get { return ais; }
+            get { return _专用合同条款合同履行期间材料单价涨幅; }
             set
             {
-                if (string.Equals(ais, value, StringComparison.Ordinal)) return;
-                ais = value;
+                if (string.Equals(_专用合同条款合同履行期间材料单价涨幅, value, StringComparison.Ordinal)) return;
+                _专用合同条款合同履行期间材料单价涨幅 = value;
                 RaisePropertyChanged("专用合同条款合同履行期间材料单价涨幅");
             }
         }
 
         public string 材料单价涨幅以已标价工程量清单涨幅
         {
-            get { return ait; }
+            get { return _材料单价涨幅以已标价工程量清单涨幅; }
             set
             {
-                if (string.Equals(ait, value, StringComparison.Ordinal)) return;
-                ait = value;
+                if (string.Equals(_材料单价涨幅以已标价工程量清单涨幅, value, StringComparison.Ordinal)) return;
+                _材料单价涨幅以已标价工程量清单涨幅 = value;
                 RaisePropertyChanged("材料单价涨幅以已标价工程量清单涨幅");
             }
         }
 
         public string 专用合同条款合同履行期间材料单价涨跌幅
         {
-            get { return aiu; }
+            get { return _专用合同条款合同履行期间材料单价涨跌幅; }
             set
             {
-                if (string.Equals(aiu, value, StringComparison.Ordinal)) return;
-                aiu = value;
+                if (string.Equals(_专用合同条款合同履行期间材料单价涨跌幅, value, StringComparison.Ordinal)) return;
+                _专用合同条款合同履行期间材料单价涨跌幅 = value;
                 RaisePropertyChanged("专用合同条款合同履行期间材料单价涨跌幅");
             }
         }
 
         public string 其他价格调整方式
         {
-            get { return aiv; }
+            get { return _其他价格调整方式; }
             set
             {
-                if (string.Equals(aiv, value, StringComparison.Ordinal)) return;
-                aiv = value;
+                if (string.Equals(_其他价格调整方式, value, StringComparison.Ordinal)) return;
+                _其他价格调整方式 = value;
                 RaisePropertyChanged("其他价格调整方式");
             }
         }
 
         public string 综合单价包含的风险范围
         {
-            get { return aiw; }
+            get { return _综合单价包含的风险范围; }
             set
             {
-                if (string.Equals(aiw, value, StringComparison.Ordinal)) return;
-                aiw = value;
+                if (string.Equals(_综合单价包含的风险范围, value, StringComparison.Ordinal)) return;
+                _综合单价包含的风险范围 = value;
                 RaisePropertyChanged("综合单价包含的风险范围");
             }
         }
         public string 风险费用的计算方法
         {
-            get { return aix; }
+            get { return _风险费用的计算方法; }
             set
             {
-                if (string.Equals(aix, value, StringComparison.Ordinal)) return;
-                aix = value;
+                if (string.Equals(_风险费用的计算方法, value, StringComparison.Ordinal)) return;
+                _风险费用的计算方法 = value;
                 RaisePropertyChanged("风险费用的计算方法");
             }
         }
         public string 总价风险费用的计算方法
         {
-            get { return aiy; }
+            get { return _总价风险费用的计算方法; }
             set
             {
-                if (string.Equals(aiy, value, StringComparison.Ordinal)) return;
-                aiy = value;
+                if (string.Equals(_总价风险费用的计算方法, value, StringComparison.Ordinal)) return;
+                _总价风险费用的计算方法 = value;
                 RaisePropertyChanged("总价风险费用的计算方法");
             }
         }
         public string 风险范围以外合同价格的调整方法
         {
-            get { return aiz; }
+            get { return _风险范围以外合同价格的调整方法; }
             set
             {
-                if (string.Equals(aiz, value, StringComparison.Ordinal)) return;
-                aiz = value;
+                if (string.Equals(_风险范围以外合同价格的调整方法, value, StringComparison.Ordinal)) return;
+                _风险范围以外合同价格的调整方法 = value;
                 RaisePropertyChanged("风险范围以外合同价格的调整方法");
             }
         }
         public string 总价风险范围以外合同价格的调整方法
         {
-            get { return aja; }
+            get { return _总价风险范围以外合同价格的调整方法; }
             set
             {
-                if (string.Equals(aja, value, StringComparison.Ordinal)) return;
-                aja = value;
+                if (string.Equals(_总价风险范围以外合同价格的调整方法, value, StringComparison.Ordinal)) return;
+                _总价风险范围以外合同价格的调整方法 = value;
                 RaisePropertyChanged("总价风险范围以外合同价格的调整方法");
             }
         }
         public string 总价包含的风险范围
         {
-            get { return ajb; }
+            get { return _总价包含的风险范围; }
             set
             {
-                if (string.Equals(ajb, value, StringComparison.Ordinal)) return;
-                ajb = value;
+                if (string.Equals(_总价包含的风险范围, value, StringComparison.Ordinal)) return;
+                _总价包含的风险范围 = value;
                 RaisePropertyChanged("总价包含的风险范围");
             }
         }
         public string 其他价格方式
         {
-            get { return ajc; }
+            get { return _其他价格方式; }
             set
             {
-                if (string.Equals(ajc, value, StringComparison.Ordinal)) return;
-                ajc = value;
+                if (string.Equals(_其他价格方式, value, StringComparison.Ordinal)) return;
+                _其他价格方式 = value;
                 RaisePropertyChanged("其他价格方式");
             }
         }
@@ -244,11 +244,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 预付款支付比例或金额
         {
-            get { return ajd; }
+            get { return _预付款支付比例或金额; }
             set
             {
-                if (string.Equals(ajd, value, StringComparison.Ordinal)) return;
-                ajd = value;
+                if (string.Equals(_预付款支付比例或金额, value, StringComparison.Ordinal)) return;
+                _预付款支付比例或金额 = value;
                 RaisePropertyChanged("预付款支付比例或金额");
             }
         }
@@ -258,11 +258,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 预付款支付期限
         {
-            get { return aje; }
+            get { return _预付款支付期限; }
             set
             {
-                if (string.Equals(aje, value, StringComparison.Ordinal)) return;
-                aje = value;
+                if (string.Equals(_预付款支付期限, value, StringComparison.Ordinal)) return;
+                _预付款支付期限 = value;
                 RaisePropertyChanged("预付款支付期限");
             }
         }
@@ -272,11 +272,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 预付款扣回的方式
         {
-            get { return ajf; }
+            get { return _预付款扣回的方式; }
             set
             {
-                if (string.Equals(ajf, value, StringComparison.Ordinal)) return;
-                ajf = value;
+                if (string.Equals(_预付款扣回的方式, value, StringComparison.Ordinal)) return;
+                _预付款扣回的方式 = value;
                 RaisePropertyChanged("预付款扣回的方式");
             }
         }
@@ -286,11 +286,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 承包人提交预付款担保的期限
         {
-            get { return ajg; }
+            get { return _承包人提交预付款担保的期限; }
             set
             {
-                if (string.Equals(ajg, value, StringComparison.Ordinal)) return;
-                ajg = value;
+                if (string.Equals(_承包人提交预付款担保的期限, value, StringComparison.Ordinal)) return;
+                _承包人提交预付款担保的期限 = value;
                 RaisePropertyChanged("承包人提交预付款担保的期限");
             }
         }
@@ -300,613 +300,613 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         /// </summary>
         public string 预付款担保的形式为
         {
-            get { return ajh; }
+            get { return _预付款担保的形式为; }
             set
             {
-                if (string.Equals(ajh, value, StringComparison.Ordinal)) return;
-                ajh = value;
+                if (string.Equals(_预付款担保的形式为, value, StringComparison.Ordinal)) return;
+                _预付款担保的形式为 = value;
                 RaisePropertyChanged("预付款担保的形式为");
             }
         }
         public string 工程量计算规则
         {
-            get { return aji; }
+            get { return _工程量计算规则; }
             set
             {
-                if (string.Equals(aji, value, StringComparison.Ordinal)) return;
-                aji = value;
+                if (string.Equals(_工程量计算规则, value, StringComparison.Ordinal)) return;
+                _工程量计算规则 = value;
                 RaisePropertyChanged("工程量计算规则");
             }
         }
 
         public string 计量周期的约定
         {
-            get { return ajj; }
+            get { return _计量周期的约定; }
             set
             {
-                if (string.Equals(ajj, value, StringComparison.Ordinal)) return;
-                ajj = value;
+                if (string.Equals(_计量周期的约定, value, StringComparison.Ordinal)) return;
+                _计量周期的约定 = value;
                 RaisePropertyChanged("计量周期的约定");
             }
         }
 
         public string 单价合同计量的约定
         {
-            get { return ajk; }
+            get { return _单价合同计量的约定; }
             set
             {
-                if (string.Equals(ajk, value, StringComparison.Ordinal)) return;
-                ajk = value;
+                if (string.Equals(_单价合同计量的约定, value, StringComparison.Ordinal)) return;
+                _单价合同计量的约定 = value;
                 RaisePropertyChanged("单价合同计量的约定");
             }
         }
 
         public string 总价合同计量的约定
         {
-            get { return ajl; }
+            get { return _总价合同计量的约定; }
             set
             {
-                if (string.Equals(ajl, value, StringComparison.Ordinal)) return;
-                ajl = value;
+                if (string.Equals(_总价合同计量的约定, value, StringComparison.Ordinal)) return;
+                _总价合同计量的约定 = value;
                 RaisePropertyChanged("总价合同计量的约定");
             }
         }
 
         public string 是否适用总价合同的计量约定进行计量
         {
-            get { return ajm; }
+            get { return _是否适用总价合同的计量约定进行计量; }
             set
             {
-                if (string.Equals(ajm, value, StringComparison.Ordinal)) return;
-                ajm = value;
+                if (string.Equals(_是否适用总价合同的计量约定进行计量, value, StringComparison.Ordinal)) return;
+                _是否适用总价合同的计量约定进行计量 = value;
                 RaisePropertyChanged("是否适用总价合同的计量约定进行计量");
             }
         }
 
         public string 其他价格形式的计量方式和程序
         {
-            get { return ajn; }
+            get { return _其他价格形式的计量方式和程序; }
             set
             {
-                if (string.Equals(ajn, value, StringComparison.Ordinal)) return;
-                ajn = value;
+                if (string.Equals(_其他价格形式的计量方式和程序, value, StringComparison.Ordinal)) return;
+                _其他价格形式的计量方式和程序 = value;
                 RaisePropertyChanged("其他价格形式的计量方式和程序");
             }
         }
 
         public string 付款周期的约定
         {
-            get { return ajo; }
+            get { return _付款周期的约定; }
             set
             {
-                if (string.Equals(ajo, value, StringComparison.Ordinal)) return;
-                ajo = value;
+                if (string.Equals(_付款周期的约定, value, StringComparison.Ordinal)) return;
+                _付款周期的约定 = value;
                 RaisePropertyChanged("付款周期的约定");
             }
         }
 
         public string 进度付款申请单编制的约定
         {
-            get { return ajp; }
+            get { return _进度付款申请单编制的约定; }
             set
             {
-                if (string.Equals(ajp, value, StringComparison.Ordinal)) return;
-                ajp = value;
+                if (string.Equals(_进度付款申请单编制的约定, value, StringComparison.Ordinal)) return;
+                _进度付款申请单编制的约定 = value;
                 RaisePropertyChanged("进度付款申请单编制的约定");
             }
         }
 
         public string 单价合同进度付款申请单提交的约定
         {
-            get { return ajq; }
+            get { return _单价合同进度付款申请单提交的约定; }
             set
             {
-                if (string.Equals(ajq, value, StringComparison.Ordinal)) return;
-                ajq = value;
+                if (string.Equals(_单价合同进度付款申请单提交的约定, value, StringComparison.Ordinal)) return;
+                _单价合同进度付款申请单提交的约定 = value;
                 RaisePropertyChanged("单价合同进度付款申请单提交的约定");
             }
         }
 
         public string 总价合同进度付款申请单提交的约定
         {
-            get { return ajr; }
+            get { return _总价合同进度付款申请单提交的约定; }
             set
             {
-                if (string.Equals(ajr, value, StringComparison.Ordinal)) return;
-                ajr = value;
+                if (string.Equals(_总价合同进度付款申请单提交的约定, value, StringComparison.Ordinal)) return;
+                _总价合同进度付款申请单提交的约定 = value;
                 RaisePropertyChanged("总价合同进度付款申请单提交的约定");
             }
         }
 
         public string 其他价格形式合同进度付款申请单提交的约定
         {
-            get { return ajs; }
+            get { return _其他价格形式合同进度付款申请单提交的约定; }
             set
             {
-                if (string.Equals(ajs, value, StringComparison.Ordinal)) return;
-                ajs = value;
+                if (string.Equals(_其他价格形式合同进度付款申请单提交的约定, value, StringComparison.Ordinal)) return;
+                _其他价格形式合同进度付款申请单提交的约定 = value;
                 RaisePropertyChanged("其他价格形式合同进度付款申请单提交的约定");
             }
         }
         public string 监理人审查并报送发包人的期限
         {
-            get { return ajt; }
+            get { return _监理人审查并报送发包人的期限; }
             set
             {
-                if (string.Equals(ajt, value, StringComparison.Ordinal)) return;
-                ajt = value;
+                if (string.Equals(_监理人审查并报送发包人的期限, value, StringComparison.Ordinal)) return;
+                _监理人审查并报送发包人的期限 = value;
                 RaisePropertyChanged("监理人审查并报送发包人的期限");
             }
         }
         public string 发包人完成审批并签发进度款支付证书的期限
         {
-            get { return aju; }
+            get { return _发包人完成审批并签发进度款支付证书的期限; }
             set
             {
-                if (string.Equals(aju, value, StringComparison.Ordinal)) return;
-                aju = value;
+                if (string.Equals(_发包人完成审批并签发进度款支付证书的期限, value, StringComparison.Ordinal)) return;
+                _发包人完成审批并签发进度款支付证书的期限 = value;
                 RaisePropertyChanged("发包人完成审批并签发进度款支付证书的期限");
             }
         }
 
         public string 发包人支付进度款的期限
         {
-            get { return ajv; }
+            get { return _发包人支付进度款的期限; }
             set
             {
-                if (string.Equals(ajv, value, StringComparison.Ordinal)) return;
-                ajv = value;
+                if (string.Equals(_发包人支付进度款的期限, value, StringComparison.Ordinal)) return;
+                _发包人支付进度款的期限 = value;
                 RaisePropertyChanged("发包人支付进度款的期限");
             }
         }
 
         public string 发包人逾期支付进度款的违约金的计算方式
         {
-            get { return ajw; }
+            get { return _发包人逾期支付进度款的违约金的计算方式; }
             set
             {
-                if (string.Equals(ajw, value, StringComparison.Ordinal)) return;
-                ajw = value;
+                if (string.Equals(_发包人逾期支付进度款的违约金的计算方式, value, StringComparison.Ordinal)) return;
+                _发包人逾期支付进度款的违约金的计算方式 = value;
                 RaisePropertyChanged("发包人逾期支付进度款的违约金的计算方式");
             }
         }
 
         public string 总价合同支付分解表的编制与审批
         {
-            get { return ajx; }
+            get { return _总价合同支付分解表的编制与审批; }
             set
             {
-                if (string.Equals(ajx, value, StringComparison.Ordinal)) return;
-                ajx = value;
+                if (string.Equals(_总价合同支付分解表的编制与审批, value, StringComparison.Ordinal)) return;
+                _总价合同支付分解表的编制与审批 = value;
                 RaisePropertyChanged("总价合同支付分解表的编制与审批");
             }
         }
 
         public string 单价合同的总价项目支付分解表的编制与审批
         {
-            get { return ajy; }
+            get { return _单价合同的总价项目支付分解表的编制与审批; }
             set
             {
-                if (string.Equals(ajy, value, StringComparison.Ordinal)) return;
-                ajy = value;
+                if (string.Equals(_单价合同的总价项目支付分解表的编制与审批, value, StringComparison.Ordinal)) return;
+                _单价合同的总价项目支付分解表的编制与审批 = value;
                 RaisePropertyChanged("单价合同的总价项目支付分解表的编制与审批");
             }
         }
         public string 监理人延期验收要求
         {
-            get { return ajz; }
+            get { return _监理人延期验收要求; }
             set
             {
-                if (string.Equals(ajz, value, StringComparison.Ordinal)) return;
-                ajz = value;
+                if (string.Equals(_监理人延期验收要求, value, StringComparison.Ordinal)) return;
+                _监理人延期验收要求 = value;
                 RaisePropertyChanged("监理人延期验收要求");
             }
         }
 
         public string 工程验收延期最长不得超过
         {
-            get { return aka; }
+            get { return _工程验收延期最长不得超过; }
             set
             {
-                if (string.Equals(aka, value, StringComparison.Ordinal)) return;
-                aka = value;
+                if (string.Equals(_工程验收延期最长不得超过, value, StringComparison.Ordinal)) return;
+                _工程验收延期最长不得超过 = value;
                 RaisePropertyChanged("工程验收延期最长不得超过");
             }
         }
 
         public string 竣工验收程序的约定
         {
-            get { return akb; }
+            get { return _竣工验收程序的约定; }
             set
             {
-                if (string.Equals(akb, value, StringComparison.Ordinal)) return;
-                akb = value;
+                if (string.Equals(_竣工验收程序的约定, value, StringComparison.Ordinal)) return;
+                _竣工验收程序的约定 = value;
                 RaisePropertyChanged("竣工验收程序的约定");
             }
         }
 
         public string 发包人不按照本项约定组织竣工验收违约金的计算方法
         {
-            get { return akc; }
+            get { return _发包人不按照本项约定组织竣工验收违约金的计算方法; }
             set
             {
-                if (string.Equals(akc, value, StringComparison.Ordinal)) return;
-                akc = value;
+                if (string.Equals(_发包人不按照本项约定组织竣工验收违约金的计算方法, value, StringComparison.Ordinal)) return;
+                _发包人不按照本项约定组织竣工验收违约金的计算方法 = value;
                 RaisePropertyChanged("发包人不按照本项约定组织竣工验收违约金的计算方法");
             }
         }
         public string 承包人向发包人移交工程的期限
         {
-            get { return akd; }
+            get { return _承包人向发包人移交工程的期限; }
             set
             {
-                if (string.Equals(akd, value, StringComparison.Ordinal)) return;
-                akd = value;
+                if (string.Equals(_承包人向发包人移交工程的期限, value, StringComparison.Ordinal)) return;
+                _承包人向发包人移交工程的期限 = value;
                 RaisePropertyChanged("承包人向发包人移交工程的期限");
             }
         }
 
         public string 发包人未按本合同约定接收工程违约金的计算方法
         {
-            get { return ake; }
+            get { return _发包人未按本合同约定接收工程违约金的计算方法; }
             set
             {
-                if (string.Equals(ake, value, StringComparison.Ordinal)) return;
-                ake = value;
+                if (string.Equals(_发包人未按本合同约定接收工程违约金的计算方法, value, StringComparison.Ordinal)) return;
+                _发包人未按本合同约定接收工程违约金的计算方法 = value;
                 RaisePropertyChanged("发包人未按本合同约定接收工程违约金的计算方法");
             }
         }
 
         public string 承包人未按时移交工程违约金的计算方法
         {
-            get { return akf; }
+            get { return _承包人未按时移交工程违约金的计算方法; }
             set
             {
-                if (string.Equals(akf, value, StringComparison.Ordinal)) return;
-                akf = value;
+                if (string.Equals(_承包人未按时移交工程违约金的计算方法, value, StringComparison.Ordinal)) return;
+                _承包人未按时移交工程违约金的计算方法 = value;
                 RaisePropertyChanged("承包人未按时移交工程违约金的计算方法");
             }
         }
         public string 工程试车内容
         {
-            get { return akg; }
+            get { return _工程试车内容; }
             set
             {
-                if (string.Equals(akg, value, StringComparison.Ordinal)) return;
-                akg = value;
+                if (string.Equals(_工程试车内容, value, StringComparison.Ordinal)) return;
+                _工程试车内容 = value;
                 RaisePropertyChanged("工程试车内容");
             }
         }
 
         public string 单机无负荷试车费用承担者
         {
-            get { return akh; }
+            get { return _单机无负荷试车费用承担者; }
             set
             {
-                if (string.Equals(akh, value, StringComparison.Ordinal)) return;
-                akh = value;
+                if (string.Equals(_单机无负荷试车费用承担者, value, StringComparison.Ordinal)) return;
+                _单机无负荷试车费用承担者 = value;
                 RaisePropertyChanged("单机无负荷试车费用承担者");
             }
         }
 
         public string 无负荷联动试车费用承担者
         {
-            get { return aki; }
+            get { return _无负荷联动试车费用承担者; }
             set
             {
-                if (string.Equals(aki, value, StringComparison.Ordinal)) return;
-                aki = value;
+                if (string.Equals(_无负荷联动试车费用承担者, value, StringComparison.Ordinal)) return;
+                _无负荷联动试车费用承担者 = value;
                 RaisePropertyChanged("无负荷联动试车费用承担者");
             }
         }
 
         public string 投料试车相关事项的约定
         {
-            get { return akj; }
+            get { return _投料试车相关事项的约定; }
             set
             {
-                if (string.Equals(akj, value, StringComparison.Ordinal)) return;
-                akj = value;
+                if (string.Equals(_投料试车相关事项的约定, value, StringComparison.Ordinal)) return;
+                _投料试车相关事项的约定 = value;
                 RaisePropertyChanged("投料试车相关事项的约定");
             }
         }
         public string 承包人完成竣工退场的期限
         {
-            get { return akk; }
+            get { return _承包人完成竣工退场的期限; }
             set
             {
-                if (string.Equals(akk, value, StringComparison.Ordinal)) return;
-                akk = value;
+                if (string.Equals(_承包人完成竣工退场的期限, value, StringComparison.Ordinal)) return;
+                _承包人完成竣工退场的期限 = value;
                 RaisePropertyChanged("承包人完成竣工退场的期限");
             }
         }
 
         public string 承包人提交竣工结算申请单的期限
         {
-            get { return akl; }
+            get { return _承包人提交竣工结算申请单的期限; }
             set
             {
-                if (string.Equals(akl, value, StringComparison.Ordinal)) return;
-                akl = value;
+                if (string.Equals(_承包人提交竣工结算申请单的期限, value, StringComparison.Ordinal)) return;
+                _承包人提交竣工结算申请单的期限 = value;
                 RaisePropertyChanged("承包人提交竣工结算申请单的期限");
             }
         }
 
         public string 竣工结算申请单应包括的内容
         {
-            get { return akm; }
+            get { return _竣工结算申请单应包括的内容; }
             set
             {
-                if (string.Equals(akm, value, StringComparison.Ordinal)) return;
-                akm = value;
+                if (string.Equals(_竣工结算申请单应包括的内容, value, StringComparison.Ordinal)) return;
+                _竣工结算申请单应包括的内容 = value;
                 RaisePropertyChanged("竣工结算申请单应包括的内容");
             }
         }
 
         public string 发包人审批竣工付款申请单的期限
         {
-            get { return akn; }
+            get { return _发包人审批竣工付款申请单的期限; }
             set
             {
-                if (string.Equals(akn, value, StringComparison.Ordinal)) return;
-                akn = value;
+                if (string.Equals(_发包人审批竣工付款申请单的期限, value, StringComparison.Ordinal)) return;
+                _发包人审批竣工付款申请单的期限 = value;
                 RaisePropertyChanged("发包人审批竣工付款申请单的期限");
             }
         }
         public string 发包人完成竣工付款的期限
         {
-            get { return ako; }
+            get { return _发包人完成竣工付款的期限; }
             set
             {
-                if (string.Equals(ako, value, StringComparison.Ordinal)) return;
-                ako = value;
+                if (string.Equals(_发包人完成竣工付款的期限, value, StringComparison.Ordinal)) return;
+                _发包人完成竣工付款的期限 = value;
                 RaisePropertyChanged("发包人完成竣工付款的期限");
             }
         }
         public string 关于竣工付款证书异议部分复核的方式和程序
         {
-            get { return akp; }
+            get { return _关于竣工付款证书异议部分复核的方式和程序; }
             set
             {
-                if (string.Equals(akp, value, StringComparison.Ordinal)) return;
-                akp = value;
+                if (string.Equals(_关于竣工付款证书异议部分复核的方式和程序, value, StringComparison.Ordinal)) return;
+                _关于竣工付款证书异议部分复核的方式和程序 = value;
                 RaisePropertyChanged("关于竣工付款证书异议部分复核的方式和程序");
             }
         }
 
         public string 承包人提交最终结清申请单的份数
         {
-            get { return akq; }
+            get { return _承包人提交最终结清申请单的份数; }
             set
             {
-                if (string.Equals(akq, value, StringComparison.Ordinal)) return;
-                akq = value;
+                if (string.Equals(_承包人提交最终结清申请单的份数, value, StringComparison.Ordinal)) return;
+                _承包人提交最终结清申请单的份数 = value;
                 RaisePropertyChanged("承包人提交最终结清申请单的份数");
             }
         }
 
         public string 承包人提交最终结算申请单的期限
         {
-            get { return akr; }
+            get { return _承包人提交最终结算申请单的期限; }
             set
             {
-                if (string.Equals(akr, value, StringComparison.Ordinal)) return;
-                akr = value;
+                if (string.Equals(_承包人提交最终结算申请单的期限, value, StringComparison.Ordinal)) return;
+                _承包人提交最终结算申请单的期限 = value;
                 RaisePropertyChanged("承包人提交最终结算申请单的期限");
             }
         }
 
         public string 发包人完成最终结清申请单的审批并颁发最终结清证书的期限
         {
-            get { return aks; }
+            get { return _发包人完成最终结清申请单的审批并颁发最终结清证书的期限; }
             set
             {
-                if (string.Equals(aks, value, StringComparison.Ordinal)) return;
-                aks = value;
+                if (string.Equals(_发包人完成最终结清申请单的审批并颁发最终结清证书的期限, value, StringComparison.Ordinal)) return;
+                _发包人完成最终结清申请单的审批并颁发最终结清证书的期限 = value;
                 RaisePropertyChanged("发包人完成最终结清申请单的审批并颁发最终结清证书的期限");
             }
         }
 
         public string 发包人完成支付的期限
         {
-            get { return akt; }
+            get { return _发包人完成支付的期限; }
             set
             {
-                if (string.Equals(akt, value, StringComparison.Ordinal)) return;
-                akt = value;
+                if (string.Equals(_发包人完成支付的期限, value, StringComparison.Ordinal)) return;
+                _发包人完成支付的期限 = value;
                 RaisePropertyChanged("发包人完成支付的期限");
             }
         }
         public string 缺陷责任期的具体期限
         {
-            get { return aku; }
+            get { return _缺陷责任期的具体期限; }
             set
             {
-                if (string.Equals(aku, value, StringComparison.Ordinal)) return;
-                aku = value;
+                if (string.Equals(_缺陷责任期的具体期限, value, StringComparison.Ordinal)) return;
+                _缺陷责任期的具体期限 = value;
                 RaisePropertyChanged("缺陷责任期的具体期限");
             }
         }
         public string 是否扣留质量保证金的约定
         {
-            get { return akv; }
+            get { return _是否扣留质量保证金的约定; }
             set
             {
-                if (string.Equals(akv, value, StringComparison.Ordinal)) return;
-                akv = value;
+                if (string.Equals(_是否扣留质量保证金的约定, value, StringComparison.Ordinal)) return;
+                _是否扣留质量保证金的约定 = value;
                 RaisePropertyChanged("是否扣留质量保证金的约定");
             }
         }
         public string 质量保证金采用方式
         {
-            get { return akw; }
+            get { return _质量保证金采用方式; }
             set
             {
-                if (string.Equals(akw, value, StringComparison.Ordinal)) return;
-                akw = value;
+                if (string.Equals(_质量保证金采用方式, value, StringComparison.Ordinal)) return;
+                _质量保证金采用方式 = value;
                 RaisePropertyChanged("质量保证金采用方式");
             }
         }
         public string 质量保证金保函保证金额
         {
-            get { return akx; }
+            get { return _质量保证金保函保证金额; }
             set
             {
-                if (string.Equals(akx, value, StringComparison.Ordinal)) return;
-                akx = value;
+                if (string.Equals(_质量保证金保函保证金额, value, StringComparison.Ordinal)) return;
+                _质量保证金保函保证金额 = value;
                 RaisePropertyChanged("质量保证金保函保证金额");
             }
         }
         public string 工程款权重
         {
-            get { return aky; }
+            get { return _工程款权重; }
             set
             {
-                if (string.Equals(aky, value, StringComparison.Ordinal)) return;
-                aky = value;
+                if (string.Equals(_工程款权重, value, StringComparison.Ordinal)) return;
+                _工程款权重 = value;
                 RaisePropertyChanged("工程款权重");
             }
         }
 
         public string 承包人提供质量保证金其他方式
         {
-            get { return akz; }
+            get { return _承包人提供质量保证金其他方式; }
             set
             {
-                if (string.Equals(akz, value, StringComparison.Ordinal)) return;
-                akz = value;
+                if (string.Equals(_承包人提供质量保证金其他方式, value, StringComparison.Ordinal)) return;
+                _承包人提供质量保证金其他方式 = value;
                 RaisePropertyChanged("承包人提供质量保证金其他方式");
             }
         }
         public string 质量保证金的扣留采取方式
         {
-            get { return ala; }
+            get { return _质量保证金的扣留采取方式; }
             set
             {
-                if (string.Equals(ala, value, StringComparison.Ordinal)) return;
-                ala = value;
+                if (string.Equals(_质量保证金的扣留采取方式, value, StringComparison.Ordinal)) return;
+                _质量保证金的扣留采取方式 = value;
                 RaisePropertyChanged("质量保证金的扣留采取方式");
             }
         }
         public string 质量保证金的其他扣留
         {
-            get { return alb; }
+            get { return _质量保证金的其他扣留; }
             set
             {
-                if (string.Equals(alb, value, StringComparison.Ordinal)) return;
-                alb = value;
+                if (string.Equals(_质量保证金的其他扣留, value, StringComparison.Ordinal)) return;
+                _质量保证金的其他扣留 = value;
                 RaisePropertyChanged("质量保证金的其他扣留");
             }
         }
         public string 质量保证金的补充约定
         {
-            get { return alc; }
+            get { return _质量保证金的补充约定; }
             set
             {
-                if (string.Equals(alc, value, StringComparison.Ordinal)) return;
-                alc = value;
+                if (string.Equals(_质量保证金的补充约定, value, StringComparison.Ordinal)) return;
+                _质量保证金的补充约定 = value;
                 RaisePropertyChanged("质量保证金的补充约定");
             }
         }
         public string 工程保修期
         {
-            get { return ald; }
+            get { return _工程保修期; }
             set
             {
-                if (string.Equals(ald, value, StringComparison.Ordinal)) return;
-                ald = value;
+                if (string.Equals(_工程保修期, value, StringComparison.Ordinal)) return;
+                _工程保修期 = value;
                 RaisePropertyChanged("工程保修期");
             }
         }
         public string 承包人收到保修通知并到达工程现场的合理时间
         {
-            get { return ale; }
+            get { return _承包人收到保修通知并到达工程现场的合理时间; }
             set
             {
-                if (string.Equals(ale, value, StringComparison.Ordinal)) return;
-                ale = value;
+                if (string.Equals(_承包人收到保修通知并到达工程现场的合理时间, value, StringComparison.Ordinal)) return;
+                _承包人收到保修通知并到达工程现场的合理时间 = value;
                 RaisePropertyChanged("承包人收到保修通知并到达工程现场的合理时间");
             }
         }
         public string 发包人违约的其他情形
         {
-            get { return alf; }
+            get { return _发包人违约的其他情形; }
             set
             {
-                if (string.Equals(alf, value, StringComparison.Ordinal)) return;
-                alf = value;
+                if (string.Equals(_发包人违约的其他情形, value, StringComparison.Ordinal)) return;
+                _发包人违约的其他情形 = value;
                 RaisePropertyChanged("发包人违约的其他情形");
             }
         }
 
         public string 因发包人原因未能在计划开工日期前7天内下达开工通知的违约责任
         {
-            get { return alg; }
+            get { return _因发包人原因未能在计划开工日期前7天内下达开工通知的违约责任; }
             set
             {
-                if (string.Equals(alg, value, StringComparison.Ordinal)) return;
-                alg = value;
+                if (string.Equals(_因发包人原因未能在计划开工日期前7天内下达开工通知的违约责任, value, StringComparison.Ordinal)) return;
+                _因发包人原因未能在计划开工日期前7天内下达开工通知的违约责任 = value;
                 RaisePropertyChanged("因发包人原因未能在计划开工日期前7天内下达开工通知的违约责任");
             }
         }
         public string 因发包人原因未能按合同约定支付合同价款的违约责任
         {
-            get { return alh; }
+            get { return _因发包人原因未能按合同约定支付合同价款的违约责任; }
             set
             {
-                if (string.Equals(alh, value, StringComparison.Ordinal)) return;
-                alh = value;
+                if (string.Equals(_因发包人原因未能按合同约定支付合同价款的违约责任, value, StringComparison.Ordinal)) return;
+                _因发包人原因未能按合同约定支付合同价款的违约责任 = value;
                 RaisePropertyChanged("因发包人原因未能按合同约定支付合同价款的违约责任");
             }
         }
         public string 自行实施被取消的工作或转由他人实施的违约责任
         {
-            get { return ali; }
+            get { return _自行实施被取消的工作或转由他人实施的违约责任; }
             set
             {
-                if (string.Equals(ali, value, StringComparison.Ordinal)) return;
-                ali = value;
+                if (string.Equals(_自行实施被取消的工作或转由他人实施的违约责任, value, StringComparison.Ordinal)) return;
+                _自行实施被取消的工作或转由他人实施的违约责任 = value;
                 RaisePropertyChanged("自行实施被取消的工作或转由他人实施的违约责任");
             }
         }
         public string 因发包人原因导致交货日期延误或交货地点变更等情况的违约责任
         {
-            get { return alj; }
+            get { return _因发包人原因导致交货日期延误或交货地点变更等情况的违约责任; }
             set
             {
-                if (string.Equals(alj, value, StringComparison.Ordinal)) return;
-                alj = value;
+                if (string.Equals(_因发包人原因导致交货日期延误或交货地点变更等情况的违约责任, value, StringComparison.Ordinal)) return;
+                _因发包人原因导致交货日期延误或交货地点变更等情况的违约责任 = value;
                 RaisePropertyChanged("因发包人原因导致交货日期延误或交货地点变更等情况的违约责任");
             }
         }
         public string 因发包人违反合同约定造成暂停施工的违约责任
         {
-            get { return alk; }
+            get { return _因发包人违反合同约定造成暂停施工的违约责任; }
             set
             {
-                if (string.Equals(alk, value, StringComparison.Ordinal)) return;
-                alk = value;
+                if (string.Equals(_因发包人违反合同约定造成暂停施工的违约责任, value, StringComparison.Ordinal)) return;
+                _因发包人违反合同约定造成暂停施工的违约责任 = value;
                 RaisePropertyChanged("因发包人违反合同约定造成暂停施工的违约责任");
             }
         }
 
         public string 导致承包人无法复工的违约责任
         {
-            get { return all; }
+            get { return _导致承包人无法复工的违约责任; }
             set
             {
-                if (string.Equals(all, value, StringComparison.Ordinal)) return;
-                all = value;
+                if (string.Equals(_导致承包人无法复工的违约责任, value, StringComparison.Ordinal)) return;
+                _导致承包人无法复工的违约责任 = value;
                 RaisePropertyChanged("导致承包人无法复工的违约责任");
             }
         }
         public string 发包人违约责任的承担方式其他内容
         {
-            get { return alm; }
+            get { return _发包人违约责任的承担方式其他内容; }
             set
             {
-                if (string.Equals(alm, value, StringComparison.Ordinal)) return;
-                alm = value;
+                if (string.Equals(_发包人违约责任的承担方式其他内容, value, StringComparison.Ordinal)) return;
+                _发包人违约责任的承担方式其他内容 = value;
                 RaisePropertyChanged("发包人违约责任的承担方式其他内容");
             }
         }

@@ -13,13 +13,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aln;
+                return _承包人因发包人违约解除合同停工天数;
             }
             set
             {
-                if (string.Equals(aln, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_承包人因发包人违约解除合同停工天数, value, StringComparison.Ordinal)) return;
 
-                aln = value;
+                _承包人因发包人违约解除合同停工天数 = value;
                 RaisePropertyChanged("承包人因发包人违约解除合同停工天数");
             }
         }
@@ -28,13 +28,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alo;
+                return _承包人违约的其他情形;
             }
             set
             {
-                if (string.Equals(alo, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_承包人违约的其他情形, value, StringComparison.Ordinal)) return;
 
-                alo = value;
+                _承包人违约的其他情形 = value;
                 RaisePropertyChanged("承包人违约的其他情形");
             }
         }
@@ -43,13 +43,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alp;
+                return _承包人违约责任的承担方式和计算方法;
             }
             set
             {
-                if (string.Equals(alp, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_承包人违约责任的承担方式和计算方法, value, StringComparison.Ordinal)) return;
 
-                alp = value;
+                _承包人违约责任的承担方式和计算方法 = value;
                 RaisePropertyChanged("承包人违约责任的承担方式和计算方法");
             }
         }
@@ -58,13 +58,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alq;
+                return _承包人违约解除合同的特别约定;
             }
             set
             {
-                if (string.Equals(alq, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_承包人违约解除合同的特别约定, value, StringComparison.Ordinal)) return;
 
-                alq = value;
+                _承包人违约解除合同的特别约定 = value;
                 RaisePropertyChanged("承包人违约解除合同的特别约定");
             }
         }
@@ -73,13 +73,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alr;
+                return _发包人继续使用承包人在施工现场的材料费用承担方式;
             }
             set
             {
-                if (string.Equals(alr, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_发包人继续使用承包人在施工现场的材料费用承担方式, value, StringComparison.Ordinal)) return;
 
-                alr = value;
+                _发包人继续使用承包人在施工现场的材料费用承担方式 = value;
                 RaisePropertyChanged("发包人继续使用承包人在施工现场的材料费用承担方式");
             }
         }
@@ -88,13 +88,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return als;
+                return _不可抗力的其他情形;
             }
             set
             {
-                if (string.Equals(als, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_不可抗力的其他情形, value, StringComparison.Ordinal)) return;
 
-                als = value;
+                _不可抗力的其他情形 = value;
                 RaisePropertyChanged("不可抗力的其他情形");
             }
         }
@@ -103,13 +103,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alt;
+                return _发包人应在商定或确定发包人应支付款项后完成支付的天数;
             }
             set
             {
-                if (string.Equals(alt, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_发包人应在商定或确定发包人应支付款项后完成支付的天数, value, StringComparison.Ordinal)) return;
 
-                alt = value;
+                _发包人应在商定或确定发包人应支付款项后完成支付的天数 = value;
                 RaisePropertyChanged("发包人应在商定或确定发包人应支付款项后完成支付的天数");
             }
         }
@@ -118,13 +118,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alu;
+                return _工程保险的特别约定;
             }
             set
             {
-                if (string.Equals(alu, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_工程保险的特别约定, value, StringComparison.Ordinal)) return;
 
-                alu = value;
+                _工程保险的特别约定 = value;
                 RaisePropertyChanged("工程保险的特别约定");
             }
         }
@@ -133,13 +133,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alv;
+                return _其他保险的约定;
             }
             set
             {
-                if (string.Equals(alv, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_其他保险的约定, value, StringComparison.Ordinal)) return;
 
-                alv = value;
+                _其他保险的约定 = value;
                 RaisePropertyChanged("其他保险的约定");
             }
         }
@@ -148,13 +148,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alw;
+                return _承包人是否应为其施工设备等办理财产保险;
             }
             set
             {
-                if (string.Equals(alw, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_承包人是否应为其施工设备等办理财产保险, value, StringComparison.Ordinal)) return;
 
-                alw = value;
+                _承包人是否应为其施工设备等办理财产保险 = value;
                 RaisePropertyChanged("承包人是否应为其施工设备等办理财产保险");
             }
         }
@@ -163,13 +163,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alx;
+                return _变更保险合同时的通知义务的约定;
             }
             set
             {
-                if (string.Equals(alx, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_变更保险合同时的通知义务的约定, value, StringComparison.Ordinal)) return;
 
-                alx = value;
+                _变更保险合同时的通知义务的约定 = value;
                 RaisePropertyChanged("变更保险合同时的通知义务的约定");
             }
         }
@@ -178,13 +178,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aly;
+                return _合同当事人是否同意将工程争议提交争议评审小组决定;
             }
             set
             {
-                if (string.Equals(aly, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_合同当事人是否同意将工程争议提交争议评审小组决定, value, StringComparison.Ordinal)) return;
 
-                aly = value;
+                _合同当事人是否同意将工程争议提交争议评审小组决定 = value;
                 RaisePropertyChanged("合同当事人是否同意将工程争议提交争议评审小组决定");
             }
         }
@@ -193,13 +193,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return alz;
+                return _争议评审小组成员的确定;
             }
             set
             {
-                if (string.Equals(alz, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_争议评审小组成员的确定, value, StringComparison.Ordinal)) return;
 
-                alz = value;
+                _争议评审小组成员的确定 = value;
                 RaisePropertyChanged("争议评审小组成员的确定");
             }
         }
@@ -208,13 +208,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ama;
+                return _选定争议评审员的期限;
             }
             set
             {
-                if (string.Equals(ama, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_选定争议评审员的期限, value, StringComparison.Ordinal)) return;
 
-                ama = value;
+                _选定争议评审员的期限 = value;
                 RaisePropertyChanged("选定争议评审员的期限");
             }
         }
@@ -223,13 +223,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amb;
+                return _争议评审小组成员的报酬承担方式;
             }
             set
             {
-                if (string.Equals(amb, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_争议评审小组成员的报酬承担方式, value, StringComparison.Ordinal)) return;
 
-                amb = value;
+                _争议评审小组成员的报酬承担方式 = value;
                 RaisePropertyChanged("争议评审小组成员的报酬承担方式");
             }
         }
@@ -238,13 +238,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amc;
+                return _其他事项的约定;
             }
             set
             {
-                if (string.Equals(amc, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_其他事项的约定, value, StringComparison.Ordinal)) return;
 
-                amc = value;
+                _其他事项的约定 = value;
                 RaisePropertyChanged("其他事项的约定");
             }
         }
@@ -253,13 +253,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amd;
+                return _合同当事人关于本项的约定;
             }
             set
             {
-                if (string.Equals(amd, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_合同当事人关于本项的约定, value, StringComparison.Ordinal)) return;
 
-                amd = value;
+                _合同当事人关于本项的约定 = value;
                 RaisePropertyChanged("合同当事人关于本项的约定");
             }
         }
@@ -268,13 +268,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ame;
+                return _因合同及合同有关事项发生的争议解决方式;
             }
             set
             {
-                if (string.Equals(ame, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_因合同及合同有关事项发生的争议解决方式, value, StringComparison.Ordinal)) return;
 
-                ame = value;
+                _因合同及合同有关事项发生的争议解决方式 = value;
                 RaisePropertyChanged("因合同及合同有关事项发生的争议解决方式");
             }
         }
@@ -283,13 +283,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amf;
+                return _仲裁委员会名称;
             }
             set
             {
-                if (string.Equals(amf, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_仲裁委员会名称, value, StringComparison.Ordinal)) return;
 
-                amf = value;
+                _仲裁委员会名称 = value;
                 RaisePropertyChanged("仲裁委员会名称");
             }
         }
@@ -298,13 +298,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amg;
+                return _人民法院名称;
             }
             set
             {
-                if (string.Equals(amg, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_人民法院名称, value, StringComparison.Ordinal)) return;
 
-                amg = value;
+                _人民法院名称 = value;
                 RaisePropertyChanged("人民法院名称");
             }
         }
@@ -313,13 +313,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amh;
+                return _具体保修的内容约定;
             }
             set
             {
-                if (string.Equals(amh, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_具体保修的内容约定, value, StringComparison.Ordinal)) return;
 
-                amh = value;
+                _具体保修的内容约定 = value;
                 RaisePropertyChanged("具体保修的内容约定");
             }
         }
@@ -328,13 +328,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ami;
+                return _防渗保修期限;
             }
             set
             {
-                if (string.Equals(ami, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_防渗保修期限, value, StringComparison.Ordinal)) return;
 
-                ami = value;
+                _防渗保修期限 = value;
                 RaisePropertyChanged("防渗保修期限");
             }
         }
@@ -343,13 +343,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amj;
+                return _装修工程保修期限;
             }
             set
             {
-                if (string.Equals(amj, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_装修工程保修期限, value, StringComparison.Ordinal)) return;
 
-                amj = value;
+                _装修工程保修期限 = value;
                 RaisePropertyChanged("装修工程保修期限");
             }
         }
@@ -358,13 +358,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amk;
+                return _设备安装工程保修期限;
             }
             set
             {
-                if (string.Equals(amk, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_设备安装工程保修期限, value, StringComparison.Ordinal)) return;
 
-                amk = value;
+                _设备安装工程保修期限 = value;
                 RaisePropertyChanged("设备安装工程保修期限");
             }
         }
@@ -373,13 +373,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aml;
+                return _供热与供冷系统个数;
             }
             set
             {
-                if (string.Equals(aml, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_供热与供冷系统个数, value, StringComparison.Ordinal)) return;
 
-                aml = value;
+                _供热与供冷系统个数 = value;
                 RaisePropertyChanged("供热与供冷系统个数");
             }
         }
@@ -388,13 +388,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amm;
+                return _住宅小区给排水设施道路保修期限;
             }
             set
             {
-                if (string.Equals(amm, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_住宅小区给排水设施道路保修期限, value, StringComparison.Ordinal)) return;
 
-                amm = value;
+                _住宅小区给排水设施道路保修期限 = value;
                 RaisePropertyChanged("住宅小区给排水设施道路保修期限");
             }
         }
@@ -403,13 +403,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amn;
+                return _其他项目保修期限约定;
             }
             set
             {
-                if (string.Equals(amn, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_其他项目保修期限约定, value, StringComparison.Ordinal)) return;
 
-                amn = value;
+                _其他项目保修期限约定 = value;
                 RaisePropertyChanged("其他项目保修期限约定");
             }
         }
@@ -418,13 +418,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amo;
+                return _工程缺陷责任期;
             }
             set
             {
-                if (string.Equals(amo, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_工程缺陷责任期, value, StringComparison.Ordinal)) return;
 
-                amo = value;
+                _工程缺陷责任期 = value;
                 RaisePropertyChanged("工程缺陷责任期");
             }
         }
@@ -433,13 +433,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amp;
+                return _双方约定的其他工程质量保修事项;
             }
             set
             {
-                if (string.Equals(amp, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_双方约定的其他工程质量保修事项, value, StringComparison.Ordinal)) return;
 
-                amp = value;
+                _双方约定的其他工程质量保修事项 = value;
                 RaisePropertyChanged("双方约定的其他工程质量保修事项");
             }
         }
@@ -448,13 +448,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amq;
+                return _工程量清单补充子目工作说明;
             }
             set
             {
-                if (string.Equals(amq, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_工程量清单补充子目工作说明, value, StringComparison.Ordinal)) return;
 
-                amq = value;
+                _工程量清单补充子目工作说明 = value;
                 RaisePropertyChanged("工程量清单补充子目工作说明");
             }
         }
@@ -463,13 +463,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amr;
+                return _有关投标报价的其他说明;
             }
             set
             {
-                if (string.Equals(amr, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_有关投标报价的其他说明, value, StringComparison.Ordinal)) return;
 
-                amr = value;
+                _有关投标报价的其他说明 = value;
                 RaisePropertyChanged("有关投标报价的其他说明");
             }
         }
@@ -478,13 +478,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ams;
+                return _清单标段名称;
             }
             set
             {
-                if (string.Equals(ams, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_清单标段名称, value, StringComparison.Ordinal)) return;
 
-                ams = value;
+                _清单标段名称 = value;
                 RaisePropertyChanged("清单标段名称");
             }
         }
@@ -493,13 +493,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amt;
+                return _清单招标人;
             }
             set
             {
-                if (string.Equals(amt, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_清单招标人, value, StringComparison.Ordinal)) return;
 
-                amt = value;
+                _清单招标人 = value;
                 RaisePropertyChanged("清单招标人");
             }
         }
@@ -508,13 +508,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amu;
+                return _造价咨询人;
             }
             set
             {
-                if (string.Equals(amu, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_造价咨询人, value, StringComparison.Ordinal)) return;
 
-                amu = value;
+                _造价咨询人 = value;
                 RaisePropertyChanged("造价咨询人");
             }
         }
@@ -523,13 +523,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amv;
+                return _招标人法定代表人或其授权人;
             }
             set
             {
-                if (string.Equals(amv, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_招标人法定代表人或其授权人, value, StringComparison.Ordinal)) return;
 
-                amv = value;
+                _招标人法定代表人或其授权人 = value;
                 RaisePropertyChanged("招标人法定代表人或其授权人");
             }
         }
@@ -538,13 +538,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amw;
+                return _造价咨询人法定代表人或其授权人;
             }
             set
             {
-                if (string.Equals(amw, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_造价咨询人法定代表人或其授权人, value, StringComparison.Ordinal)) return;
 
-                amw = value;
+                _造价咨询人法定代表人或其授权人 = value;
                 RaisePropertyChanged("造价咨询人法定代表人或其授权人");
             }
         }
@@ -553,13 +553,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amx;
+                return _编制人;
             }
             set
             {
-                if (string.Equals(amx, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_编制人, value, StringComparison.Ordinal)) return;
 
-                amx = value;
+                _编制人 = value;
                 RaisePropertyChanged("编制人");
             }
         }
@@ -568,13 +568,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amy;
+                return _复核人;
             }
             set
             {
-                if (string.Equals(amy, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_复核人, value, StringComparison.Ordinal)) return;
 
-                amy = value;
+                _复核人 = value;
                 RaisePropertyChanged("复核人");
             }
         }
@@ -583,13 +583,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return amz;
+                return _编制日期;
             }
             set
             {
-                if (string.Equals(amz, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_编制日期, value, StringComparison.Ordinal)) return;
 
-                amz = value;
+                _编制日期 = value;
                 RaisePropertyChanged("编制日期");
             }
         }
@@ -598,13 +598,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ana;
+                return _复核日期;
             }
             set
             {
-                if (string.Equals(ana, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_复核日期, value, StringComparison.Ordinal)) return;
 
-                ana = value;
+                _复核日期 = value;
                 RaisePropertyChanged("复核日期");
             }
         }
@@ -613,13 +613,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anb;
+                return _清单暂估价;
             }
             set
             {
-                if (string.Equals(anb, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_清单暂估价, value, StringComparison.Ordinal)) return;
 
-                anb = value;
+                _清单暂估价 = value;
                 RaisePropertyChanged("清单暂估价");
             }
         }
@@ -628,13 +628,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anc;
+                return _招标清单暂估价;
             }
             set
             {
-                if (string.Equals(anc, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_招标清单暂估价, value, StringComparison.Ordinal)) return;
 
-                anc = value;
+                _招标清单暂估价 = value;
                 RaisePropertyChanged("招标清单暂估价");
             }
         }
@@ -643,13 +643,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ane;
+                return _清单安全文明施工费;
             }
             set
             {
-                if (string.Equals(ane, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_清单安全文明施工费, value, StringComparison.Ordinal)) return;
 
-                ane = value;
+                _清单安全文明施工费 = value;
                 RaisePropertyChanged("清单安全文明施工费");
             }
         }
@@ -658,13 +658,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anf;
+                return _清单规费;
             }
             set
             {
-                if (string.Equals(anf, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_清单规费, value, StringComparison.Ordinal)) return;
 
-                anf = value;
+                _清单规费 = value;
                 RaisePropertyChanged("清单规费");
             }
         }
@@ -673,13 +673,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ang;
+                return _清单暂列金额;
             }
             set
             {
-                if (string.Equals(ang, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_清单暂列金额, value, StringComparison.Ordinal)) return;
 
-                ang = value;
+                _清单暂列金额 = value;
                 RaisePropertyChanged("清单暂列金额");
             }
         }
@@ -688,13 +688,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anh;
+                return _控制价标段名称;
             }
             set
             {
-                if (string.Equals(anh, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价标段名称, value, StringComparison.Ordinal)) return;
 
-                anh = value;
+                _控制价标段名称 = value;
                 RaisePropertyChanged("控制价标段名称");
             }
         }
@@ -703,13 +703,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ani;
+                return _控制价招标人;
             }
             set
             {
-                if (string.Equals(ani, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价招标人, value, StringComparison.Ordinal)) return;
 
-                ani = value;
+                _控制价招标人 = value;
                 RaisePropertyChanged("控制价招标人");
             }
         }
@@ -718,13 +718,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anj;
+                return _控制价造价咨询人;
             }
             set
             {
-                if (string.Equals(anj, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价造价咨询人, value, StringComparison.Ordinal)) return;
 
-                anj = value;
+                _控制价造价咨询人 = value;
                 RaisePropertyChanged("控制价造价咨询人");
             }
         }
@@ -733,13 +733,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ank;
+                return _控制价招标人法定代表人或其授权人;
             }
             set
             {
-                if (string.Equals(ank, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价招标人法定代表人或其授权人, value, StringComparison.Ordinal)) return;
 
-                ank = value;
+                _控制价招标人法定代表人或其授权人 = value;
                 RaisePropertyChanged("控制价招标人法定代表人或其授权人");
             }
         }
@@ -748,13 +748,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anl;
+                return _控制价造价咨询人法定代表人或其授权人;
             }
             set
             {
-                if (string.Equals(anl, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价造价咨询人法定代表人或其授权人, value, StringComparison.Ordinal)) return;
 
-                anl = value;
+                _控制价造价咨询人法定代表人或其授权人 = value;
                 RaisePropertyChanged("控制价造价咨询人法定代表人或其授权人");
             }
         }
@@ -763,13 +763,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anm;
+                return _控制价编制人;
             }
             set
             {
-                if (string.Equals(anm, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价编制人, value, StringComparison.Ordinal)) return;
 
-                anm = value;
+                _控制价编制人 = value;
                 RaisePropertyChanged("控制价编制人");
             }
         }
@@ -778,13 +778,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ann;
+                return _控制价复核人;
             }
             set
             {
-                if (string.Equals(ann, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价复核人, value, StringComparison.Ordinal)) return;
 
-                ann = value;
+                _控制价复核人 = value;
                 RaisePropertyChanged("控制价复核人");
             }
         }
@@ -793,13 +793,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ano;
+                return _控制价编制日期;
             }
             set
             {
-                if (string.Equals(ano, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价编制日期, value, StringComparison.Ordinal)) return;
 
-                ano = value;
+                _控制价编制日期 = value;
                 RaisePropertyChanged("控制价编制日期");
             }
         }
@@ -808,13 +808,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anp;
+                return _控制价复核日期;
             }
             set
             {
-                if (string.Equals(anp, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价复核日期, value, StringComparison.Ordinal)) return;
 
-                anp = value;
+                _控制价复核日期 = value;
                 RaisePropertyChanged("控制价复核日期");
             }
         }
@@ -823,13 +823,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anq;
+                return _控制价;
             }
             set
             {
-                if (string.Equals(anq, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_控制价, value, StringComparison.Ordinal)) return;
 
-                anq = value;
+                _控制价 = value;
                 RaisePropertyChanged("控制价");
             }
         }
@@ -838,13 +838,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anr;
+                return _诚信库获取材料说明;
             }
             set
             {
-                if (string.Equals(anr, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_诚信库获取材料说明, value, StringComparison.Ordinal)) return;
 
-                anr = value;
+                _诚信库获取材料说明 = value;
                 RaisePropertyChanged("诚信库获取材料说明");
             }
         }
@@ -853,13 +853,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ans;
+                return _特别提醒;
             }
             set
             {
-                if (string.Equals(ans, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_特别提醒, value, StringComparison.Ordinal)) return;
 
-                ans = value;
+                _特别提醒 = value;
                 RaisePropertyChanged("特别提醒");
             }
         }
@@ -868,13 +868,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return ant;
+                return _见面盐城ABCD合成法大于五十家;
             }
             set
             {
-                if (string.Equals(ant, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_见面盐城ABCD合成法大于五十家, value, StringComparison.Ordinal)) return;
 
-                ant = value;
+                _见面盐城ABCD合成法大于五十家 = value;
                 RaisePropertyChanged("见面盐城ABCD合成法大于五十家");
             }
         }
@@ -883,13 +883,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anu;
+                return _见面有限数量制入围盐城ABCD合成法有限数量制入围综合评估ABCD;
             }
             set
             {
-                if (string.Equals(anu, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_见面有限数量制入围盐城ABCD合成法有限数量制入围综合评估ABCD, value, StringComparison.Ordinal)) return;
 
-                anu = value;
+                _见面有限数量制入围盐城ABCD合成法有限数量制入围综合评估ABCD = value;
                 RaisePropertyChanged("见面有限数量制入围盐城ABCD合成法有限数量制入围综合评估ABCD");
             }
         }
@@ -898,13 +898,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anv;
+                return _见面综合评估法ABCD盐城ABCD合成法去除资格预审;
             }
             set
             {
-                if (string.Equals(anv, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_见面综合评估法ABCD盐城ABCD合成法去除资格预审, value, StringComparison.Ordinal)) return;
 
-                anv = value;
+                _见面综合评估法ABCD盐城ABCD合成法去除资格预审 = value;
                 RaisePropertyChanged("见面综合评估法ABCD盐城ABCD合成法去除资格预审");
             }
         }
@@ -913,13 +913,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anw;
+                return _经评审的最低投标价法;
             }
             set
             {
-                if (string.Equals(anw, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_经评审的最低投标价法, value, StringComparison.Ordinal)) return;
 
-                anw = value;
+                _经评审的最低投标价法 = value;
                 RaisePropertyChanged("经评审的最低投标价法");
             }
         }
@@ -928,13 +928,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anx;
+                return _是否不见面开标;
             }
             set
             {
-                if (string.Equals(anx, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_是否不见面开标, value, StringComparison.Ordinal)) return;
 
-                anx = value;
+                _是否不见面开标 = value;
                 RaisePropertyChanged("是否不见面开标");
             }
         }
@@ -943,13 +943,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return any;
+                return _是否需要投标保证金;
             }
             set
             {
-                if (string.Equals(any, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_是否需要投标保证金, value, StringComparison.Ordinal)) return;
 
-                any = value;
+                _是否需要投标保证金 = value;
                 RaisePropertyChanged("是否需要投标保证金");
             }
         }
@@ -958,13 +958,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return anz;
+                return _不可竞争部分;
             }
             set
             {
-                if (string.Equals(anz, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_不可竞争部分, value, StringComparison.Ordinal)) return;
 
-                anz = value;
+                _不可竞争部分 = value;
                 RaisePropertyChanged("不可竞争部分");
             }
         }
@@ -973,13 +973,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aoa;
+                return _远程开标施工组织设计暗标编制要求;
             }
             set
             {
-                if (string.Equals(aoa, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_远程开标施工组织设计暗标编制要求, value, StringComparison.Ordinal)) return;
 
-                aoa = value;
+                _远程开标施工组织设计暗标编制要求 = value;
                 RaisePropertyChanged("远程开标施工组织设计暗标编制要求");
             }
         }
@@ -988,13 +988,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aob;
+                return _递交投标文件地点;
             }
             set
             {
-                if (string.Equals(aob, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_递交投标文件地点, value, StringComparison.Ordinal)) return;
 
-                aob = value;
+                _递交投标文件地点 = value;
                 RaisePropertyChanged("递交投标文件地点");
             }
         }
@@ -1003,13 +1003,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aoc;
+                return _开标时间和地点;
             }
             set
             {
-                if (string.Equals(aoc, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_开标时间和地点, value, StringComparison.Ordinal)) return;
 
-                aoc = value;
+                _开标时间和地点 = value;
                 RaisePropertyChanged("开标时间和地点");
             }
         }
@@ -1018,13 +1018,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aod;
+                return _参加开标会的投标人代表;
             }
             set
             {
-                if (string.Equals(aod, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_参加开标会的投标人代表, value, StringComparison.Ordinal)) return;
 
-                aod = value;
+                _参加开标会的投标人代表 = value;
                 RaisePropertyChanged("参加开标会的投标人代表");
             }
         }
@@ -1033,13 +1033,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aoe;
+                return _远程开标是否授权评标委员会确定中标人;
             }
             set
             {
-                if (string.Equals(aoe, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_远程开标是否授权评标委员会确定中标人, value, StringComparison.Ordinal)) return;
 
-                aoe = value;
+                _远程开标是否授权评标委员会确定中标人 = value;
                 RaisePropertyChanged("远程开标是否授权评标委员会确定中标人");
             }
         }
@@ -1048,13 +1048,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aof;
+                return _十点三第五条;
             }
             set
             {
-                if (string.Equals(aof, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_十点三第五条, value, StringComparison.Ordinal)) return;
 
-                aof = value;
+                _十点三第五条 = value;
                 RaisePropertyChanged("十点三第五条");
             }
         }
@@ -1063,13 +1063,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aog;
+                return _不见面盐城ABCD合成法大于五十家;
             }
             set
             {
-                if (string.Equals(aog, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_不见面盐城ABCD合成法大于五十家, value, StringComparison.Ordinal)) return;
 
-                aog = value;
+                _不见面盐城ABCD合成法大于五十家 = value;
                 RaisePropertyChanged("不见面盐城ABCD合成法大于五十家");
             }
         }
@@ -1078,13 +1078,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aoh;
+                return _不见面盐城有限数量制入围盐城ABCD合成法盐城有限数量制入围综合评估法ABCD;
             }
             set
             {
-                if (string.Equals(aoh, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_不见面盐城有限数量制入围盐城ABCD合成法盐城有限数量制入围综合评估法ABCD, value, StringComparison.Ordinal)) return;
 
-                aoh = value;
+                _不见面盐城有限数量制入围盐城ABCD合成法盐城有限数量制入围综合评估法ABCD = value;
                 RaisePropertyChanged("不见面盐城有限数量制入围盐城ABCD合成法盐城有限数量制入围综合评估法ABCD");
             }
         }
@@ -1093,13 +1093,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aoi;
+                return _不见面综合评估法ABCD盐城ABCD合成法去除资格预审;
             }
             set
             {
-                if (string.Equals(aoi, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_不见面综合评估法ABCD盐城ABCD合成法去除资格预审, value, StringComparison.Ordinal)) return;
 
-                aoi = value;
+                _不见面综合评估法ABCD盐城ABCD合成法去除资格预审 = value;
                 RaisePropertyChanged("不见面综合评估法ABCD盐城ABCD合成法去除资格预审");
             }
         }
@@ -1108,13 +1108,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aoj;
+                return _盐城有限数量制入围综合评估法ABCD_项目经理需要答辩内容;
             }
             set
             {
-                if (string.Equals(aoj, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_项目经理需要答辩内容, value, StringComparison.Ordinal)) return;
 
-                aoj = value;
+                _盐城有限数量制入围综合评估法ABCD_项目经理需要答辩内容 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_项目经理需要答辩内容");
             }
         }
@@ -1123,13 +1123,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aok;
+                return _盐城有限数量制入围综合评估法ABCD_项目经理不需要答辩内容;
             }
             set
             {
-                if (string.Equals(aok, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_项目经理不需要答辩内容, value, StringComparison.Ordinal)) return;
 
-                aok = value;
+                _盐城有限数量制入围综合评估法ABCD_项目经理不需要答辩内容 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_项目经理不需要答辩内容");
             }
         }
@@ -1138,13 +1138,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aol;
+                return _省合理低价法_明暗标;
             }
             set
             {
-                if (string.Equals(aol, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_省合理低价法_明暗标, value, StringComparison.Ordinal)) return;
 
-                aol = value;
+                _省合理低价法_明暗标 = value;
                 RaisePropertyChanged("省合理低价法_明暗标");
             }
         }
@@ -1153,13 +1153,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aom;
+                return _远程开标特别提醒;
             }
             set
             {
-                if (string.Equals(aom, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_远程开标特别提醒, value, StringComparison.Ordinal)) return;
 
-                aom = value;
+                _远程开标特别提醒 = value;
                 RaisePropertyChanged("远程开标特别提醒");
             }
         }
@@ -1168,13 +1168,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aon;
+                return _盐城有限数量制入围综合评估法ABCD_分项符合评分项通过率;
             }
             set
             {
-                if (string.Equals(aon, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_分项符合评分项通过率, value, StringComparison.Ordinal)) return;
 
-                aon = value;
+                _盐城有限数量制入围综合评估法ABCD_分项符合评分项通过率 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_分项符合评分项通过率");
             }
         }
@@ -1183,13 +1183,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aoo;
+                return _盐城有限数量制入围综合评估法ABCD_评委通过率;
             }
             set
             {
-                if (string.Equals(aoo, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_评委通过率, value, StringComparison.Ordinal)) return;
 
-                aoo = value;
+                _盐城有限数量制入围综合评估法ABCD_评委通过率 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_评委通过率");
             }
         }
@@ -1198,13 +1198,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aop;
+                return _盐城有限数量制入围综合评估法ABCD_明暗标;
             }
             set
             {
-                if (string.Equals(aop, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_明暗标, value, StringComparison.Ordinal)) return;
 
-                aop = value;
+                _盐城有限数量制入围综合评估法ABCD_明暗标 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_明暗标");
             }
         }
@@ -1213,13 +1213,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aoq;
+                return _分包内容要求;
             }
             set
             {
-                if (string.Equals(aoq, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_分包内容要求, value, StringComparison.Ordinal)) return;
 
-                aoq = value;
+                _分包内容要求 = value;
                 RaisePropertyChanged("分包内容要求");
             }
         }
@@ -1228,13 +1228,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aor;
+                return _诚信自评表说明;
             }
             set
             {
-                if (string.Equals(aor, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_诚信自评表说明, value, StringComparison.Ordinal)) return;
 
-                aor = value;
+                _诚信自评表说明 = value;
                 RaisePropertyChanged("诚信自评表说明");
             }
         }
@@ -1243,13 +1243,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aos;
+                return _承诺;
             }
             set
             {
-                if (string.Equals(aos, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_承诺, value, StringComparison.Ordinal)) return;
 
-                aos = value;
+                _承诺 = value;
                 RaisePropertyChanged("承诺");
             }
         }
@@ -1258,13 +1258,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aot;
+                return _授权委托人养老保险缴费证明;
             }
             set
             {
-                if (string.Equals(aot, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_授权委托人养老保险缴费证明, value, StringComparison.Ordinal)) return;
 
-                aot = value;
+                _授权委托人养老保险缴费证明 = value;
                 RaisePropertyChanged("授权委托人养老保险缴费证明");
             }
         }
@@ -1273,13 +1273,13 @@ namespace  DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return aou;
+                return _不见面盐城有限数量制入围盐城ABCD合成法;
             }
             set
             {
-                if (string.Equals(aou, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_不见面盐城有限数量制入围盐城ABCD合成法, value, StringComparison.Ordinal)) return;
 
-                aou = value;
+                _不见面盐城有限数量制入围盐城ABCD合成法 = value;
                 RaisePropertyChanged("不见面盐城有限数量制入围盐城ABCD合成法");
             }
         }

@@ -24,7 +24,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pd;
+                return this._盐城有限数量制入围综合评估法ABCD_施工组织设计备注;
             }
             set
             {
@@ -32,11 +32,11 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
                 // over null returns here silently, while null against an empty string counts as a
                 // change and notifies. Because the comparison is Ordinal, text that differs only
                 // in letter case or Unicode normalization is treated as a new value.
-                if ((string.Equals(this.pd, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._盐城有限数量制入围综合评估法ABCD_施工组织设计备注, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pd = value;
+                this._盐城有限数量制入围综合评估法ABCD_施工组织设计备注 = value;
                 // The name passed must match the property name character for character, because
                 // listeners identify the changed property by this string. A mismatch would leave
                 // bound views showing the old value.
@@ -52,18 +52,18 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pe;
+                return this._盐城有限数量制入围综合评估法ABCD_Δ值取值范围;
             }
             set
             {
                 // The early return keeps repeated assignments of identical text from producing
                 // repeated notifications. This matters when an extraction pass writes every field
                 // again.
-                if ((string.Equals(this.pe, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._盐城有限数量制入围综合评估法ABCD_Δ值取值范围, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pe = value;
+                this._盐城有限数量制入围综合评估法ABCD_Δ值取值范围 = value;
                 this.RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_Δ值取值范围");
             }
         }
@@ -76,15 +76,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pf;
+                return this._入库信息诚信承诺书;
             }
             set
             {
-                if ((string.Equals(this.pf, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._入库信息诚信承诺书, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pf = value;
+                this._入库信息诚信承诺书 = value;
                 this.RaisePropertyChanged("入库信息诚信承诺书");
             }
         }
@@ -97,15 +97,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pg;
+                return this._盐城市公共资源交易投标信用承诺书;
             }
             set
             {
-                if ((string.Equals(this.pg, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._盐城市公共资源交易投标信用承诺书, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pg = value;
+                this._盐城市公共资源交易投标信用承诺书 = value;
                 this.RaisePropertyChanged("盐城市公共资源交易投标信用承诺书");
             }
         }
@@ -114,15 +114,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.ph;
+                return this._法定代表人诚信投标承诺书;
             }
             set
             {
-                if ((string.Equals(this.ph, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._法定代表人诚信投标承诺书, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.ph = value;
+                this._法定代表人诚信投标承诺书 = value;
                 this.RaisePropertyChanged("法定代表人诚信投标承诺书");
             }
         }
@@ -135,15 +135,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pi;
+                return this._项目负责人投标承诺函;
             }
             set
             {
-                if ((string.Equals(this.pi, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._项目负责人投标承诺函, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pi = value;
+                this._项目负责人投标承诺函 = value;
                 this.RaisePropertyChanged("项目负责人投标承诺函");
             }
         }
@@ -156,15 +156,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pj;
+                return this._项目名称;
             }
             set
             {
-                if ((string.Equals(this.pj, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._项目名称, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pj = value;
+                this._项目名称 = value;
                 this.RaisePropertyChanged("项目名称");
             }
         }
@@ -177,15 +177,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pk;
+                return this._项目编号;
             }
             set
             {
-                if ((string.Equals(this.pk, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._项目编号, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pk = value;
+                this._项目编号 = value;
                 this.RaisePropertyChanged("项目编号");
             }
         }
@@ -198,15 +198,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pl;
+                return this._标段名称;
             }
             set
             {
-                if ((string.Equals(this.pl, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._标段名称, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pl = value;
+                this._标段名称 = value;
                 this.RaisePropertyChanged("标段名称");
             }
         }
@@ -215,15 +215,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pm;
+                return this._标段编号;
             }
             set
             {
-                if ((string.Equals(this.pm, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._标段编号, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pm = value;
+                this._标段编号 = value;
                 this.RaisePropertyChanged("标段编号");
             }
         }
@@ -235,15 +235,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pn;
+                return this._县区地区;
             }
             set
             {
-                if ((string.Equals(this.pn, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._县区地区, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pn = value;
+                this._县区地区 = value;
                 this.RaisePropertyChanged("县区地区");
             }
         }
@@ -257,15 +257,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.po;
+                return this._是否接受联合体;
             }
             set
             {
-                if ((string.Equals(this.po, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._是否接受联合体, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.po = value;
+                this._是否接受联合体 = value;
                 this.RaisePropertyChanged("是否接受联合体");
             }
         }
@@ -278,15 +278,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pp;
+                return this._评标办法;
             }
             set
             {
-                if ((string.Equals(this.pp, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._评标办法, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pp = value;
+                this._评标办法 = value;
                 this.RaisePropertyChanged("评标办法");
             }
         }
@@ -299,15 +299,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pq;
+                return this._招标人名称;
             }
             set
             {
-                if ((string.Equals(this.pq, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人名称, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pq = value;
+                this._招标人名称 = value;
                 this.RaisePropertyChanged("招标人名称");
             }
         }
@@ -316,15 +316,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pr;
+                return this._招标人地址;
             }
             set
             {
-                if ((string.Equals(this.pr, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人地址, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pr = value;
+                this._招标人地址 = value;
                 this.RaisePropertyChanged("招标人地址");
             }
         }
@@ -333,15 +333,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.ps;
+                return this._招标人联系人;
             }
             set
             {
-                if ((string.Equals(this.ps, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人联系人, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.ps = value;
+                this._招标人联系人 = value;
                 this.RaisePropertyChanged("招标人联系人");
             }
         }
@@ -354,15 +354,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pt;
+                return this._招标人联系电话;
             }
             set
             {
-                if ((string.Equals(this.pt, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人联系电话, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pt = value;
+                this._招标人联系电话 = value;
                 this.RaisePropertyChanged("招标人联系电话");
             }
         }
@@ -375,15 +375,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pu;
+                return this._招标代理名称;
             }
             set
             {
-                if ((string.Equals(this.pu, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标代理名称, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pu = value;
+                this._招标代理名称 = value;
                 this.RaisePropertyChanged("招标代理名称");
             }
         }
@@ -396,15 +396,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pv;
+                return this._招标人法定代表人名称;
             }
             set
             {
-                if ((string.Equals(this.pv, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人法定代表人名称, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pv = value;
+                this._招标人法定代表人名称 = value;
                 this.RaisePropertyChanged("招标人法定代表人名称");
             }
         }
@@ -413,15 +413,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pw;
+                return this._招标代理法定代表人名称;
             }
             set
             {
-                if ((string.Equals(this.pw, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标代理法定代表人名称, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pw = value;
+                this._招标代理法定代表人名称 = value;
                 this.RaisePropertyChanged("招标代理法定代表人名称");
             }
         }
@@ -430,15 +430,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.px;
+                return this._招标代理地址;
             }
             set
             {
-                if ((string.Equals(this.px, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标代理地址, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.px = value;
+                this._招标代理地址 = value;
                 this.RaisePropertyChanged("招标代理地址");
             }
         }
@@ -447,15 +447,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.py;
+                return this._招标代理联系人;
             }
             set
             {
-                if ((string.Equals(this.py, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标代理联系人, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.py = value;
+                this._招标代理联系人 = value;
                 this.RaisePropertyChanged("招标代理联系人");
             }
         }
@@ -467,15 +467,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.pz;
+                return this._招标代理联系电话;
             }
             set
             {
-                if ((string.Equals(this.pz, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标代理联系电话, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.pz = value;
+                this._招标代理联系电话 = value;
                 this.RaisePropertyChanged("招标代理联系电话");
             }
         }
@@ -488,15 +488,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qa;
+                return this._开标时间日格式;
             }
             set
             {
-                if ((string.Equals(this.qa, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._开标时间日格式, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qa = value;
+                this._开标时间日格式 = value;
                 // Both names are raised because 开标时间日 reads its value from here. Without the first
                 // notification, views bound to 开标时间日 would keep showing the old day after this
                 // property is set directly.
@@ -552,15 +552,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qb;
+                return this._开标时间时;
             }
             set
             {
-                if ((string.Equals(this.qb, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._开标时间时, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qb = value;
+                this._开标时间时 = value;
                 this.RaisePropertyChanged("开标时间时");
             }
         }
@@ -569,15 +569,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qc;
+                return this._开标时间分;
             }
             set
             {
-                if ((string.Equals(this.qc, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._开标时间分, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qc = value;
+                this._开标时间分 = value;
                 this.RaisePropertyChanged("开标时间分");
             }
         }
@@ -590,15 +590,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qd;
+                return this._开标时间秒;
             }
             set
             {
-                if ((string.Equals(this.qd, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._开标时间秒, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qd = value;
+                this._开标时间秒 = value;
                 this.RaisePropertyChanged("开标时间秒");
             }
         }
@@ -611,15 +611,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qe;
+                return this._招标封面日期;
             }
             set
             {
-                if ((string.Equals(this.qe, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标封面日期, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qe = value;
+                this._招标封面日期 = value;
                 this.RaisePropertyChanged("招标封面日期");
             }
         }
@@ -631,15 +631,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qf;
+                return this._招标人电子邮箱;
             }
             set
             {
-                if ((string.Equals(this.qf, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人电子邮箱, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qf = value;
+                this._招标人电子邮箱 = value;
                 this.RaisePropertyChanged("招标人电子邮箱");
             }
         }
@@ -648,15 +648,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qg;
+                return this._招标人传真;
             }
             set
             {
-                if ((string.Equals(this.qg, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人传真, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qg = value;
+                this._招标人传真 = value;
                 this.RaisePropertyChanged("招标人传真");
             }
         }
@@ -668,15 +668,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qh;
+                return this._招标代理电子邮箱;
             }
             set
             {
-                if ((string.Equals(this.qh, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标代理电子邮箱, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qh = value;
+                this._招标代理电子邮箱 = value;
                 this.RaisePropertyChanged("招标代理电子邮箱");
             }
         }
@@ -685,15 +685,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qi;
+                return this._招标代理传真;
             }
             set
             {
-                if ((string.Equals(this.qi, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标代理传真, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qi = value;
+                this._招标代理传真 = value;
                 this.RaisePropertyChanged("招标代理传真");
             }
         }
@@ -706,15 +706,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qj;
+                return this._招标项目及标段名称;
             }
             set
             {
-                if ((string.Equals(this.qj, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标项目及标段名称, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qj = value;
+                this._招标项目及标段名称 = value;
                 this.RaisePropertyChanged("招标项目及标段名称");
             }
         }
@@ -726,15 +726,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qk;
+                return this._建设地点;
             }
             set
             {
-                if ((string.Equals(this.qk, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._建设地点, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qk = value;
+                this._建设地点 = value;
                 this.RaisePropertyChanged("建设地点");
             }
         }
@@ -747,15 +747,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.ql;
+                return this._资金来源;
             }
             set
             {
-                if ((string.Equals(this.ql, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._资金来源, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.ql = value;
+                this._资金来源 = value;
                 this.RaisePropertyChanged("资金来源");
             }
         }
@@ -764,15 +764,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qm;
+                return this._出资比例;
             }
             set
             {
-                if ((string.Equals(this.qm, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._出资比例, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qm = value;
+                this._出资比例 = value;
                 this.RaisePropertyChanged("出资比例");
             }
         }
@@ -784,15 +784,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qn;
+                return this._资金落实情况;
             }
             set
             {
-                if ((string.Equals(this.qn, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._资金落实情况, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qn = value;
+                this._资金落实情况 = value;
                 this.RaisePropertyChanged("资金落实情况");
             }
         }
@@ -804,15 +804,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qo;
+                return this._工程款支付方式;
             }
             set
             {
-                if ((string.Equals(this.qo, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._工程款支付方式, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qo = value;
+                this._工程款支付方式 = value;
                 this.RaisePropertyChanged("工程款支付方式");
             }
         }
@@ -824,15 +824,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qp;
+                return this._招标范围;
             }
             set
             {
-                if ((string.Equals(this.qp, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标范围, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qp = value;
+                this._招标范围 = value;
                 this.RaisePropertyChanged("招标范围");
             }
         }
@@ -845,15 +845,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qq;
+                return this._计划工期;
             }
             set
             {
-                if ((string.Equals(this.qq, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._计划工期, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qq = value;
+                this._计划工期 = value;
                 this.RaisePropertyChanged("计划工期");
             }
         }
@@ -866,15 +866,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qr;
+                return this._计划开工日期;
             }
             set
             {
-                if ((string.Equals(this.qr, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._计划开工日期, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qr = value;
+                this._计划开工日期 = value;
                 this.RaisePropertyChanged("计划开工日期");
             }
         }
@@ -883,15 +883,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qs;
+                return this._计划竣工日期;
             }
             set
             {
-                if ((string.Equals(this.qs, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._计划竣工日期, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qs = value;
+                this._计划竣工日期 = value;
                 this.RaisePropertyChanged("计划竣工日期");
             }
         }
@@ -904,15 +904,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qt;
+                return this._其他节点工期;
             }
             set
             {
-                if ((string.Equals(this.qt, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._其他节点工期, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qt = value;
+                this._其他节点工期 = value;
                 this.RaisePropertyChanged("其他节点工期");
             }
         }
@@ -925,15 +925,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qu;
+                return this._是否允许分包;
             }
             set
             {
-                if ((string.Equals(this.qu, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._是否允许分包, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qu = value;
+                this._是否允许分包 = value;
                 this.RaisePropertyChanged("是否允许分包");
             }
         }
@@ -942,15 +942,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qv;
+                return this._分包金额要求;
             }
             set
             {
-                if ((string.Equals(this.qv, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._分包金额要求, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qv = value;
+                this._分包金额要求 = value;
                 this.RaisePropertyChanged("分包金额要求");
             }
         }
@@ -962,15 +962,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qw;
+                return this._接受分包的第三人资质要求;
             }
             set
             {
-                if ((string.Equals(this.qw, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._接受分包的第三人资质要求, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qw = value;
+                this._接受分包的第三人资质要求 = value;
                 this.RaisePropertyChanged("接受分包的第三人资质要求");
             }
         }
@@ -983,15 +983,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qx;
+                return this._构成招标文件的资料;
             }
             set
             {
-                if ((string.Equals(this.qx, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._构成招标文件的资料, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qx = value;
+                this._构成招标文件的资料 = value;
                 this.RaisePropertyChanged("构成招标文件的资料");
             }
         }
@@ -1004,15 +1004,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qy;
+                return this._投标人要求招标人澄清招标文件的截止时间;
             }
             set
             {
-                if ((string.Equals(this.qy, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._投标人要求招标人澄清招标文件的截止时间, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qy = value;
+                this._投标人要求招标人澄清招标文件的截止时间 = value;
                 this.RaisePropertyChanged("投标人要求招标人澄清招标文件的截止时间");
             }
         }
@@ -1021,15 +1021,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.qz;
+                return this._招标人书面澄清发布时间;
             }
             set
             {
-                if ((string.Equals(this.qz, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人书面澄清发布时间, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.qz = value;
+                this._招标人书面澄清发布时间 = value;
                 this.RaisePropertyChanged("招标人书面澄清发布时间");
             }
         }
@@ -1042,15 +1042,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.ra;
+                return this._投标截止时间;
             }
             set
             {
-                if ((string.Equals(this.ra, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._投标截止时间, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.ra = value;
+                this._投标截止时间 = value;
                 this.RaisePropertyChanged("投标截止时间");
             }
         }
@@ -1062,15 +1062,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rb;
+                return this._招标文件澄清发布时间;
             }
             set
             {
-                if ((string.Equals(this.rb, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标文件澄清发布时间, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rb = value;
+                this._招标文件澄清发布时间 = value;
                 this.RaisePropertyChanged("招标文件澄清发布时间");
             }
         }
@@ -1083,15 +1083,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rc;
+                return this._招标控制价;
             }
             set
             {
-                if ((string.Equals(this.rc, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标控制价, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rc = value;
+                this._招标控制价 = value;
                 this.RaisePropertyChanged("招标控制价");
             }
         }
@@ -1104,15 +1104,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rd;
+                return this._招标控制价说明;
             }
             set
             {
-                if ((string.Equals(this.rd, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标控制价说明, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rd = value;
+                this._招标控制价说明 = value;
                 this.RaisePropertyChanged("招标控制价说明");
             }
         }
@@ -1125,15 +1125,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.re;
+                return this._是否设暂估价;
             }
             set
             {
-                if ((string.Equals(this.re, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._是否设暂估价, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.re = value;
+                this._是否设暂估价 = value;
                 this.RaisePropertyChanged("是否设暂估价");
             }
         }
@@ -1146,15 +1146,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rf;
+                return this._招标人预算价中的材料暂估价;
             }
             set
             {
-                if ((string.Equals(this.rf, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人预算价中的材料暂估价, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rf = value;
+                this._招标人预算价中的材料暂估价 = value;
                 this.RaisePropertyChanged("招标人预算价中的材料暂估价");
             }
         }
@@ -1163,15 +1163,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rg;
+                return this._专业工程暂估价;
             }
             set
             {
-                if ((string.Equals(this.rg, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._专业工程暂估价, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rg = value;
+                this._专业工程暂估价 = value;
                 this.RaisePropertyChanged("专业工程暂估价");
             }
         }
@@ -1180,15 +1180,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rh;
+                return this._招标人暂估价设置;
             }
             set
             {
-                if ((string.Equals(this.rh, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人暂估价设置, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rh = value;
+                this._招标人暂估价设置 = value;
                 this.RaisePropertyChanged("招标人暂估价设置");
             }
         }
@@ -1202,19 +1202,19 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.ri;
+                return this._构成投标文件的资料;
             }
             set
             {
                 // This check only sees the reference, so a caller that edits the list in place
                 // must assign a new list instance for a notification to be raised.
-                if ((object.Equals(this.ri, value) == true))
+                if ((object.Equals(this._构成投标文件的资料, value) == true))
                 {
                     return;
                 }
                 // The list is stored by reference, so later changes the caller makes to the same
                 // list object show up through this getter.
-                this.ri = value;
+                this._构成投标文件的资料 = value;
                 this.RaisePropertyChanged("构成投标文件的资料");
             }
         }
@@ -1227,15 +1227,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rj;
+                return this._构成投标文件的资料说明;
             }
             set
             {
-                if ((string.Equals(this.rj, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._构成投标文件的资料说明, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rj = value;
+                this._构成投标文件的资料说明 = value;
                 this.RaisePropertyChanged("构成投标文件的资料说明");
             }
         }
@@ -1248,15 +1248,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rk;
+                return this._需从诚信库中获取的材料;
             }
             set
             {
-                if ((object.Equals(this.rk, value) == true))
+                if ((object.Equals(this._需从诚信库中获取的材料, value) == true))
                 {
                     return;
                 }
-                this.rk = value;
+                this._需从诚信库中获取的材料 = value;
                 this.RaisePropertyChanged("需从诚信库中获取的材料");
             }
         }
@@ -1289,15 +1289,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rl;
+                return this._本工程接受担保方式;
             }
             set
             {
-                if ((object.Equals(this.rl, value) == true))
+                if ((object.Equals(this._本工程接受担保方式, value) == true))
                 {
                     return;
                 }
-                this.rl = value;
+                this._本工程接受担保方式 = value;
                 this.RaisePropertyChanged("本工程接受担保方式");
             }
         }
@@ -1310,15 +1310,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rm;
+                return this._投标保证金章节信息;
             }
             set
             {
-                if ((string.Equals(this.rm, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._投标保证金章节信息, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rm = value;
+                this._投标保证金章节信息 = value;
                 this.RaisePropertyChanged("投标保证金章节信息");
             }
         }
@@ -1327,17 +1327,17 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rn;
+                return this._投标保证金章节信息2;
             }
             set
             {
                 // Reference comparison again: assigning the same list object that is already
                 // stored returns here even if its contents were edited since.
-                if ((object.Equals(this.rn, value) == true))
+                if ((object.Equals(this._投标保证金章节信息2, value) == true))
                 {
                     return;
                 }
-                this.rn = value;
+                this._投标保证金章节信息2 = value;
                 this.RaisePropertyChanged("投标保证金章节信息2");
             }
         }
@@ -1350,15 +1350,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.ro;
+                return this._需从诚信库中获取的材料说明;
             }
             set
             {
-                if ((string.Equals(this.ro, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._需从诚信库中获取的材料说明, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.ro = value;
+                this._需从诚信库中获取的材料说明 = value;
                 this.RaisePropertyChanged("需从诚信库中获取的材料说明");
             }
         }
@@ -1371,15 +1371,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rp;
+                return this._保证金金额;
             }
             set
             {
-                if ((string.Equals(this.rp, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._保证金金额, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rp = value;
+                this._保证金金额 = value;
                 this.RaisePropertyChanged("保证金金额");
             }
         }
@@ -1392,15 +1392,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rq;
+                return this._会计师事务所审计的财务审计报告和财务报表开始年份;
             }
             set
             {
-                if ((string.Equals(this.rq, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._会计师事务所审计的财务审计报告和财务报表开始年份, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rq = value;
+                this._会计师事务所审计的财务审计报告和财务报表开始年份 = value;
                 this.RaisePropertyChanged("会计师事务所审计的财务审计报告和财务报表开始年份");
             }
         }
@@ -1409,15 +1409,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rr;
+                return this._会计师事务所审计的财务审计报告和财务报表技术年份;
             }
             set
             {
-                if ((string.Equals(this.rr, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._会计师事务所审计的财务审计报告和财务报表技术年份, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rr = value;
+                this._会计师事务所审计的财务审计报告和财务报表技术年份 = value;
                 this.RaisePropertyChanged("会计师事务所审计的财务审计报告和财务报表技术年份");
             }
         }
@@ -1429,15 +1429,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rs;
+                return this._项目负责人养老保险缴费证明日期;
             }
             set
             {
-                if ((string.Equals(this.rs, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._项目负责人养老保险缴费证明日期, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rs = value;
+                this._项目负责人养老保险缴费证明日期 = value;
                 this.RaisePropertyChanged("项目负责人养老保险缴费证明日期");
             }
         }
@@ -1450,15 +1450,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rt;
+                return this._授权委托人养老保险缴费证明开始年份;
             }
             set
             {
-                if ((string.Equals(this.rt, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._授权委托人养老保险缴费证明开始年份, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rt = value;
+                this._授权委托人养老保险缴费证明开始年份 = value;
                 this.RaisePropertyChanged("授权委托人养老保险缴费证明开始年份");
             }
         }
@@ -1467,15 +1467,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.ru;
+                return this._授权委托人养老保险缴费证明开始月份;
             }
             set
             {
-                if ((string.Equals(this.ru, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._授权委托人养老保险缴费证明开始月份, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.ru = value;
+                this._授权委托人养老保险缴费证明开始月份 = value;
                 this.RaisePropertyChanged("授权委托人养老保险缴费证明开始月份");
             }
         }
@@ -1484,15 +1484,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rv;
+                return this._授权委托人养老保险缴费证明结束年份;
             }
             set
             {
-                if ((string.Equals(this.rv, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._授权委托人养老保险缴费证明结束年份, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rv = value;
+                this._授权委托人养老保险缴费证明结束年份 = value;
                 this.RaisePropertyChanged("授权委托人养老保险缴费证明结束年份");
             }
         }
@@ -1505,15 +1505,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rw;
+                return this._授权委托人养老保险缴费证明结束月份;
             }
             set
             {
-                if ((string.Equals(this.rw, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._授权委托人养老保险缴费证明结束月份, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rw = value;
+                this._授权委托人养老保险缴费证明结束月份 = value;
                 this.RaisePropertyChanged("授权委托人养老保险缴费证明结束月份");
             }
         }
@@ -1525,15 +1525,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rx;
+                return this._无需从诚信库勾选补充说明;
             }
             set
             {
-                if ((string.Equals(this.rx, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._无需从诚信库勾选补充说明, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rx = value;
+                this._无需从诚信库勾选补充说明 = value;
                 this.RaisePropertyChanged("无需从诚信库勾选补充说明");
             }
         }
@@ -1546,15 +1546,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.ry;
+                return this._投标有效期;
             }
             set
             {
-                if ((string.Equals(this.ry, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._投标有效期, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.ry = value;
+                this._投标有效期 = value;
                 this.RaisePropertyChanged("投标有效期");
             }
         }
@@ -1566,15 +1566,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.rz;
+                return this._合同价格形式;
             }
             set
             {
-                if ((string.Equals(this.rz, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._合同价格形式, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.rz = value;
+                this._合同价格形式 = value;
                 this.RaisePropertyChanged("合同价格形式");
             }
         }
@@ -1587,15 +1587,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sa;
+                return this._施工组织设计暗标编制要求;
             }
             set
             {
-                if ((string.Equals(this.sa, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._施工组织设计暗标编制要求, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sa = value;
+                this._施工组织设计暗标编制要求 = value;
                 this.RaisePropertyChanged("施工组织设计暗标编制要求");
             }
         }
@@ -1604,15 +1604,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sb;
+                return this._其他编制要求;
             }
             set
             {
-                if ((string.Equals(this.sb, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._其他编制要求, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sb = value;
+                this._其他编制要求 = value;
                 this.RaisePropertyChanged("其他编制要求");
             }
         }
@@ -1625,15 +1625,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sc;
+                return this._盐城市公共资源交易中心开标室;
             }
             set
             {
-                if ((string.Equals(this.sc, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._盐城市公共资源交易中心开标室, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sc = value;
+                this._盐城市公共资源交易中心开标室 = value;
                 this.RaisePropertyChanged("盐城市公共资源交易中心开标室");
             }
         }
@@ -1642,15 +1642,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sd;
+                return this._盐城市公共资源交易中心开标地址;
             }
             set
             {
-                if ((string.Equals(this.sd, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._盐城市公共资源交易中心开标地址, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sd = value;
+                this._盐城市公共资源交易中心开标地址 = value;
                 this.RaisePropertyChanged("盐城市公共资源交易中心开标地址");
             }
         }
@@ -1662,15 +1662,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.se;
+                return this._必须出席开标会的人员;
             }
             set
             {
-                if ((string.Equals(this.se, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._必须出席开标会的人员, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.se = value;
+                this._必须出席开标会的人员 = value;
                 this.RaisePropertyChanged("必须出席开标会的人员");
             }
         }
@@ -1682,15 +1682,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sf;
+                return this._解密时间;
             }
             set
             {
-                if ((string.Equals(this.sf, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._解密时间, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sf = value;
+                this._解密时间 = value;
                 this.RaisePropertyChanged("解密时间");
             }
         }
@@ -1703,15 +1703,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sg;
+                return this._评标委员会构成人数;
             }
             set
             {
-                if ((string.Equals(this.sg, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._评标委员会构成人数, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sg = value;
+                this._评标委员会构成人数 = value;
                 this.RaisePropertyChanged("评标委员会构成人数");
             }
         }
@@ -1720,15 +1720,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sh;
+                return this._招标人评委人数;
             }
             set
             {
-                if ((string.Equals(this.sh, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._招标人评委人数, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sh = value;
+                this._招标人评委人数 = value;
                 this.RaisePropertyChanged("招标人评委人数");
             }
         }
@@ -1741,15 +1741,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.si;
+                return this._本项目是否采用远程评标;
             }
             set
             {
-                if ((string.Equals(this.si, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._本项目是否采用远程评标, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.si = value;
+                this._本项目是否采用远程评标 = value;
                 this.RaisePropertyChanged("本项目是否采用远程评标");
             }
         }
@@ -1758,15 +1758,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sj;
+                return this._专家人数;
             }
             set
             {
-                if ((string.Equals(this.sj, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._专家人数, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sj = value;
+                this._专家人数 = value;
                 this.RaisePropertyChanged("专家人数");
             }
         }
@@ -1779,15 +1779,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sk;
+                return this._推荐的中标候选人数;
             }
             set
             {
-                if ((string.Equals(this.sk, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._推荐的中标候选人数, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sk = value;
+                this._推荐的中标候选人数 = value;
                 this.RaisePropertyChanged("推荐的中标候选人数");
             }
         }
@@ -1799,15 +1799,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sl;
+                return this._是否授权评标委员会确定中标人;
             }
             set
             {
-                if ((string.Equals(this.sl, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._是否授权评标委员会确定中标人, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sl = value;
+                this._是否授权评标委员会确定中标人 = value;
                 this.RaisePropertyChanged("是否授权评标委员会确定中标人");
             }
         }
@@ -1820,15 +1820,15 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         {
             get
             {
-                return this.sm;
+                return this._履约保证金的形式说明;
             }
             set
             {
-                if ((string.Equals(this.sm, value, System.StringComparison.Ordinal) == true))
+                if ((string.Equals(this._履约保证金的形式说明, value, System.StringComparison.Ordinal) == true))
                 {
                     return;
                 }
-                this.sm = value;
+                this._履约保证金的形式说明 = value;
                 this.RaisePropertyChanged("履约保证金的形式说明");
             }
         }
