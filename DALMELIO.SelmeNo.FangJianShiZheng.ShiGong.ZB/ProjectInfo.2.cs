@@ -15,12 +15,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qm;
+				return _盐城有限数量制入围综合评估法ABCD_施工组织设计备注;
 			}
 			set
 			{
-				if (string.Equals(qm, value, StringComparison.Ordinal)) return;
-				qm = value;
+				if (string.Equals(_盐城有限数量制入围综合评估法ABCD_施工组织设计备注, value, StringComparison.Ordinal)) return;
+				_盐城有限数量制入围综合评估法ABCD_施工组织设计备注 = value;
 				RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_施工组织设计备注");
 			}
 		}
@@ -31,12 +31,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qn;
+				return _盐城有限数量制入围综合评估法ABCD_Δ值取值范围;
 			}
 			set
 			{
-				if (string.Equals(qn, value, StringComparison.Ordinal)) return;
-				qn = value;
+				if (string.Equals(_盐城有限数量制入围综合评估法ABCD_Δ值取值范围, value, StringComparison.Ordinal)) return;
+				_盐城有限数量制入围综合评估法ABCD_Δ值取值范围 = value;
 				RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_Δ值取值范围");
 			}
 		}
@@ -47,12 +47,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qo;
+				return _入库信息诚信承诺书;
 			}
 			set
 			{
-				if (string.Equals(qo, value, StringComparison.Ordinal)) return;
-				qo = value;
+				if (string.Equals(_入库信息诚信承诺书, value, StringComparison.Ordinal)) return;
+				_入库信息诚信承诺书 = value;
 				RaisePropertyChanged("入库信息诚信承诺书");
 			}
 		}
@@ -63,12 +63,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qp;
+				return _盐城市公共资源交易投标信用承诺书;
 			}
 			set
 			{
-				if (string.Equals(qp, value, StringComparison.Ordinal)) return;
-				qp = value;
+				if (string.Equals(_盐城市公共资源交易投标信用承诺书, value, StringComparison.Ordinal)) return;
+				_盐城市公共资源交易投标信用承诺书 = value;
 				RaisePropertyChanged("盐城市公共资源交易投标信用承诺书");
 			}
 		}
@@ -79,12 +79,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qq;
+				return _法定代表人诚信投标承诺书;
 			}
 			set
 			{
-				if (string.Equals(qq, value, StringComparison.Ordinal)) return;
-				qq = value;
+				if (string.Equals(_法定代表人诚信投标承诺书, value, StringComparison.Ordinal)) return;
+				_法定代表人诚信投标承诺书 = value;
 				RaisePropertyChanged("法定代表人诚信投标承诺书");
 			}
 		}
@@ -95,12 +95,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qr;
+				return _项目负责人投标承诺函;
 			}
 			set
 			{
-				if (string.Equals(qr, value, StringComparison.Ordinal)) return;
-				qr = value;
+				if (string.Equals(_项目负责人投标承诺函, value, StringComparison.Ordinal)) return;
+				_项目负责人投标承诺函 = value;
 				RaisePropertyChanged("项目负责人投标承诺函");
 			}
 		}
@@ -111,12 +111,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qs;
+				return _项目名称;
 			}
 			set
 			{
-				if (string.Equals(qs, value, StringComparison.Ordinal)) return;
-				qs = value;
+				if (string.Equals(_项目名称, value, StringComparison.Ordinal)) return;
+				_项目名称 = value;
 				RaisePropertyChanged("项目名称");
 			}
 		}
@@ -127,12 +127,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qt;
+				return _项目编号;
 			}
 			set
 			{
-				if (string.Equals(qt, value, StringComparison.Ordinal)) return;
-				qt = value;
+				if (string.Equals(_项目编号, value, StringComparison.Ordinal)) return;
+				_项目编号 = value;
 				RaisePropertyChanged("项目编号");
 			}
 		}
@@ -143,12 +143,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qu;
+				return _标段名称;
 			}
 			set
 			{
-				if (string.Equals(qu, value, StringComparison.Ordinal)) return;
-				qu = value;
+				if (string.Equals(_标段名称, value, StringComparison.Ordinal)) return;
+				_标段名称 = value;
 				RaisePropertyChanged("标段名称");
 			}
 		}
@@ -159,12 +159,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qv;
+				return _标段编号;
 			}
 			set
 			{
-				if (string.Equals(qv, value, StringComparison.Ordinal)) return;
-				qv = value;
+				if (string.Equals(_标段编号, value, StringComparison.Ordinal)) return;
+				_标段编号 = value;
 				RaisePropertyChanged("标段编号");
 			}
 		}
@@ -175,12 +175,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qw;
+				return _县区地区;
 			}
 			set
 			{
-				if (string.Equals(qw, value, StringComparison.Ordinal)) return;
-				qw = value;
+				if (string.Equals(_县区地区, value, StringComparison.Ordinal)) return;
+				_县区地区 = value;
 				RaisePropertyChanged("县区地区");
 			}
 		}
@@ -191,12 +191,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qx;
+				return _是否接受联合体;
 			}
 			set
 			{
-				if (string.Equals(qx, value, StringComparison.Ordinal)) return;
-				qx = value;
+				if (string.Equals(_是否接受联合体, value, StringComparison.Ordinal)) return;
+				_是否接受联合体 = value;
 				RaisePropertyChanged("是否接受联合体");
 			}
 		}
@@ -207,12 +207,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qy;
+				return _评标办法;
 			}
 			set
 			{
-				if (string.Equals(qy, value, StringComparison.Ordinal)) return;
-				qy = value;
+				if (string.Equals(_评标办法, value, StringComparison.Ordinal)) return;
+				_评标办法 = value;
 				RaisePropertyChanged("评标办法");
 			}
 		}
@@ -223,12 +223,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return qz;
+				return _招标人名称;
 			}
 			set
 			{
-				if (string.Equals(qz, value, StringComparison.Ordinal)) return;
-				qz = value;
+				if (string.Equals(_招标人名称, value, StringComparison.Ordinal)) return;
+				_招标人名称 = value;
 				RaisePropertyChanged("招标人名称");
 			}
 		}
@@ -239,12 +239,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ra;
+				return _招标人地址;
 			}
 			set
 			{
-				if (string.Equals(ra, value, StringComparison.Ordinal)) return;
-				ra = value;
+				if (string.Equals(_招标人地址, value, StringComparison.Ordinal)) return;
+				_招标人地址 = value;
 				RaisePropertyChanged("招标人地址");
 			}
 		}
@@ -255,12 +255,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rb;
+				return _招标人联系人;
 			}
 			set
 			{
-				if (string.Equals(rb, value, StringComparison.Ordinal)) return;
-				rb = value;
+				if (string.Equals(_招标人联系人, value, StringComparison.Ordinal)) return;
+				_招标人联系人 = value;
 				RaisePropertyChanged("招标人联系人");
 			}
 		}
@@ -271,12 +271,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rc;
+				return _招标人联系电话;
 			}
 			set
 			{
-				if (string.Equals(rc, value, StringComparison.Ordinal)) return;
-				rc = value;
+				if (string.Equals(_招标人联系电话, value, StringComparison.Ordinal)) return;
+				_招标人联系电话 = value;
 				RaisePropertyChanged("招标人联系电话");
 			}
 		}
@@ -287,12 +287,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rd;
+				return _招标代理名称;
 			}
 			set
 			{
-				if (string.Equals(rd, value, StringComparison.Ordinal)) return;
-				rd = value;
+				if (string.Equals(_招标代理名称, value, StringComparison.Ordinal)) return;
+				_招标代理名称 = value;
 				RaisePropertyChanged("招标代理名称");
 			}
 		}
@@ -303,12 +303,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return re;
+				return _招标人法定代表人名称;
 			}
 			set
 			{
-				if (string.Equals(re, value, StringComparison.Ordinal)) return;
-				re = value;
+				if (string.Equals(_招标人法定代表人名称, value, StringComparison.Ordinal)) return;
+				_招标人法定代表人名称 = value;
 				RaisePropertyChanged("招标人法定代表人名称");
 			}
 		}
@@ -319,12 +319,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rf;
+				return _招标代理法定代表人名称;
 			}
 			set
 			{
-				if (string.Equals(rf, value, StringComparison.Ordinal)) return;
-				rf = value;
+				if (string.Equals(_招标代理法定代表人名称, value, StringComparison.Ordinal)) return;
+				_招标代理法定代表人名称 = value;
 				RaisePropertyChanged("招标代理法定代表人名称");
 			}
 		}
@@ -335,12 +335,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rg;
+				return _招标代理地址;
 			}
 			set
 			{
-				if (string.Equals(rg, value, StringComparison.Ordinal)) return;
-				rg = value;
+				if (string.Equals(_招标代理地址, value, StringComparison.Ordinal)) return;
+				_招标代理地址 = value;
 				RaisePropertyChanged("招标代理地址");
 			}
 		}
@@ -351,12 +351,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rh;
+				return _招标代理联系人;
 			}
 			set
 			{
-				if (string.Equals(rh, value, StringComparison.Ordinal)) return;
-				rh = value;
+				if (string.Equals(_招标代理联系人, value, StringComparison.Ordinal)) return;
+				_招标代理联系人 = value;
 				RaisePropertyChanged("招标代理联系人");
 			}
 		}
@@ -367,12 +367,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ri;
+				return _招标代理联系电话;
 			}
 			set
 			{
-				if (string.Equals(ri, value, StringComparison.Ordinal)) return;
-				ri = value;
+				if (string.Equals(_招标代理联系电话, value, StringComparison.Ordinal)) return;
+				_招标代理联系电话 = value;
 				RaisePropertyChanged("招标代理联系电话");
 			}
 		}
@@ -383,12 +383,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return rj;
+                return _开标时间日格式;
             }
             set
             {
-                if (string.Equals(rj, value, StringComparison.Ordinal)) return;
-                rj = value;
+                if (string.Equals(_开标时间日格式, value, StringComparison.Ordinal)) return;
+                _开标时间日格式 = value;
                 RaisePropertyChanged("开标时间日");
                 RaisePropertyChanged("开标时间日格式");
             }
@@ -414,12 +414,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rk;
+				return _开标时间时;
 			}
 			set
 			{
-				if (string.Equals(rk, value, StringComparison.Ordinal)) return;
-				rk = value;
+				if (string.Equals(_开标时间时, value, StringComparison.Ordinal)) return;
+				_开标时间时 = value;
 				RaisePropertyChanged("开标时间时");
 			}
 		}
@@ -427,12 +427,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rl;
+				return _开标时间分;
 			}
 			set
 			{
-				if (string.Equals(rl, value, StringComparison.Ordinal)) return;
-				rl = value;
+				if (string.Equals(_开标时间分, value, StringComparison.Ordinal)) return;
+				_开标时间分 = value;
 				RaisePropertyChanged("开标时间分");
 			}
 		}
@@ -440,12 +440,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rm;
+				return _开标时间秒;
 			}
 			set
 			{
-				if (string.Equals(rm, value, StringComparison.Ordinal)) return;
-				rm = value;
+				if (string.Equals(_开标时间秒, value, StringComparison.Ordinal)) return;
+				_开标时间秒 = value;
 				RaisePropertyChanged("开标时间秒");
 			}
 		}
@@ -456,12 +456,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rn;
+				return _招标封面日期;
 			}
 			set
 			{
-				if (string.Equals(rn, value, StringComparison.Ordinal)) return;
-				rn = value;
+				if (string.Equals(_招标封面日期, value, StringComparison.Ordinal)) return;
+				_招标封面日期 = value;
 				RaisePropertyChanged("招标封面日期");
 			}
 		}
@@ -472,12 +472,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ro;
+				return _招标人电子邮箱;
 			}
 			set
 			{
-				if (string.Equals(ro, value, StringComparison.Ordinal)) return;
-				ro = value;
+				if (string.Equals(_招标人电子邮箱, value, StringComparison.Ordinal)) return;
+				_招标人电子邮箱 = value;
 				RaisePropertyChanged("招标人电子邮箱");
 			}
 		}
@@ -488,12 +488,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rp;
+				return _招标人传真;
 			}
 			set
 			{
-				if (string.Equals(rp, value, StringComparison.Ordinal)) return;
-				rp = value;
+				if (string.Equals(_招标人传真, value, StringComparison.Ordinal)) return;
+				_招标人传真 = value;
 				RaisePropertyChanged("招标人传真");
 			}
 		}
@@ -504,12 +504,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rq;
+				return _招标代理电子邮箱;
 			}
 			set
 			{
-				if (string.Equals(rq, value, StringComparison.Ordinal)) return;
-				rq = value;
+				if (string.Equals(_招标代理电子邮箱, value, StringComparison.Ordinal)) return;
+				_招标代理电子邮箱 = value;
 				RaisePropertyChanged("招标代理电子邮箱");
 			}
 		}
@@ -520,12 +520,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rr;
+				return _招标代理传真;
 			}
 			set
 			{
-				if (string.Equals(rr, value, StringComparison.Ordinal)) return;
-				rr = value;
+				if (string.Equals(_招标代理传真, value, StringComparison.Ordinal)) return;
+				_招标代理传真 = value;
 				RaisePropertyChanged("招标代理传真");
 			}
 		}
@@ -536,12 +536,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rs;
+				return _招标项目及标段名称;
 			}
 			set
 			{
-				if (string.Equals(rs, value, StringComparison.Ordinal)) return;
-				rs = value;
+				if (string.Equals(_招标项目及标段名称, value, StringComparison.Ordinal)) return;
+				_招标项目及标段名称 = value;
 				RaisePropertyChanged("招标项目及标段名称");
 			}
 		}
@@ -552,12 +552,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rt;
+				return _建设地点;
 			}
 			set
 			{
-				if (string.Equals(rt, value, StringComparison.Ordinal)) return;
-				rt = value;
+				if (string.Equals(_建设地点, value, StringComparison.Ordinal)) return;
+				_建设地点 = value;
 				RaisePropertyChanged("建设地点");
 			}
 		}
@@ -568,12 +568,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ru;
+				return _资金来源;
 			}
 			set
 			{
-				if (string.Equals(ru, value, StringComparison.Ordinal)) return;
-				ru = value;
+				if (string.Equals(_资金来源, value, StringComparison.Ordinal)) return;
+				_资金来源 = value;
 				RaisePropertyChanged("资金来源");
 			}
 		}
@@ -584,12 +584,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rv;
+				return _出资比例;
 			}
 			set
 			{
-				if (string.Equals(rv, value, StringComparison.Ordinal)) return;
-				rv = value;
+				if (string.Equals(_出资比例, value, StringComparison.Ordinal)) return;
+				_出资比例 = value;
 				RaisePropertyChanged("出资比例");
 			}
 		}
@@ -600,12 +600,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rw;
+				return _资金落实情况;
 			}
 			set
 			{
-				if (string.Equals(rw, value, StringComparison.Ordinal)) return;
-				rw = value;
+				if (string.Equals(_资金落实情况, value, StringComparison.Ordinal)) return;
+				_资金落实情况 = value;
 				RaisePropertyChanged("资金落实情况");
 			}
 		}
@@ -616,12 +616,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rx;
+				return _工程款支付方式;
 			}
 			set
 			{
-				if (string.Equals(rx, value, StringComparison.Ordinal)) return;
-				rx = value;
+				if (string.Equals(_工程款支付方式, value, StringComparison.Ordinal)) return;
+				_工程款支付方式 = value;
 				RaisePropertyChanged("工程款支付方式");
 			}
 		}
@@ -632,12 +632,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ry;
+				return _招标范围;
 			}
 			set
 			{
-				if (string.Equals(ry, value, StringComparison.Ordinal)) return;
-				ry = value;
+				if (string.Equals(_招标范围, value, StringComparison.Ordinal)) return;
+				_招标范围 = value;
 				RaisePropertyChanged("招标范围");
 			}
 		}
@@ -648,12 +648,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return rz;
+				return _计划工期;
 			}
 			set
 			{
-				if (string.Equals(rz, value, StringComparison.Ordinal)) return;
-				rz = value;
+				if (string.Equals(_计划工期, value, StringComparison.Ordinal)) return;
+				_计划工期 = value;
 				RaisePropertyChanged("计划工期");
 			}
 		}
@@ -664,12 +664,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sa;
+				return _计划开工日期;
 			}
 			set
 			{
-				if (string.Equals(sa, value, StringComparison.Ordinal)) return;
-				sa = value;
+				if (string.Equals(_计划开工日期, value, StringComparison.Ordinal)) return;
+				_计划开工日期 = value;
 				RaisePropertyChanged("计划开工日期");
 			}
 		}
@@ -680,12 +680,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sb;
+				return _计划竣工日期;
 			}
 			set
 			{
-				if (string.Equals(sb, value, StringComparison.Ordinal)) return;
-				sb = value;
+				if (string.Equals(_计划竣工日期, value, StringComparison.Ordinal)) return;
+				_计划竣工日期 = value;
 				RaisePropertyChanged("计划竣工日期");
 			}
 		}
@@ -696,12 +696,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sc;
+				return _其他节点工期;
 			}
 			set
 			{
-				if (string.Equals(sc, value, StringComparison.Ordinal)) return;
-				sc = value;
+				if (string.Equals(_其他节点工期, value, StringComparison.Ordinal)) return;
+				_其他节点工期 = value;
 				RaisePropertyChanged("其他节点工期");
 			}
 		}
@@ -712,12 +712,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sd;
+				return _是否允许分包;
 			}
 			set
 			{
-				if (string.Equals(sd, value, StringComparison.Ordinal)) return;
-				sd = value;
+				if (string.Equals(_是否允许分包, value, StringComparison.Ordinal)) return;
+				_是否允许分包 = value;
 				RaisePropertyChanged("是否允许分包");
 			}
 		}
@@ -728,12 +728,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return se;
+				return _分包金额要求;
 			}
 			set
 			{
-				if (string.Equals(se, value, StringComparison.Ordinal)) return;
-				se = value;
+				if (string.Equals(_分包金额要求, value, StringComparison.Ordinal)) return;
+				_分包金额要求 = value;
 				RaisePropertyChanged("分包金额要求");
 			}
 		}
@@ -744,12 +744,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sf;
+				return _接受分包的第三人资质要求;
 			}
 			set
 			{
-				if (string.Equals(sf, value, StringComparison.Ordinal)) return;
-				sf = value;
+				if (string.Equals(_接受分包的第三人资质要求, value, StringComparison.Ordinal)) return;
+				_接受分包的第三人资质要求 = value;
 				RaisePropertyChanged("接受分包的第三人资质要求");
 			}
 		}
@@ -760,12 +760,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sg;
+				return _构成招标文件的资料;
 			}
 			set
 			{
-				if (string.Equals(sg, value, StringComparison.Ordinal)) return;
-				sg = value;
+				if (string.Equals(_构成招标文件的资料, value, StringComparison.Ordinal)) return;
+				_构成招标文件的资料 = value;
 				RaisePropertyChanged("构成招标文件的资料");
 			}
 		}
@@ -776,12 +776,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sh;
+				return _投标人要求招标人澄清招标文件的截止时间;
 			}
 			set
 			{
-				if (string.Equals(sh, value, StringComparison.Ordinal)) return;
-				sh = value;
+				if (string.Equals(_投标人要求招标人澄清招标文件的截止时间, value, StringComparison.Ordinal)) return;
+				_投标人要求招标人澄清招标文件的截止时间 = value;
 				RaisePropertyChanged("投标人要求招标人澄清招标文件的截止时间");
 			}
 		}
@@ -792,12 +792,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return si;
+				return _招标人书面澄清发布时间;
 			}
 			set
 			{
-				if (string.Equals(si, value, StringComparison.Ordinal)) return;
-				si = value;
+				if (string.Equals(_招标人书面澄清发布时间, value, StringComparison.Ordinal)) return;
+				_招标人书面澄清发布时间 = value;
 				RaisePropertyChanged("招标人书面澄清发布时间");
 			}
 		}
@@ -808,12 +808,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sj;
+				return _投标截止时间;
 			}
 			set
 			{
-				if (string.Equals(sj, value, StringComparison.Ordinal)) return;
-				sj = value;
+				if (string.Equals(_投标截止时间, value, StringComparison.Ordinal)) return;
+				_投标截止时间 = value;
 				RaisePropertyChanged("投标截止时间");
 			}
 		}
@@ -824,12 +824,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sk;
+				return _招标文件澄清发布时间;
 			}
 			set
 			{
-				if (string.Equals(sk, value, StringComparison.Ordinal)) return;
-				sk = value;
+				if (string.Equals(_招标文件澄清发布时间, value, StringComparison.Ordinal)) return;
+				_招标文件澄清发布时间 = value;
 				RaisePropertyChanged("招标文件澄清发布时间");
 			}
 		}
@@ -840,12 +840,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sl;
+				return _招标控制价;
 			}
 			set
 			{
-				if (string.Equals(sl, value, StringComparison.Ordinal)) return;
-				sl = value;
+				if (string.Equals(_招标控制价, value, StringComparison.Ordinal)) return;
+				_招标控制价 = value;
 				RaisePropertyChanged("招标控制价");
 			}
 		}
@@ -856,12 +856,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sm;
+				return _招标控制价说明;
 			}
 			set
 			{
-				if (string.Equals(sm, value, StringComparison.Ordinal)) return;
-				sm = value;
+				if (string.Equals(_招标控制价说明, value, StringComparison.Ordinal)) return;
+				_招标控制价说明 = value;
 				RaisePropertyChanged("招标控制价说明");
 			}
 		}
@@ -872,12 +872,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sn;
+				return _是否设暂估价;
 			}
 			set
 			{
-				if (string.Equals(sn, value, StringComparison.Ordinal)) return;
-				sn = value;
+				if (string.Equals(_是否设暂估价, value, StringComparison.Ordinal)) return;
+				_是否设暂估价 = value;
 				RaisePropertyChanged("是否设暂估价");
 			}
 		}
@@ -888,12 +888,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return so;
+				return _招标人预算价中的材料暂估价;
 			}
 			set
 			{
-				if (string.Equals(so, value, StringComparison.Ordinal)) return;
-				so = value;
+				if (string.Equals(_招标人预算价中的材料暂估价, value, StringComparison.Ordinal)) return;
+				_招标人预算价中的材料暂估价 = value;
 				RaisePropertyChanged("招标人预算价中的材料暂估价");
 			}
 		}
@@ -904,12 +904,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sp;
+				return _专业工程暂估价;
 			}
 			set
 			{
-				if (string.Equals(sp, value, StringComparison.Ordinal)) return;
-				sp = value;
+				if (string.Equals(_专业工程暂估价, value, StringComparison.Ordinal)) return;
+				_专业工程暂估价 = value;
 				RaisePropertyChanged("专业工程暂估价");
 			}
 		}
@@ -920,12 +920,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sq;
+				return _招标人暂估价设置;
 			}
 			set
 			{
-				if (string.Equals(sq, value, StringComparison.Ordinal)) return;
-				sq = value;
+				if (string.Equals(_招标人暂估价设置, value, StringComparison.Ordinal)) return;
+				_招标人暂估价设置 = value;
 				RaisePropertyChanged("招标人暂估价设置");
 			}
 		}
@@ -936,12 +936,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sr;
+				return _构成投标文件的资料;
 			}
 			set
 			{
-				if (object.Equals(sr, value)) return;
-				sr = value;
+				if (object.Equals(_构成投标文件的资料, value)) return;
+				_构成投标文件的资料 = value;
 				RaisePropertyChanged("构成投标文件的资料");
 			}
 		}
@@ -952,12 +952,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ss;
+				return _构成投标文件的资料说明;
 			}
 			set
 			{
-				if (string.Equals(ss, value, StringComparison.Ordinal)) return;
-				ss = value;
+				if (string.Equals(_构成投标文件的资料说明, value, StringComparison.Ordinal)) return;
+				_构成投标文件的资料说明 = value;
 				RaisePropertyChanged("构成投标文件的资料说明");
 			}
 		}
@@ -968,12 +968,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return st;
+				return _需从诚信库中获取的材料;
 			}
 			set
 			{
-				if (object.Equals(st, value)) return;
-				st = value;
+				if (object.Equals(_需从诚信库中获取的材料, value)) return;
+				_需从诚信库中获取的材料 = value;
 				RaisePropertyChanged("需从诚信库中获取的材料");
 			}
 		}
@@ -984,12 +984,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return su;
+				return _需从诚信库中获取的材料说明;
 			}
 			set
 			{
-				if (string.Equals(su, value, StringComparison.Ordinal)) return;
-				su = value;
+				if (string.Equals(_需从诚信库中获取的材料说明, value, StringComparison.Ordinal)) return;
+				_需从诚信库中获取的材料说明 = value;
 				RaisePropertyChanged("需从诚信库中获取的材料说明");
 			}
 		}
@@ -1000,12 +1000,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sv;
+				return _会计师事务所审计的财务审计报告和财务报表开始年份;
 			}
 			set
 			{
-				if (string.Equals(sv, value, StringComparison.Ordinal)) return;
-				sv = value;
+				if (string.Equals(_会计师事务所审计的财务审计报告和财务报表开始年份, value, StringComparison.Ordinal)) return;
+				_会计师事务所审计的财务审计报告和财务报表开始年份 = value;
 				RaisePropertyChanged("会计师事务所审计的财务审计报告和财务报表开始年份");
 			}
 		}
@@ -1016,12 +1016,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sx;
+				return _会计师事务所审计的财务审计报告和财务报表技术年份;
 			}
 			set
 			{
-				if (string.Equals(sx, value, StringComparison.Ordinal)) return;
-				sx = value;
+				if (string.Equals(_会计师事务所审计的财务审计报告和财务报表技术年份, value, StringComparison.Ordinal)) return;
+				_会计师事务所审计的财务审计报告和财务报表技术年份 = value;
 				RaisePropertyChanged("会计师事务所审计的财务审计报告和财务报表技术年份");
 			}
 		}
@@ -1032,12 +1032,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sy;
+				return _项目负责人养老保险缴费证明日期;
 			}
 			set
 			{
-				if (string.Equals(sy, value, StringComparison.Ordinal)) return;
-				sy = value;
+				if (string.Equals(_项目负责人养老保险缴费证明日期, value, StringComparison.Ordinal)) return;
+				_项目负责人养老保险缴费证明日期 = value;
 				RaisePropertyChanged("项目负责人养老保险缴费证明日期");
 			}
 		}
@@ -1048,12 +1048,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return sz;
+				return _授权委托人养老保险缴费证明开始年份;
 			}
 			set
 			{
-				if (string.Equals(sz, value, StringComparison.Ordinal)) return;
-				sz = value;
+				if (string.Equals(_授权委托人养老保险缴费证明开始年份, value, StringComparison.Ordinal)) return;
+				_授权委托人养老保险缴费证明开始年份 = value;
 				RaisePropertyChanged("授权委托人养老保险缴费证明开始年份");
 			}
 		}
@@ -1064,12 +1064,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ta;
+				return _授权委托人养老保险缴费证明开始月份;
 			}
 			set
 			{
-				if (string.Equals(ta, value, StringComparison.Ordinal)) return;
-				ta = value;
+				if (string.Equals(_授权委托人养老保险缴费证明开始月份, value, StringComparison.Ordinal)) return;
+				_授权委托人养老保险缴费证明开始月份 = value;
 				RaisePropertyChanged("授权委托人养老保险缴费证明开始月份");
 			}
 		}
@@ -1080,12 +1080,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tb;
+				return _授权委托人养老保险缴费证明结束年份;
 			}
 			set
 			{
-				if (string.Equals(tb, value, StringComparison.Ordinal)) return;
-				tb = value;
+				if (string.Equals(_授权委托人养老保险缴费证明结束年份, value, StringComparison.Ordinal)) return;
+				_授权委托人养老保险缴费证明结束年份 = value;
 				RaisePropertyChanged("授权委托人养老保险缴费证明结束年份");
 			}
 		}
@@ -1096,12 +1096,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tc;
+				return _授权委托人养老保险缴费证明结束月份;
 			}
 			set
 			{
-				if (string.Equals(tc, value, StringComparison.Ordinal)) return;
-				tc = value;
+				if (string.Equals(_授权委托人养老保险缴费证明结束月份, value, StringComparison.Ordinal)) return;
+				_授权委托人养老保险缴费证明结束月份 = value;
 				RaisePropertyChanged("授权委托人养老保险缴费证明结束月份");
 			}
 		}
@@ -1112,12 +1112,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return td;
+				return _无需从诚信库勾选补充说明;
 			}
 			set
 			{
-				if (string.Equals(td, value, StringComparison.Ordinal)) return;
-				td = value;
+				if (string.Equals(_无需从诚信库勾选补充说明, value, StringComparison.Ordinal)) return;
+				_无需从诚信库勾选补充说明 = value;
 				RaisePropertyChanged("无需从诚信库勾选补充说明");
 			}
 		}
@@ -1128,12 +1128,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return te;
+				return _投标有效期;
 			}
 			set
 			{
-				if (string.Equals(te, value, StringComparison.Ordinal)) return;
-				te = value;
+				if (string.Equals(_投标有效期, value, StringComparison.Ordinal)) return;
+				_投标有效期 = value;
 				RaisePropertyChanged("投标有效期");
 			}
 		}
@@ -1144,12 +1144,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tf;
+				return _合同价格形式;
 			}
 			set
 			{
-				if (string.Equals(tf, value, StringComparison.Ordinal)) return;
-				tf = value;
+				if (string.Equals(_合同价格形式, value, StringComparison.Ordinal)) return;
+				_合同价格形式 = value;
 				RaisePropertyChanged("合同价格形式");
 			}
 		}
@@ -1160,12 +1160,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tg;
+				return _施工组织设计暗标编制要求;
 			}
 			set
 			{
-				if (string.Equals(tg, value, StringComparison.Ordinal)) return;
-				tg = value;
+				if (string.Equals(_施工组织设计暗标编制要求, value, StringComparison.Ordinal)) return;
+				_施工组织设计暗标编制要求 = value;
 				RaisePropertyChanged("施工组织设计暗标编制要求");
 			}
 		}
@@ -1176,12 +1176,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return th;
+				return _其他编制要求;
 			}
 			set
 			{
-				if (string.Equals(th, value, StringComparison.Ordinal)) return;
-				th = value;
+				if (string.Equals(_其他编制要求, value, StringComparison.Ordinal)) return;
+				_其他编制要求 = value;
 				RaisePropertyChanged("其他编制要求");
 			}
 		}
@@ -1192,12 +1192,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ti;
+				return _盐城市公共资源交易中心开标室;
 			}
 			set
 			{
-				if (string.Equals(ti, value, StringComparison.Ordinal)) return;
-				ti = value;
+				if (string.Equals(_盐城市公共资源交易中心开标室, value, StringComparison.Ordinal)) return;
+				_盐城市公共资源交易中心开标室 = value;
 				RaisePropertyChanged("盐城市公共资源交易中心开标室");
 			}
 		}
@@ -1208,12 +1208,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tj;
+				return _盐城市公共资源交易中心开标地址;
 			}
 			set
 			{
-				if (string.Equals(tj, value, StringComparison.Ordinal)) return;
-				tj = value;
+				if (string.Equals(_盐城市公共资源交易中心开标地址, value, StringComparison.Ordinal)) return;
+				_盐城市公共资源交易中心开标地址 = value;
 				RaisePropertyChanged("盐城市公共资源交易中心开标地址");
 			}
 		}
@@ -1224,12 +1224,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tk;
+				return _必须出席开标会的人员;
 			}
 			set
 			{
-				if (string.Equals(tk, value, StringComparison.Ordinal)) return;
-				tk = value;
+				if (string.Equals(_必须出席开标会的人员, value, StringComparison.Ordinal)) return;
+				_必须出席开标会的人员 = value;
 				RaisePropertyChanged("必须出席开标会的人员");
 			}
 		}
@@ -1240,12 +1240,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tl;
+				return _解密时间;
 			}
 			set
 			{
-				if (string.Equals(tl, value, StringComparison.Ordinal)) return;
-				tl = value;
+				if (string.Equals(_解密时间, value, StringComparison.Ordinal)) return;
+				_解密时间 = value;
 				RaisePropertyChanged("解密时间");
 			}
 		}
@@ -1256,12 +1256,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tm;
+				return _评标委员会构成人数;
 			}
 			set
 			{
-				if (string.Equals(tm, value, StringComparison.Ordinal)) return;
-				tm = value;
+				if (string.Equals(_评标委员会构成人数, value, StringComparison.Ordinal)) return;
+				_评标委员会构成人数 = value;
 				RaisePropertyChanged("评标委员会构成人数");
 			}
 		}
@@ -1272,12 +1272,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tn;
+				return _招标人评委人数;
 			}
 			set
 			{
-				if (string.Equals(tn, value, StringComparison.Ordinal)) return;
-				tn = value;
+				if (string.Equals(_招标人评委人数, value, StringComparison.Ordinal)) return;
+				_招标人评委人数 = value;
 				RaisePropertyChanged("招标人评委人数");
 			}
 		}
@@ -1288,12 +1288,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return to;
+				return _本项目是否采用远程评标;
 			}
 			set
 			{
-				if (string.Equals(to, value, StringComparison.Ordinal)) return;
-				to = value;
+				if (string.Equals(_本项目是否采用远程评标, value, StringComparison.Ordinal)) return;
+				_本项目是否采用远程评标 = value;
 				RaisePropertyChanged("本项目是否采用远程评标");
 			}
 		}
@@ -1304,12 +1304,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tp;
+				return _专家人数;
 			}
 			set
 			{
-				if (string.Equals(tp, value, StringComparison.Ordinal)) return;
-				tp = value;
+				if (string.Equals(_专家人数, value, StringComparison.Ordinal)) return;
+				_专家人数 = value;
 				RaisePropertyChanged("专家人数");
 			}
 		}
@@ -1320,12 +1320,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tq;
+				return _推荐的中标候选人数;
 			}
 			set
 			{
-				if (string.Equals(tq, value, StringComparison.Ordinal)) return;
-				tq = value;
+				if (string.Equals(_推荐的中标候选人数, value, StringComparison.Ordinal)) return;
+				_推荐的中标候选人数 = value;
 				RaisePropertyChanged("推荐的中标候选人数");
 			}
 		}
@@ -1336,12 +1336,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tr;
+				return _是否授权评标委员会确定中标人;
 			}
 			set
 			{
-				if (string.Equals(tr, value, StringComparison.Ordinal)) return;
-				tr = value;
+				if (string.Equals(_是否授权评标委员会确定中标人, value, StringComparison.Ordinal)) return;
+				_是否授权评标委员会确定中标人 = value;
 				RaisePropertyChanged("是否授权评标委员会确定中标人");
 			}
 		}
@@ -1352,12 +1352,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return ts;
+				return _履约保证金的形式说明;
 			}
 			set
 			{
-				if (string.Equals(ts, value, StringComparison.Ordinal)) return;
-				ts = value;
+				if (string.Equals(_履约保证金的形式说明, value, StringComparison.Ordinal)) return;
+				_履约保证金的形式说明 = value;
 				RaisePropertyChanged("履约保证金的形式说明");
 			}
 		}
@@ -1368,12 +1368,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tt;
+				return _是否履约保证金;
 			}
 			set
 			{
-				if (string.Equals(tt, value, StringComparison.Ordinal)) return;
-				tt = value;
+				if (string.Equals(_是否履约保证金, value, StringComparison.Ordinal)) return;
+				_是否履约保证金 = value;
 				RaisePropertyChanged("是否履约保证金");
 			}
 		}
@@ -1384,12 +1384,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tu;
+				return _异议提出的时间;
 			}
 			set
 			{
-				if (string.Equals(tu, value, StringComparison.Ordinal)) return;
-				tu = value;
+				if (string.Equals(_异议提出的时间, value, StringComparison.Ordinal)) return;
+				_异议提出的时间 = value;
 				RaisePropertyChanged("异议提出的时间");
 			}
 		}
@@ -1400,12 +1400,12 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 		{
 			get
 			{
-				return tv;
+				return _本工程招标人是否接受投标人的法定代表人担任项目负责人;
 			}
 			set
 			{
-				if (string.Equals(tv, value, StringComparison.Ordinal)) return;
-				tv = value;
+				if (string.Equals(_本工程招标人是否接受投标人的法定代表人担任项目负责人, value, StringComparison.Ordinal)) return;
+				_本工程招标人是否接受投标人的法定代表人担任项目负责人 = value;
 				RaisePropertyChanged("本工程招标人是否接受投标人的法定代表人担任项目负责人");
 			}
 		}

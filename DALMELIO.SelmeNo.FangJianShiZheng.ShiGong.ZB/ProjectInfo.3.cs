@@ -9,44 +9,44 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         #region ==投标人保函==
         public string 本工程招标人是否接受投标人的法定代表人担任项目负责人要求
         {
-            get => tw;
+            get => _本工程招标人是否接受投标人的法定代表人担任项目负责人要求;
             set
             {
-                if (string.Equals(tw, value, StringComparison.Ordinal)) return;
-                tw = value;
+                if (string.Equals(_本工程招标人是否接受投标人的法定代表人担任项目负责人要求, value, StringComparison.Ordinal)) return;
+                _本工程招标人是否接受投标人的法定代表人担任项目负责人要求 = value;
                 RaisePropertyChanged("本工程招标人是否接受投标人的法定代表人担任项目负责人要求");
             }
         }
 
         public string 工程招标人是否接受企业退休人员担任项目负责人要求
         {
-            get => tx;
+            get => _工程招标人是否接受企业退休人员担任项目负责人要求;
             set
             {
-                if (string.Equals(tx, value, StringComparison.Ordinal)) return;
-                tx = value;
+                if (string.Equals(_工程招标人是否接受企业退休人员担任项目负责人要求, value, StringComparison.Ordinal)) return;
+                _工程招标人是否接受企业退休人员担任项目负责人要求 = value;
                 RaisePropertyChanged("工程招标人是否接受企业退休人员担任项目负责人要求");
             }
         }
 
         public string 工程招标人是否接受企业退休人员担任项目负责人
         {
-            get => ty;
+            get => _工程招标人是否接受企业退休人员担任项目负责人;
             set
             {
-                if (string.Equals(ty, value, StringComparison.Ordinal)) return;
-                ty = value;
+                if (string.Equals(_工程招标人是否接受企业退休人员担任项目负责人, value, StringComparison.Ordinal)) return;
+                _工程招标人是否接受企业退休人员担任项目负责人 = value;
                 RaisePropertyChanged("工程招标人是否接受企业退休人员担任项目负责人");
             }
         }
 
         public string 投标保证金说明
         {
-            get => tz;
+            get => _投标保证金说明;
             set
             {
-                if (string.Equals(tz, value, StringComparison.Ordinal)) return;
-                tz = value;
+                if (string.Equals(_投标保证金说明, value, StringComparison.Ordinal)) return;
+                _投标保证金说明 = value;
                 RaisePropertyChanged("投标保证金说明");
             }
         }
@@ -56,66 +56,66 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 
         public string 资格审查资料行业类型
         {
-            get => ua;
+            get => _资格审查资料行业类型;
             set
             {
-                if (string.Equals(ua, value, StringComparison.Ordinal)) return;
-                ua = value;
+                if (string.Equals(_资格审查资料行业类型, value, StringComparison.Ordinal)) return;
+                _资格审查资料行业类型 = value;
                 RaisePropertyChanged("资格审查资料行业类型");
             }
         }
 
         public string 资格审查资料第五六小节
         {
-            get => ub;
+            get => _资格审查资料第五六小节;
             set
             {
-                if (string.Equals(ub, value, StringComparison.Ordinal)) return;
-                ub = value;
+                if (string.Equals(_资格审查资料第五六小节, value, StringComparison.Ordinal)) return;
+                _资格审查资料第五六小节 = value;
                 RaisePropertyChanged("资格审查资料第五六小节");
             }
         }
 
         public string 资格审查资料第一二三小节
         {
-            get => uc;
+            get => _资格审查资料第一二三小节;
             set
             {
-                if (string.Equals(uc, value, StringComparison.Ordinal)) return;
-                uc = value;
+                if (string.Equals(_资格审查资料第一二三小节, value, StringComparison.Ordinal)) return;
+                _资格审查资料第一二三小节 = value;
                 RaisePropertyChanged("资格审查资料第一二三小节");
             }
         }
 
         public string 投标文件的递交425节
         {
-            get => ud;
+            get => _投标文件的递交425节;
             set
             {
-                if (string.Equals(ud, value, StringComparison.Ordinal)) return;
-                ud = value;
+                if (string.Equals(_投标文件的递交425节, value, StringComparison.Ordinal)) return;
+                _投标文件的递交425节 = value;
                 RaisePropertyChanged("投标文件的递交425节");
             }
         }
 
         public string 招标人按下列程序进行开标
         {
-            get => ue;
+            get => _招标人按下列程序进行开标;
             set
             {
-                if (string.Equals(ue, value, StringComparison.Ordinal)) return;
-                ue = value;
+                if (string.Equals(_招标人按下列程序进行开标, value, StringComparison.Ordinal)) return;
+                _招标人按下列程序进行开标 = value;
                 RaisePropertyChanged("招标人按下列程序进行开标");
             }
         }
 
         public string 需要补充的其他内容
         {
-            get => uf;
+            get => _需要补充的其他内容;
             set
             {
-                if (string.Equals(uf, value, StringComparison.Ordinal)) return;
-                uf = value;
+                if (string.Equals(_需要补充的其他内容, value, StringComparison.Ordinal)) return;
+                _需要补充的其他内容 = value;
                 RaisePropertyChanged("需要补充的其他内容");
             }
         }
@@ -124,11 +124,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         #region ==合同条件==
         public string 招标人要求中标人提交履约保证金其他要求
         {
-            get => ug;
+            get => _招标人要求中标人提交履约保证金其他要求;
             set
             {
-                if (string.Equals(ug, value, StringComparison.Ordinal)) return;
-                ug = value;
+                if (string.Equals(_招标人要求中标人提交履约保证金其他要求, value, StringComparison.Ordinal)) return;
+                _招标人要求中标人提交履约保证金其他要求 = value;
                 RaisePropertyChanged("招标人要求中标人提交履约保证金其他要求");
             }
         }
@@ -137,55 +137,55 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         #region 开、评标程序
         public string 下浮率错误信息
         {
-            get => uh;
+            get => _下浮率错误信息;
             set
             {
-                if (string.Equals(uh, value, StringComparison.Ordinal)) return;
-                uh = value;
+                if (string.Equals(_下浮率错误信息, value, StringComparison.Ordinal)) return;
+                _下浮率错误信息 = value;
                 RaisePropertyChanged("下浮率错误信息");
             }
         }
 
         public string 形式评审
         {
-            get => ui;
+            get => _形式评审;
             set
             {
-                if (string.Equals(ui, value, StringComparison.Ordinal)) return;
-                ui = value;
+                if (string.Equals(_形式评审, value, StringComparison.Ordinal)) return;
+                _形式评审 = value;
                 RaisePropertyChanged("形式评审");
             }
         }
 
         public string 资格评审
         {
-            get => uj;
+            get => _资格评审;
             set
             {
-                if (string.Equals(uj, value, StringComparison.Ordinal)) return;
-                uj = value;
+                if (string.Equals(_资格评审, value, StringComparison.Ordinal)) return;
+                _资格评审 = value;
                 RaisePropertyChanged("资格评审");
             }
         }
 
         public string 响应性评审
         {
-            get => uk;
+            get => _响应性评审;
             set
             {
-                if (string.Equals(uk, value, StringComparison.Ordinal)) return;
-                uk = value;
+                if (string.Equals(_响应性评审, value, StringComparison.Ordinal)) return;
+                _响应性评审 = value;
                 RaisePropertyChanged("响应性评审");
             }
         }
 
         public List<string> 是否低于成本
         {
-            get => ul;
+            get => _是否低于成本;
             set
             {
-                if (Equals(ul, value)) return;
-                ul = value;
+                if (Equals(_是否低于成本, value)) return;
+                _是否低于成本 = value;
                 RaisePropertyChanged("是否低于成本");
             }
         }
@@ -195,55 +195,55 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 
         public string 经评审的最低投标价法_多标段定标方法
         {
-            get => um;
+            get => _经评审的最低投标价法_多标段定标方法;
             set
             {
-                if (string.Equals(um, value, StringComparison.Ordinal)) return;
-                um = value;
+                if (string.Equals(_经评审的最低投标价法_多标段定标方法, value, StringComparison.Ordinal)) return;
+                _经评审的最低投标价法_多标段定标方法 = value;
                 RaisePropertyChanged("经评审的最低投标价法_多标段定标方法");
             }
         }
 
         public string 经评审的最低投标价法_兼投不兼中定标顺序
         {
-            get => un;
+            get => _经评审的最低投标价法_兼投不兼中定标顺序;
             set
             {
-                if (string.Equals(un, value, StringComparison.Ordinal)) return;
-                un = value;
+                if (string.Equals(_经评审的最低投标价法_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _经评审的最低投标价法_兼投不兼中定标顺序 = value;
                 RaisePropertyChanged("经评审的最低投标价法_兼投不兼中定标顺序");
             }
         }
 
         public string 经评审的最低投标价法_兼投兼中定标顺序
         {
-            get => uo;
+            get => _经评审的最低投标价法_兼投兼中定标顺序;
             set
             {
-                if (string.Equals(uo, value, StringComparison.Ordinal)) return;
-                uo = value;
+                if (string.Equals(_经评审的最低投标价法_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _经评审的最低投标价法_兼投兼中定标顺序 = value;
                 RaisePropertyChanged("经评审的最低投标价法_兼投兼中定标顺序");
             }
         }
 
         public string 经评审的最低投标价法_兼投兼中投标人最多中标段数
         {
-            get => up;
+            get => _经评审的最低投标价法_兼投兼中投标人最多中标段数;
             set
             {
-                if (string.Equals(up, value, StringComparison.Ordinal)) return;
-                up = value;
+                if (string.Equals(_经评审的最低投标价法_兼投兼中投标人最多中标段数, value, StringComparison.Ordinal)) return;
+                _经评审的最低投标价法_兼投兼中投标人最多中标段数 = value;
                 RaisePropertyChanged("经评审的最低投标价法_兼投兼中投标人最多中标段数");
             }
         }
 
         public string 经评审的最低投标价法_兼投兼中补充说明
         {
-            get => uq;
+            get => _经评审的最低投标价法_兼投兼中补充说明;
             set
             {
-                if (string.Equals(uq, value, StringComparison.Ordinal)) return;
-                uq = value;
+                if (string.Equals(_经评审的最低投标价法_兼投兼中补充说明, value, StringComparison.Ordinal)) return;
+                _经评审的最低投标价法_兼投兼中补充说明 = value;
                 RaisePropertyChanged("经评审的最低投标价法_兼投兼中补充说明");
             }
         }
@@ -253,291 +253,291 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 
         public string 综合评估ABCD法_施工组织设计其他内容
         {
-            get => ur;
+            get => _综合评估ABCD法_施工组织设计其他内容;
             set
             {
-                if (string.Equals(ur, value, StringComparison.Ordinal)) return;
-                ur = value;
+                if (string.Equals(_综合评估ABCD法_施工组织设计其他内容, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_施工组织设计其他内容 = value;
                 RaisePropertyChanged("综合评估ABCD法_施工组织设计其他内容");
             }
         }
 
         public string 综合评估ABCD法_评标基准价调整方式
         {
-            get => us;
+            get => _综合评估ABCD法_评标基准价调整方式;
             set
             {
-                if (string.Equals(us, value, StringComparison.Ordinal)) return;
-                us = value;
+                if (string.Equals(_综合评估ABCD法_评标基准价调整方式, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_评标基准价调整方式 = value;
                 RaisePropertyChanged("综合评估ABCD法_评标基准价调整方式");
             }
         }
 
         public string 纵横评估ABCD法_抽取本招标文件约定的有关值和系数
         {
-            get => ut;
+            get => _纵横评估ABCD法_抽取本招标文件约定的有关值和系数;
             set
             {
-                if (string.Equals(ut, value, StringComparison.Ordinal)) return;
-                ut = value;
+                if (string.Equals(_纵横评估ABCD法_抽取本招标文件约定的有关值和系数, value, StringComparison.Ordinal)) return;
+                _纵横评估ABCD法_抽取本招标文件约定的有关值和系数 = value;
                 RaisePropertyChanged("纵横评估ABCD法_抽取本招标文件约定的有关值和系数");
             }
         }
 
         public string 综合评估ABCD法_D值指
         {
-            get => uu;
+            get => _综合评估ABCD法_D值指;
             set
             {
-                if (string.Equals(uu, value, StringComparison.Ordinal)) return;
-                uu = value;
+                if (string.Equals(_综合评估ABCD法_D值指, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_D值指 = value;
                 RaisePropertyChanged("综合评估ABCD法_D值指");
             }
         }
 
         public string 综合评估ABCD法_评标基准价
         {
-            get => uv;
+            get => _综合评估ABCD法_评标基准价;
             set
             {
-                if (string.Equals(uv, value, StringComparison.Ordinal)) return;
-                uv = value;
+                if (string.Equals(_综合评估ABCD法_评标基准价, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_评标基准价 = value;
                 RaisePropertyChanged("综合评估ABCD法_评标基准价");
             }
         }
         public string 综合评估ABCD法_K值取值范围
         {
-            get => uw;
+            get => _综合评估ABCD法_K值取值范围;
             set
             {
-                if (string.Equals(uw, value, StringComparison.Ordinal)) return;
-                uw = value;
+                if (string.Equals(_综合评估ABCD法_K值取值范围, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_K值取值范围 = value;
                 RaisePropertyChanged("综合评估ABCD法_K值取值范围");
             }
         }
 
         public string 综合评估ABCD法_K值取值范围2
         {
-            get => ux;
+            get => _综合评估ABCD法_K值取值范围2;
             set
             {
-                if (string.Equals(ux, value, StringComparison.Ordinal)) return;
-                ux = value;
+                if (string.Equals(_综合评估ABCD法_K值取值范围2, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_K值取值范围2 = value;
                 RaisePropertyChanged("综合评估ABCD法_K值取值范围2");
             }
         }
 
         public string 综合评估ABCD法_每低扣分
         {
-            get => uy;
+            get => _综合评估ABCD法_每低扣分;
             set
             {
-                if (string.Equals(uy, value, StringComparison.Ordinal)) return;
-                uy = value;
+                if (string.Equals(_综合评估ABCD法_每低扣分, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_每低扣分 = value;
                 RaisePropertyChanged("综合评估ABCD法_每低扣分");
             }
         }
         public string 综合评估ABCD法_每高扣分
         {
-            get => uz;
+            get => _综合评估ABCD法_每高扣分;
             set
             {
-                if (string.Equals(uz, value, StringComparison.Ordinal)) return;
-                uz = value;
+                if (string.Equals(_综合评估ABCD法_每高扣分, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_每高扣分 = value;
                 RaisePropertyChanged("综合评估ABCD法_每高扣分");
             }
         }
 
         public string 综合评估ABCD法_招标预算价下浮比例
         {
-            get => va;
+            get => _综合评估ABCD法_招标预算价下浮比例;
             set
             {
-                if (string.Equals(va, value, StringComparison.Ordinal)) return;
-                va = value;
+                if (string.Equals(_综合评估ABCD法_招标预算价下浮比例, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_招标预算价下浮比例 = value;
                 RaisePropertyChanged("综合评估ABCD法_招标预算价下浮比例");
             }
         }
 
         public string 综合评估ABCD法_最高限价下浮比例
         {
-            get => vb;
+            get => _综合评估ABCD法_最高限价下浮比例;
             set
             {
-                if (string.Equals(vb, value, StringComparison.Ordinal)) return;
-                vb = value;
+                if (string.Equals(_综合评估ABCD法_最高限价下浮比例, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_最高限价下浮比例 = value;
                 RaisePropertyChanged("综合评估ABCD法_最高限价下浮比例");
             }
         }
         public string 综合评估ABCD法_50以上权重系数
         {
-            get => vc;
+            get => _综合评估ABCD法_50以上权重系数;
             set
             {
-                if (string.Equals(vc, value, StringComparison.Ordinal)) return;
-                vc = value;
+                if (string.Equals(_综合评估ABCD法_50以上权重系数, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_50以上权重系数 = value;
                 RaisePropertyChanged("综合评估ABCD法_50以上权重系数");
             }
         }
 
         public string 综合评估ABCD法_50以下权重系数
         {
-            get => vd;
+            get => _综合评估ABCD法_50以下权重系数;
             set
             {
-                if (string.Equals(vd, value, StringComparison.Ordinal)) return;
-                vd = value;
+                if (string.Equals(_综合评估ABCD法_50以下权重系数, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_50以下权重系数 = value;
                 RaisePropertyChanged("综合评估ABCD法_50以下权重系数");
             }
         }
 
         public string 综合评估ABCD法_评标价幅度
         {
-            get => ve;
+            get => _综合评估ABCD法_评标价幅度;
             set
             {
-                if (string.Equals(ve, value, StringComparison.Ordinal)) return;
-                ve = value;
+                if (string.Equals(_综合评估ABCD法_评标价幅度, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_评标价幅度 = value;
                 RaisePropertyChanged("综合评估ABCD法_评标价幅度");
             }
         }
 
         public string 综合评估ABCD法_每项扣分
         {
-            get => vf;
+            get => _综合评估ABCD法_每项扣分;
             set
             {
-                if (string.Equals(vf, value, StringComparison.Ordinal)) return;
-                vf = value;
+                if (string.Equals(_综合评估ABCD法_每项扣分, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_每项扣分 = value;
                 RaisePropertyChanged("综合评估ABCD法_每项扣分");
             }
         }
 
         public string 综合评估ABCD法_最高扣分
         {
-            get => vg;
+            get => _综合评估ABCD法_最高扣分;
             set
             {
-                if (string.Equals(vg, value, StringComparison.Ordinal)) return;
-                vg = value;
+                if (string.Equals(_综合评估ABCD法_最高扣分, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_最高扣分 = value;
                 RaisePropertyChanged("综合评估ABCD法_最高扣分");
             }
         }
 
         public string 综合评估ABCD法_施工组织设计基本分
         {
-            get => vh;
+            get => _综合评估ABCD法_施工组织设计基本分;
             set
             {
-                if (string.Equals(vh, value, StringComparison.Ordinal)) return;
-                vh = value;
+                if (string.Equals(_综合评估ABCD法_施工组织设计基本分, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_施工组织设计基本分 = value;
                 RaisePropertyChanged("综合评估ABCD法_施工组织设计基本分");
             }
         }
         public string 综合评估ABCD法_施工组织设计基本满分
         {
-            get => vi;
+            get => _综合评估ABCD法_施工组织设计基本满分;
             set
             {
-                if (string.Equals(vi, value, StringComparison.Ordinal)) return;
-                vi = value;
+                if (string.Equals(_综合评估ABCD法_施工组织设计基本满分, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_施工组织设计基本满分 = value;
                 RaisePropertyChanged("综合评估ABCD法_施工组织设计基本满分");
             }
         }
 
         public string 综合评估ABCD法_投标报价合理性分值
         {
-            get => vj;
+            get => _综合评估ABCD法_投标报价合理性分值;
             set
             {
-                if (string.Equals(vj, value, StringComparison.Ordinal)) return;
-                vj = value;
+                if (string.Equals(_综合评估ABCD法_投标报价合理性分值, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_投标报价合理性分值 = value;
                 RaisePropertyChanged("综合评估ABCD法_投标报价合理性分值");
             }
         }
         public string 综合评估ABCD法_业绩分值
         {
-            get => vk;
+            get => _综合评估ABCD法_业绩分值;
             set
             {
-                if (string.Equals(vk, value, StringComparison.Ordinal)) return;
-                vk = value;
+                if (string.Equals(_综合评估ABCD法_业绩分值, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_业绩分值 = value;
                 RaisePropertyChanged("综合评估ABCD法_业绩分值");
             }
         }
 
         public string 综合评估ABCD法_施工组织设计分值
         {
-            get => vl;
+            get => _综合评估ABCD法_施工组织设计分值;
             set
             {
-                if (string.Equals(vl, value, StringComparison.Ordinal)) return;
-                vl = value;
+                if (string.Equals(_综合评估ABCD法_施工组织设计分值, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_施工组织设计分值 = value;
                 RaisePropertyChanged("综合评估ABCD法_施工组织设计分值");
             }
         }
 
         public string 综合评估ABCD法_项目负责人陈述及答辩分值
         {
-            get => vm;
+            get => _综合评估ABCD法_项目负责人陈述及答辩分值;
             set
             {
-                if (string.Equals(vm, value, StringComparison.Ordinal)) return;
-                vm = value;
+                if (string.Equals(_综合评估ABCD法_项目负责人陈述及答辩分值, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_项目负责人陈述及答辩分值 = value;
                 RaisePropertyChanged("综合评估ABCD法_项目负责人陈述及答辩分值");
             }
         }
 
         public string 综合评估ABCD法_兼投不兼中定标顺序
         {
-            get => vn;
+            get => _综合评估ABCD法_兼投不兼中定标顺序;
             set
             {
-                if (string.Equals(vn, value, StringComparison.Ordinal)) return;
-                vn = value;
+                if (string.Equals(_综合评估ABCD法_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_兼投不兼中定标顺序 = value;
                 RaisePropertyChanged("综合评估ABCD法_兼投不兼中定标顺序");
             }
         }
 
         public string 综合评估ABCD法_最多中几个标段
         {
-            get => vo;
+            get => _综合评估ABCD法_最多中几个标段;
             set
             {
-                if (string.Equals(vo, value, StringComparison.Ordinal)) return;
-                vo = value;
+                if (string.Equals(_综合评估ABCD法_最多中几个标段, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_最多中几个标段 = value;
                 RaisePropertyChanged("综合评估ABCD法_最多中几个标段");
             }
         }
 
         public string 综合评估ABCD法_兼投兼中定标顺序
         {
-            get => vp;
+            get => _综合评估ABCD法_兼投兼中定标顺序;
             set
             {
-                if (string.Equals(vp, value, StringComparison.Ordinal)) return;
-                vp = value;
+                if (string.Equals(_综合评估ABCD法_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_兼投兼中定标顺序 = value;
                 RaisePropertyChanged("综合评估ABCD法_兼投兼中定标顺序");
             }
         }
 
         public string 综合评估ABCD法_兼投兼中其他内容
         {
-            get => vq;
+            get => _综合评估ABCD法_兼投兼中其他内容;
             set
             {
-                if (string.Equals(vq, value, StringComparison.Ordinal)) return;
-                vq = value;
+                if (string.Equals(_综合评估ABCD法_兼投兼中其他内容, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_兼投兼中其他内容 = value;
                 RaisePropertyChanged("综合评估ABCD法_兼投兼中其他内容");
             }
         }
         public string 综合评估ABCD法_多标段定标方法
         {
-            get => vr;
+            get => _综合评估ABCD法_多标段定标方法;
             set
             {
-                if (string.Equals(vr, value, StringComparison.Ordinal)) return;
-                vr = value;
+                if (string.Equals(_综合评估ABCD法_多标段定标方法, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_多标段定标方法 = value;
                 RaisePropertyChanged("综合评估ABCD法_多标段定标方法");
             }
         }
@@ -546,33 +546,33 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         #region ==综合评估法去除资格预审==
         public string 综合评估ABCD法_投标报价满分
         {
-            get => vs;
+            get => _综合评估ABCD法_投标报价满分;
             set
             {
-                if (string.Equals(vs, value, StringComparison.Ordinal)) return;
-                vs = value;
+                if (string.Equals(_综合评估ABCD法_投标报价满分, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_投标报价满分 = value;
                 RaisePropertyChanged("综合评估ABCD法_投标报价满分");
             }
         }
 
         public string 综合评估ABCD法_定标补充规定
         {
-            get => vt;
+            get => _综合评估ABCD法_定标补充规定;
             set
             {
-                if (string.Equals(vt, value, StringComparison.Ordinal)) return;
-                vt = value;
+                if (string.Equals(_综合评估ABCD法_定标补充规定, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_定标补充规定 = value;
                 RaisePropertyChanged("综合评估ABCD法_定标补充规定");
             }
         }
 
         public string 综合评估ABCD法_明暗标
         {
-            get => vu;
+            get => _综合评估ABCD法_明暗标;
             set
             {
-                if (string.Equals(vu, value, StringComparison.Ordinal)) return;
-                vu = value;
+                if (string.Equals(_综合评估ABCD法_明暗标, value, StringComparison.Ordinal)) return;
+                _综合评估ABCD法_明暗标 = value;
                 RaisePropertyChanged("综合评估ABCD法_明暗标");
             }
         }
@@ -582,187 +582,187 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 
         public string 盐城ABCD合成法去除资格预审_开标要求5
         {
-            get => vv;
+            get => _盐城ABCD合成法去除资格预审_开标要求5;
             set
             {
-                if (string.Equals(vv, value, StringComparison.Ordinal)) return;
-                vv = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_开标要求5, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_开标要求5 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_开标要求5");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_开标要求D值说明
         {
-            get => vw;
+            get => _盐城ABCD合成法去除资格预审_开标要求D值说明;
             set
             {
-                if (string.Equals(vw, value, StringComparison.Ordinal)) return;
-                vw = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_开标要求D值说明, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_开标要求D值说明 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_开标要求D值说明");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_评标基准价
         {
-            get => vx;
+            get => _盐城ABCD合成法去除资格预审_评标基准价;
             set
             {
-                if (string.Equals(vx, value, StringComparison.Ordinal)) return;
-                vx = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_评标基准价, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_评标基准价 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_评标基准价");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_Δ值取值范围
         {
-            get => vy;
+            get => _盐城ABCD合成法去除资格预审_Δ值取值范围;
             set
             {
-                if (string.Equals(vy, value, StringComparison.Ordinal)) return;
-                vy = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_Δ值取值范围, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_Δ值取值范围 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_Δ值取值范围");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_K值取值范围
         {
-            get => vz;
+            get => _盐城ABCD合成法去除资格预审_K值取值范围;
             set
             {
-                if (string.Equals(vz, value, StringComparison.Ordinal)) return;
-                vz = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_K值取值范围, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_K值取值范围 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_K值取值范围");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_评标基准价调整方式
         {
-            get => wa;
+            get => _盐城ABCD合成法去除资格预审_评标基准价调整方式;
             set
             {
-                if (string.Equals(wa, value, StringComparison.Ordinal)) return;
-                wa = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_评标基准价调整方式, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_评标基准价调整方式 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_评标基准价调整方式");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_报价得分
         {
-            get => wb;
+            get => _盐城ABCD合成法去除资格预审_报价得分;
             set
             {
-                if (string.Equals(wb, value, StringComparison.Ordinal)) return;
-                wb = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_报价得分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_报价得分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_报价得分");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_每低扣分
         {
-            get => wc;
+            get => _盐城ABCD合成法去除资格预审_每低扣分;
             set
             {
-                if (string.Equals(wc, value, StringComparison.Ordinal)) return;
-                wc = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_每低扣分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_每低扣分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_每低扣分");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_每高扣分
         {
-            get => wd;
+            get => _盐城ABCD合成法去除资格预审_每高扣分;
             set
             {
-                if (string.Equals(wd, value, StringComparison.Ordinal)) return;
-                wd = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_每高扣分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_每高扣分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_每高扣分");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_投标报价合理性分值
         {
-            get => we;
+            get => _盐城ABCD合成法去除资格预审_投标报价合理性分值;
             set
             {
-                if (string.Equals(we, value, StringComparison.Ordinal)) return;
-                we = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_投标报价合理性分值, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_投标报价合理性分值 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_投标报价合理性分值");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_招标控制价下浮比
         {
-            get => wf;
+            get => _盐城ABCD合成法去除资格预审_招标控制价下浮比;
             set
             {
-                if (string.Equals(wf, value, StringComparison.Ordinal)) return;
-                wf = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_招标控制价下浮比, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_招标控制价下浮比 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_招标控制价下浮比");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_调整权重系数
         {
-            get => wg;
+            get => _盐城ABCD合成法去除资格预审_调整权重系数;
             set
             {
-                if (string.Equals(wg, value, StringComparison.Ordinal)) return;
-                wg = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_调整权重系数, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_调整权重系数 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_调整权重系数");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_算术平均值权重系数
         {
-            get => wh;
+            get => _盐城ABCD合成法去除资格预审_算术平均值权重系数;
             set
             {
-                if (string.Equals(wh, value, StringComparison.Ordinal)) return;
-                wh = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_算术平均值权重系数, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_算术平均值权重系数 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_算术平均值权重系数");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_偏差金额扣分幅度
         {
-            get => wi;
+            get => _盐城ABCD合成法去除资格预审_偏差金额扣分幅度;
             set
             {
-                if (string.Equals(wi, value, StringComparison.Ordinal)) return;
-                wi = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_偏差金额扣分幅度, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_偏差金额扣分幅度 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_偏差金额扣分幅度");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_偏差金额每项扣分
         {
-            get => wj;
+            get => _盐城ABCD合成法去除资格预审_偏差金额每项扣分;
             set
             {
-                if (string.Equals(wj, value, StringComparison.Ordinal)) return;
-                wj = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_偏差金额每项扣分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_偏差金额每项扣分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_偏差金额每项扣分");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_偏差金额最多扣分
         {
-            get => wk;
+            get => _盐城ABCD合成法去除资格预审_偏差金额最多扣分;
             set
             {
-                if (string.Equals(wk, value, StringComparison.Ordinal)) return;
-                wk = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_偏差金额最多扣分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_偏差金额最多扣分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_偏差金额最多扣分");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_定标补充规定
         {
-            get => wl;
+            get => _盐城ABCD合成法去除资格预审_定标补充规定;
             set
             {
-                if (string.Equals(wl, value, StringComparison.Ordinal)) return;
-                wl = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_定标补充规定, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_定标补充规定 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_定标补充规定");
             }
         }
@@ -772,110 +772,110 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
 
         public string 盐城ABCD合成法去除资格预审_资格预审评价说明
         {
-            get => wm;
+            get => _盐城ABCD合成法去除资格预审_资格预审评价说明;
             set
             {
-                if (string.Equals(wm, value, StringComparison.Ordinal)) return;
-                wm = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_资格预审评价说明, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_资格预审评价说明 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_资格预审评价说明");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法D值说明
         {
-            get => wn;
+            get => _盐城ABCD合成法去除资格预审_入围法D值说明;
             set
             {
-                if (string.Equals(wn, value, StringComparison.Ordinal)) return;
-                wn = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法D值说明, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法D值说明 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法D值说明");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法_评标基准价
         {
-            get => wo;
+            get => _盐城ABCD合成法去除资格预审_入围法_评标基准价;
             set
             {
-                if (string.Equals(wo, value, StringComparison.Ordinal)) return;
-                wo = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_评标基准价, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_评标基准价 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_评标基准价");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法_K值取值范围
         {
-            get => wp;
+            get => _盐城ABCD合成法去除资格预审_入围法_K值取值范围;
             set
             {
-                if (string.Equals(wp, value, StringComparison.Ordinal)) return;
-                wp = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_K值取值范围, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_K值取值范围 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_K值取值范围");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式
         {
-            get => wq;
+            get => _盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式;
             set
             {
-                if (string.Equals(wq, value, StringComparison.Ordinal)) return;
-                wq = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_评标基准价调整方式");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法_每低扣分
         {
-            get => wr;
+            get => _盐城ABCD合成法去除资格预审_入围法_每低扣分;
             set
             {
-                if (string.Equals(wr, value, StringComparison.Ordinal)) return;
-                wr = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_每低扣分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_每低扣分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_每低扣分");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法_每高扣分
         {
-            get => ws;
+            get => _盐城ABCD合成法去除资格预审_入围法_每高扣分;
             set
             {
-                if (string.Equals(ws, value, StringComparison.Ordinal)) return;
-                ws = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_每高扣分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_每高扣分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_每高扣分");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比
         {
-            get => wt;
+            get => _盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比;
             set
             {
-                if (string.Equals(wt, value, StringComparison.Ordinal)) return;
-                wt = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_招标控制价下浮比");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法_调整权重系数
         {
-            get => wu;
+            get => _盐城ABCD合成法去除资格预审_入围法_调整权重系数;
             set
             {
-                if (string.Equals(wu, value, StringComparison.Ordinal)) return;
-                wu = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_调整权重系数, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_调整权重系数 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_调整权重系数");
             }
         }
 
         public string 盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数
         {
-            get => wv;
+            get => _盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数;
             set
             {
-                if (string.Equals(wv, value, StringComparison.Ordinal)) return;
-                wv = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_算术平均值权重系数");
             }
         }

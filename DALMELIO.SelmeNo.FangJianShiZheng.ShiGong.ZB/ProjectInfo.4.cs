@@ -12,11 +12,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度
         {
-            get => ww;
+            get => _盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度;
             set
             {
-                if (string.Equals(ww, value, StringComparison.Ordinal)) return;
-                ww = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_偏差金额扣分幅度");
             }
         }
@@ -26,11 +26,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分
         {
-            get => wx;
+            get => _盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分;
             set
             {
-                if (string.Equals(wx, value, StringComparison.Ordinal)) return;
-                wx = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_偏差金额每项扣分");
             }
         }
@@ -40,11 +40,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分
         {
-            get => wy;
+            get => _盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分;
             set
             {
-                if (string.Equals(wy, value, StringComparison.Ordinal)) return;
-                wy = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_偏差金额最多扣分");
             }
         }
@@ -53,11 +53,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_入围法_多标段定标方法
         {
-            get => wz;
+            get => _盐城ABCD合成法去除资格预审_入围法_多标段定标方法;
             set
             {
-                if (string.Equals(wz, value, StringComparison.Ordinal)) return;
-                wz = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_多标段定标方法, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_多标段定标方法 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_多标段定标方法");
             }
         }
@@ -66,11 +66,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序
         {
-            get => xa;
+            get => _盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序;
             set
             {
-                if (string.Equals(xa, value, StringComparison.Ordinal)) return;
-                xa = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_兼投不兼中定标顺序");
             }
         }
@@ -79,11 +79,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序
         {
-            get => xb;
+            get => _盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序;
             set
             {
-                if (string.Equals(xb, value, StringComparison.Ordinal)) return;
-                xb = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_兼投兼中定标顺序");
             }
         }
@@ -92,11 +92,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_入围法_定标补充规定
         {
-            get => xc;
+            get => _盐城ABCD合成法去除资格预审_入围法_定标补充规定;
             set
             {
-                if (string.Equals(xc, value, StringComparison.Ordinal)) return;
-                xc = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_定标补充规定, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_定标补充规定 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_定标补充规定");
             }
         }
@@ -105,11 +105,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_多标段定标方法
         {
-            get => xd;
+            get => _盐城ABCD合成法去除资格预审_多标段定标方法;
             set
             {
-                if (string.Equals(xd, value, StringComparison.Ordinal)) return;
-                xd = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_多标段定标方法, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_多标段定标方法 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_多标段定标方法");
             }
         }
@@ -118,11 +118,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_兼投不兼中定标顺序
         {
-            get => xe;
+            get => _盐城ABCD合成法去除资格预审_兼投不兼中定标顺序;
             set
             {
-                if (string.Equals(xe, value, StringComparison.Ordinal)) return;
-                xe = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_兼投不兼中定标顺序 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_兼投不兼中定标顺序");
             }
         }
@@ -131,11 +131,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_兼投兼中定标顺序
         {
-            get => xf;
+            get => _盐城ABCD合成法去除资格预审_兼投兼中定标顺序;
             set
             {
-                if (string.Equals(xf, value, StringComparison.Ordinal)) return;
-                xf = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_兼投兼中定标顺序 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_兼投兼中定标顺序");
             }
         }
@@ -144,11 +144,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_兼投兼中补充说明
         {
-            get => xg;
+            get => _盐城ABCD合成法去除资格预审_兼投兼中补充说明;
             set
             {
-                if (string.Equals(xg, value, StringComparison.Ordinal)) return;
-                xg = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_兼投兼中补充说明, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_兼投兼中补充说明 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_兼投兼中补充说明");
             }
         }
@@ -157,11 +157,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数
         {
-            get => xh;
+            get => _盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数;
             set
             {
-                if (string.Equals(xh, value, StringComparison.Ordinal)) return;
-                xh = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_入围法_兼投兼中投标人最多中标段数");
             }
         }
@@ -170,11 +170,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数
         {
-            get => xi;
+            get => _盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数;
             set
             {
-                if (string.Equals(xi, value, StringComparison.Ordinal)) return;
-                xi = value;
+                if (string.Equals(_盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数, value, StringComparison.Ordinal)) return;
+                _盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数 = value;
                 RaisePropertyChanged("盐城ABCD合成法去除资格预审_兼投兼中投标人最多中标段数");
             }
         }
@@ -183,11 +183,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_开标要求5
         {
-            get => xj;
+            get => _盐城有限数量制入围盐城ABCD合成法_开标要求5;
             set
             {
-                if (string.Equals(xj, value, StringComparison.Ordinal)) return;
-                xj = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_开标要求5, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_开标要求5 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_开标要求5");
             }
         }
@@ -196,11 +196,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_开标要求D值说明
         {
-            get => xk;
+            get => _盐城有限数量制入围盐城ABCD合成法_开标要求D值说明;
             set
             {
-                if (string.Equals(xk, value, StringComparison.Ordinal)) return;
-                xk = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_开标要求D值说明, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_开标要求D值说明 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_开标要求D值说明");
             }
         }
@@ -209,11 +209,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_评标基准价
         {
-            get => xl;
+            get => _盐城有限数量制入围盐城ABCD合成法_评标基准价;
             set
             {
-                if (string.Equals(xl, value, StringComparison.Ordinal)) return;
-                xl = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_评标基准价, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_评标基准价 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_评标基准价");
             }
         }
@@ -222,11 +222,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_K值取值范围
         {
-            get => xm;
+            get => _盐城有限数量制入围盐城ABCD合成法_K值取值范围;
             set
             {
-                if (string.Equals(xm, value, StringComparison.Ordinal)) return;
-                xm = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_K值取值范围, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_K值取值范围 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_K值取值范围");
             }
         }
@@ -235,11 +235,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式
         {
-            get => xn;
+            get => _盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式;
             set
             {
-                if (string.Equals(xn, value, StringComparison.Ordinal)) return;
-                xn = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_评标基准价调整方式");
             }
         }
@@ -248,11 +248,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_定标补充规定
         {
-            get => xo;
+            get => _盐城有限数量制入围盐城ABCD合成法_定标补充规定;
             set
             {
-                if (string.Equals(xo, value, StringComparison.Ordinal)) return;
-                xo = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_定标补充规定, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_定标补充规定 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_定标补充规定");
             }
         }
@@ -261,11 +261,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_资格预审评价说明
         {
-            get => xp;
+            get => _盐城有限数量制入围盐城ABCD合成法_资格预审评价说明;
             set
             {
-                if (string.Equals(xp, value, StringComparison.Ordinal)) return;
-                xp = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_资格预审评价说明, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_资格预审评价说明 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_资格预审评价说明");
             }
         }
@@ -274,11 +274,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法D值说明
         {
-            get => xq;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法D值说明;
             set
             {
-                if (string.Equals(xq, value, StringComparison.Ordinal)) return;
-                xq = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法D值说明, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法D值说明 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法D值说明");
             }
         }
@@ -287,11 +287,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价
         {
-            get => xr;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价;
             set
             {
-                if (string.Equals(xr, value, StringComparison.Ordinal)) return;
-                xr = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价");
             }
         }
@@ -300,11 +300,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围
         {
-            get => xs;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围;
             set
             {
-                if (string.Equals(xs, value, StringComparison.Ordinal)) return;
-                xs = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_K值取值范围");
             }
         }
@@ -313,11 +313,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式
         {
-            get => xt;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式;
             set
             {
-                if (string.Equals(xt, value, StringComparison.Ordinal)) return;
-                xt = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_评标基准价调整方式");
             }
         }
@@ -326,11 +326,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分
         {
-            get => xu;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分;
             set
             {
-                if (string.Equals(xu, value, StringComparison.Ordinal)) return;
-                xu = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_每低扣分");
             }
         }
@@ -339,11 +339,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分
         {
-            get => xv;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分;
             set
             {
-                if (string.Equals(xv, value, StringComparison.Ordinal)) return;
-                xv = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_每高扣分");
             }
         }
@@ -352,11 +352,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比
         {
-            get => xw;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比;
             set
             {
-                if (string.Equals(xw, value, StringComparison.Ordinal)) return;
-                xw = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_招标控制价下浮比");
             }
         }
@@ -365,11 +365,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数
         {
-            get => xx;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数;
             set
             {
-                if (string.Equals(xx, value, StringComparison.Ordinal)) return;
-                xx = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_调整权重系数");
             }
         }
@@ -378,11 +378,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数
         {
-            get => xy;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数;
             set
             {
-                if (string.Equals(xy, value, StringComparison.Ordinal)) return;
-                xy = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_算术平均值权重系数");
             }
         }
@@ -391,11 +391,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度
         {
-            get => xz;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度;
             set
             {
-                if (string.Equals(xz, value, StringComparison.Ordinal)) return;
-                xz = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额扣分幅度");
             }
         }
@@ -404,11 +404,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分
         {
-            get => ya;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分;
             set
             {
-                if (string.Equals(ya, value, StringComparison.Ordinal)) return;
-                ya = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额每项扣分");
             }
         }
@@ -417,11 +417,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分
         {
-            get => yb;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分;
             set
             {
-                if (string.Equals(yb, value, StringComparison.Ordinal)) return;
-                yb = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_偏差金额最多扣分");
             }
         }
@@ -430,11 +430,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法
         {
-            get => yc;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法;
             set
             {
-                if (string.Equals(yc, value, StringComparison.Ordinal)) return;
-                yc = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_多标段定标方法");
             }
         }
@@ -443,11 +443,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序
         {
-            get => yd;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序;
             set
             {
-                if (string.Equals(yd, value, StringComparison.Ordinal)) return;
-                yd = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_兼投不兼中定标顺序");
             }
         }
@@ -456,11 +456,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序
         {
-            get => ye;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序;
             set
             {
-                if (string.Equals(ye, value, StringComparison.Ordinal)) return;
-                ye = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中定标顺序");
             }
         }
@@ -469,11 +469,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定
         {
-            get => yf;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定;
             set
             {
-                if (string.Equals(yf, value, StringComparison.Ordinal)) return;
-                yf = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_定标补充规定");
             }
         }
@@ -482,11 +482,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_多标段定标方法
         {
-            get => yg;
+            get => _盐城有限数量制入围盐城ABCD合成法_多标段定标方法;
             set
             {
-                if (string.Equals(yg, value, StringComparison.Ordinal)) return;
-                yg = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_多标段定标方法, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_多标段定标方法 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_多标段定标方法");
             }
         }
@@ -495,11 +495,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序
         {
-            get => yh;
+            get => _盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序;
             set
             {
-                if (string.Equals(yh, value, StringComparison.Ordinal)) return;
-                yh = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_兼投不兼中定标顺序");
             }
         }
@@ -508,11 +508,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序
         {
-            get => yi;
+            get => _盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序;
             set
             {
-                if (string.Equals(yi, value, StringComparison.Ordinal)) return;
-                yi = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_兼投兼中定标顺序");
             }
         }
@@ -521,11 +521,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明
         {
-            get => yj;
+            get => _盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明;
             set
             {
-                if (string.Equals(yj, value, StringComparison.Ordinal)) return;
-                yj = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_兼投兼中补充说明");
             }
         }
@@ -534,11 +534,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数
         {
-            get => yk;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数;
             set
             {
-                if (string.Equals(yk, value, StringComparison.Ordinal)) return;
-                yk = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_兼投兼中投标人最多中标段数");
             }
         }
@@ -547,11 +547,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数
         {
-            get => yl;
+            get => _盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数;
             set
             {
-                if (string.Equals(yl, value, StringComparison.Ordinal)) return;
-                yl = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_兼投兼中投标人最多中标段数");
             }
         }
@@ -560,11 +560,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数
         {
-            get => ym;
+            get => _盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数;
             set
             {
-                if (string.Equals(ym, value, StringComparison.Ordinal)) return;
-                ym = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_招标人随机抽取有关投标报价及系数");
             }
         }
@@ -573,11 +573,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围
         {
-            get => yn;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围;
             set
             {
-                if (string.Equals(yn, value, StringComparison.Ordinal)) return;
-                yn = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_Δ值取值范围");
             }
         }
@@ -586,11 +586,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分
         {
-            get => yo;
+            get => _盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分;
             set
             {
-                if (string.Equals(yo, value, StringComparison.Ordinal)) return;
-                yo = value;
+                if (string.Equals(_盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分 = value;
                 RaisePropertyChanged("盐城有限数量制入围盐城ABCD合成法_入围法_投标人得分");
             }
         }
@@ -599,11 +599,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_入围说明
         {
-            get => yp;
+            get => _盐城有限数量制入围综合评估法ABCD_入围说明;
             set
             {
-                if (string.Equals(yp, value, StringComparison.Ordinal)) return;
-                yp = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_入围说明, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_入围说明 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_入围说明");
             }
         }
@@ -612,11 +612,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_投标报价及系数
         {
-            get => yq;
+            get => _盐城有限数量制入围综合评估法ABCD_投标报价及系数;
             set
             {
-                if (string.Equals(yq, value, StringComparison.Ordinal)) return;
-                yq = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_投标报价及系数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_投标报价及系数 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_投标报价及系数");
             }
         }
@@ -625,11 +625,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_D值说明
         {
-            get => yr;
+            get => _盐城有限数量制入围综合评估法ABCD_D值说明;
             set
             {
-                if (string.Equals(yr, value, StringComparison.Ordinal)) return;
-                yr = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_D值说明, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_D值说明 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_D值说明");
             }
         }
@@ -638,11 +638,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD__评标基准价
         {
-            get => ys;
+            get => _盐城有限数量制入围综合评估法ABCD__评标基准价;
             set
             {
-                if (string.Equals(ys, value, StringComparison.Ordinal)) return;
-                ys = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD__评标基准价, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD__评标基准价 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD__评标基准价");
             }
         }
@@ -651,11 +651,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_K值取值范围
         {
-            get => yt;
+            get => _盐城有限数量制入围综合评估法ABCD_K值取值范围;
             set
             {
-                if (string.Equals(yt, value, StringComparison.Ordinal)) return;
-                yt = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_K值取值范围, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_K值取值范围 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_K值取值范围");
             }
         }
@@ -664,11 +664,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_评标基准价调整方式
         {
-            get => yu;
+            get => _盐城有限数量制入围综合评估法ABCD_评标基准价调整方式;
             set
             {
-                if (string.Equals(yu, value, StringComparison.Ordinal)) return;
-                yu = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_评标基准价调整方式, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_评标基准价调整方式 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_评标基准价调整方式");
             }
         }
@@ -677,11 +677,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_报价得分
         {
-            get => yv;
+            get => _盐城有限数量制入围综合评估法ABCD_报价得分;
             set
             {
-                if (string.Equals(yv, value, StringComparison.Ordinal)) return;
-                yv = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_报价得分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_报价得分 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_报价得分");
             }
         }
@@ -690,11 +690,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_每低扣分
         {
-            get => yw;
+            get => _盐城有限数量制入围综合评估法ABCD_每低扣分;
             set
             {
-                if (string.Equals(yw, value, StringComparison.Ordinal)) return;
-                yw = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_每低扣分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_每低扣分 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_每低扣分");
             }
         }
@@ -703,11 +703,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_每高扣分
         {
-            get => yx;
+            get => _盐城有限数量制入围综合评估法ABCD_每高扣分;
             set
             {
-                if (string.Equals(yx, value, StringComparison.Ordinal)) return;
-                yx = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_每高扣分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_每高扣分 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_每高扣分");
             }
         }
@@ -716,11 +716,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_招标控制价下浮比
         {
-            get => yy;
+            get => _盐城有限数量制入围综合评估法ABCD_招标控制价下浮比;
             set
             {
-                if (string.Equals(yy, value, StringComparison.Ordinal)) return;
-                yy = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_招标控制价下浮比, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_招标控制价下浮比 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_招标控制价下浮比");
             }
         }
@@ -729,11 +729,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_调整权重系数
         {
-            get => yz;
+            get => _盐城有限数量制入围综合评估法ABCD_调整权重系数;
             set
             {
-                if (string.Equals(yz, value, StringComparison.Ordinal)) return;
-                yz = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_调整权重系数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_调整权重系数 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_调整权重系数");
             }
         }
@@ -742,11 +742,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_算术平均值权重系数
         {
-            get => za;
+            get => _盐城有限数量制入围综合评估法ABCD_算术平均值权重系数;
             set
             {
-                if (string.Equals(za, value, StringComparison.Ordinal)) return;
-                za = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_算术平均值权重系数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_算术平均值权重系数 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_算术平均值权重系数");
             }
         }
@@ -755,11 +755,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度
         {
-            get => zc;
+            get => _盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度;
             set
             {
-                if (string.Equals(zc, value, StringComparison.Ordinal)) return;
-                zc = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_偏差金额扣分幅度");
             }
         }
@@ -768,11 +768,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分
         {
-            get => zd;
+            get => _盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分;
             set
             {
-                if (string.Equals(zd, value, StringComparison.Ordinal)) return;
-                zd = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_偏差金额每项扣分");
             }
         }
@@ -781,11 +781,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分
         {
-            get => ze;
+            get => _盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分;
             set
             {
-                if (string.Equals(ze, value, StringComparison.Ordinal)) return;
-                ze = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_偏差金额最多扣分");
             }
         }
@@ -794,11 +794,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_评审要点齐全得分
         {
-            get => zf;
+            get => _盐城有限数量制入围综合评估法ABCD_评审要点齐全得分;
             set
             {
-                if (string.Equals(zf, value, StringComparison.Ordinal)) return;
-                zf = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_评审要点齐全得分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_评审要点齐全得分 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_评审要点齐全得分");
             }
         }
@@ -807,11 +807,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_评审加分
         {
-            get => zg;
+            get => _盐城有限数量制入围综合评估法ABCD_评审加分;
             set
             {
-                if (string.Equals(zg, value, StringComparison.Ordinal)) return;
-                zg = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_评审加分, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_评审加分 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_评审加分");
             }
         }
@@ -820,11 +820,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_多标段定标方法
         {
-            get => zh;
+            get => _盐城有限数量制入围综合评估法ABCD_多标段定标方法;
             set
             {
-                if (string.Equals(zh, value, StringComparison.Ordinal)) return;
-                zh = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_多标段定标方法, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_多标段定标方法 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_多标段定标方法");
             }
         }
@@ -833,11 +833,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序
         {
-            get => zi;
+            get => _盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序;
             set
             {
-                if (string.Equals(zi, value, StringComparison.Ordinal)) return;
-                zi = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_兼投不兼中定标顺序");
             }
         }
@@ -846,11 +846,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序
         {
-            get => zj;
+            get => _盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序;
             set
             {
-                if (string.Equals(zj, value, StringComparison.Ordinal)) return;
-                zj = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_兼投兼中定标顺序");
             }
         }
@@ -859,11 +859,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明
         {
-            get => zk;
+            get => _盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明;
             set
             {
-                if (string.Equals(zk, value, StringComparison.Ordinal)) return;
-                zk = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_兼投兼中补充说明");
             }
         }
@@ -872,11 +872,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数
         {
-            get => zl;
+            get => _盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数;
             set
             {
-                if (string.Equals(zl, value, StringComparison.Ordinal)) return;
-                zl = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_兼投兼中投标人最多中标段数");
             }
         }
@@ -885,11 +885,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 盐城有限数量制入围综合评估法ABCD_定标补充规定
         {
-            get => zm;
+            get => _盐城有限数量制入围综合评估法ABCD_定标补充规定;
             set
             {
-                if (string.Equals(zm, value, StringComparison.Ordinal)) return;
-                zm = value;
+                if (string.Equals(_盐城有限数量制入围综合评估法ABCD_定标补充规定, value, StringComparison.Ordinal)) return;
+                _盐城有限数量制入围综合评估法ABCD_定标补充规定 = value;
                 RaisePropertyChanged("盐城有限数量制入围综合评估法ABCD_定标补充规定");
             }
         }
@@ -899,11 +899,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 省综合评估法_技术标评审类型
         {
-            get => zn;
+            get => _省综合评估法_技术标评审类型;
             set
             {
-                if (string.Equals(zn, value, StringComparison.Ordinal)) return;
-                zn = value;
+                if (string.Equals(_省综合评估法_技术标评审类型, value, StringComparison.Ordinal)) return;
+                _省综合评估法_技术标评审类型 = value;
                 RaisePropertyChanged("省综合评估法_技术标评审类型");
             }
         }
@@ -913,11 +913,11 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         /// </summary>
         public String 省综合评估法_明暗标
         {
-            get => zo;
+            get => _省综合评估法_明暗标;
             set
             {
-                if (string.Equals(zo, value, StringComparison.Ordinal)) return;
-                zo = value;
+                if (string.Equals(_省综合评估法_明暗标, value, StringComparison.Ordinal)) return;
+                _省综合评估法_明暗标 = value;
                 RaisePropertyChanged("省综合评估法_明暗标");
             }
         }

@@ -7,13 +7,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zp;
+                return _省综合评估法_分项符合评分项通过率;
             }
             set
             {
-                if (string.Equals(zp, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_分项符合评分项通过率, value, System.StringComparison.Ordinal))
                     return;
-                zp = value;
+                _省综合评估法_分项符合评分项通过率 = value;
                 this.RaisePropertyChanged("省综合评估法_分项符合评分项通过率");
             }
         }
@@ -23,13 +23,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zq;
+                return _省综合评估法_评委通过率;
             }
             set
             {
-                if (string.Equals(zq, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_评委通过率, value, System.StringComparison.Ordinal))
                     return;
-                zq = value;
+                _省综合评估法_评委通过率 = value;
                 this.RaisePropertyChanged("省综合评估法_评委通过率");
             }
         }
@@ -39,13 +39,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zr;
+                return _省综合评估法_方法一R值;
             }
             set
             {
-                if (string.Equals(zr, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_方法一R值, value, System.StringComparison.Ordinal))
                     return;
-                zr = value;
+                _省综合评估法_方法一R值 = value;
                 this.RaisePropertyChanged("省综合评估法_方法一R值");
             }
         }
@@ -55,13 +55,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zs;
+                return _省综合评估法_方法二R值;
             }
             set
             {
-                if (string.Equals(zs, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_方法二R值, value, System.StringComparison.Ordinal))
                     return;
-                zs = value;
+                _省综合评估法_方法二R值 = value;
                 this.RaisePropertyChanged("省综合评估法_方法二R值");
             }
         }
@@ -71,13 +71,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zt;
+                return _省综合评估法_平均值以上家数;
             }
             set
             {
-                if (string.Equals(zt, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_平均值以上家数, value, System.StringComparison.Ordinal))
                     return;
-                zt = value;
+                _省综合评估法_平均值以上家数 = value;
                 this.RaisePropertyChanged("省综合评估法_平均值以上家数");
             }
         }
@@ -87,13 +87,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zu;
+                return _省综合评估法_平均值以下家数;
             }
             set
             {
-                if (string.Equals(zu, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_平均值以下家数, value, System.StringComparison.Ordinal))
                     return;
-                zu = value;
+                _省综合评估法_平均值以下家数 = value;
                 this.RaisePropertyChanged("省综合评估法_平均值以下家数");
             }
         }
@@ -103,13 +103,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zv;
+                return _省综合评估法_低价排序法_50到100家投标人数量权重;
             }
             set
             {
-                if (string.Equals(zv, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_低价排序法_50到100家投标人数量权重, value, System.StringComparison.Ordinal))
                     return;
-                zv = value;
+                _省综合评估法_低价排序法_50到100家投标人数量权重 = value;
                 this.RaisePropertyChanged("省综合评估法_低价排序法_50到100家投标人数量权重");
             }
         }
@@ -119,13 +119,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zw;
+                return _省综合评估法_低价排序法_大于100家投标人数量权重;
             }
             set
             {
-                if (string.Equals(zw, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_低价排序法_大于100家投标人数量权重, value, System.StringComparison.Ordinal))
                     return;
-                zw = value;
+                _省综合评估法_低价排序法_大于100家投标人数量权重 = value;
                 this.RaisePropertyChanged("省综合评估法_低价排序法_大于100家投标人数量权重");
             }
         }
@@ -135,13 +135,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zx;
+                return _省综合评估法_低价排序法_不足50家投标人数量权重;
             }
             set
             {
-                if (string.Equals(zx, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_低价排序法_不足50家投标人数量权重, value, System.StringComparison.Ordinal))
                     return;
-                zx = value;
+                _省综合评估法_低价排序法_不足50家投标人数量权重 = value;
                 this.RaisePropertyChanged("省综合评估法_低价排序法_不足50家投标人数量权重");
             }
         }
@@ -151,13 +151,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zy;
+                return _省综合评估法_均值入围法_不足50家投标人数量权重;
             }
             set
             {
-                if (string.Equals(zy, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_均值入围法_不足50家投标人数量权重, value, System.StringComparison.Ordinal))
                     return;
-                zy = value;
+                _省综合评估法_均值入围法_不足50家投标人数量权重 = value;
                 this.RaisePropertyChanged("省综合评估法_均值入围法_不足50家投标人数量权重");
             }
         }
@@ -167,13 +167,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return zz;
+                return _省综合评估法_均值入围法_50到100家投标人数量权重;
             }
             set
             {
-                if (string.Equals(zz, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_均值入围法_50到100家投标人数量权重, value, System.StringComparison.Ordinal))
                     return;
-                zz = value;
+                _省综合评估法_均值入围法_50到100家投标人数量权重 = value;
                 this.RaisePropertyChanged("省综合评估法_均值入围法_50到100家投标人数量权重");
             }
         }
@@ -183,13 +183,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aaa;
+                return _省综合评估法_均值入围法_大于100家投标人数量权重;
             }
             set
             {
-                if (string.Equals(aaa, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_均值入围法_大于100家投标人数量权重, value, System.StringComparison.Ordinal))
                     return;
-                aaa = value;
+                _省综合评估法_均值入围法_大于100家投标人数量权重 = value;
                 this.RaisePropertyChanged("省综合评估法_均值入围法_大于100家投标人数量权重");
             }
         }
@@ -199,13 +199,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aab;
+                return _省综合评估法_K值取值范围;
             }
             set
             {
-                if (string.Equals(aab, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_K值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                aab = value;
+                _省综合评估法_K值取值范围 = value;
                 this.RaisePropertyChanged("省综合评估法_K值取值范围");
             }
         }
@@ -215,13 +215,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aac;
+                return _省综合评估法_K1值取值范围;
             }
             set
             {
-                if (string.Equals(aac, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_K1值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                aac = value;
+                _省综合评估法_K1值取值范围 = value;
                 this.RaisePropertyChanged("省综合评估法_K1值取值范围");
             }
         }
@@ -231,13 +231,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aad;
+                return _省综合评估法_Q1值取值范围;
             }
             set
             {
-                if (string.Equals(aad, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_Q1值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                aad = value;
+                _省综合评估法_Q1值取值范围 = value;
                 this.RaisePropertyChanged("省综合评估法_Q1值取值范围");
             }
         }
@@ -247,13 +247,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aae;
+                return _省综合评估法_K2值取值范围;
             }
             set
             {
-                if (string.Equals(aae, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_K2值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                aae = value;
+                _省综合评估法_K2值取值范围 = value;
                 this.RaisePropertyChanged("省综合评估法_K2值取值范围");
             }
         }
@@ -263,13 +263,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aaf;
+                return _省综合评估法_Δ值取值范围;
             }
             set
             {
-                if (string.Equals(aaf, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_Δ值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                aaf = value;
+                _省综合评估法_Δ值取值范围 = value;
                 this.RaisePropertyChanged("省综合评估法_Δ值取值范围");
             }
         }
@@ -279,13 +279,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aag;
+                return _省综合评估法_评标基准价调整方式;
             }
             set
             {
-                if (string.Equals(aag, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_评标基准价调整方式, value, System.StringComparison.Ordinal))
                     return;
-                aag = value;
+                _省综合评估法_评标基准价调整方式 = value;
                 this.RaisePropertyChanged("省综合评估法_评标基准价调整方式");
             }
         }
@@ -295,13 +295,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aah;
+                return _省综合评估法_报价得分;
             }
             set
             {
-                if (string.Equals(aah, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_报价得分, value, System.StringComparison.Ordinal))
                     return;
-                aah = value;
+                _省综合评估法_报价得分 = value;
                 this.RaisePropertyChanged("省综合评估法_报价得分");
             }
         }
@@ -311,13 +311,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aai;
+                return _省综合评估法_算术平均值权重;
             }
             set
             {
-                if (string.Equals(aai, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_算术平均值权重, value, System.StringComparison.Ordinal))
                     return;
-                aai = value;
+                _省综合评估法_算术平均值权重 = value;
                 this.RaisePropertyChanged("省综合评估法_算术平均值权重");
             }
         }
@@ -327,13 +327,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aaj;
+                return _省综合评估法_招标控制价权重;
             }
             set
             {
-                if (string.Equals(aaj, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_招标控制价权重, value, System.StringComparison.Ordinal))
                     return;
-                aaj = value;
+                _省综合评估法_招标控制价权重 = value;
                 this.RaisePropertyChanged("省综合评估法_招标控制价权重");
             }
         }
@@ -343,13 +343,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aak;
+                return _省综合评估法_之和下浮权重;
             }
             set
             {
-                if (string.Equals(aak, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_之和下浮权重, value, System.StringComparison.Ordinal))
                     return;
-                aak = value;
+                _省综合评估法_之和下浮权重 = value;
                 this.RaisePropertyChanged("省综合评估法_之和下浮权重");
             }
         }
@@ -359,13 +359,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aal;
+                return _是否需要合理报价评审;
             }
             set
             {
-                if (string.Equals(aal, value, System.StringComparison.Ordinal))
+                if (string.Equals(_是否需要合理报价评审, value, System.StringComparison.Ordinal))
                     return;
-                aal = value;
+                _是否需要合理报价评审 = value;
                 this.RaisePropertyChanged("是否需要合理报价评审");
             }
         }
@@ -375,13 +375,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aam;
+                return _省综合评估法_招标控制价下浮比;
             }
             set
             {
-                if (string.Equals(aam, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_招标控制价下浮比, value, System.StringComparison.Ordinal))
                     return;
-                aam = value;
+                _省综合评估法_招标控制价下浮比 = value;
                 this.RaisePropertyChanged("省综合评估法_招标控制价下浮比");
             }
         }
@@ -391,13 +391,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aan;
+                return _省综合评估法_随机抽取使用方法一;
             }
             set
             {
-                if (aan == value)
+                if (_省综合评估法_随机抽取使用方法一 == value)
                     return;
-                aan = value;
+                _省综合评估法_随机抽取使用方法一 = value;
                 this.RaisePropertyChanged("省综合评估法_随机抽取使用方法一");
             }
         }
@@ -407,13 +407,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aao;
+                return _省综合评估法_随机抽取使用方法二;
             }
             set
             {
-                if (aao == value)
+                if (_省综合评估法_随机抽取使用方法二 == value)
                     return;
-                aao = value;
+                _省综合评估法_随机抽取使用方法二 = value;
                 this.RaisePropertyChanged("省综合评估法_随机抽取使用方法二");
             }
         }
@@ -423,13 +423,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aap;
+                return _省综合评估法_随机抽取使用方法三;
             }
             set
             {
-                if (aap == value)
+                if (_省综合评估法_随机抽取使用方法三 == value)
                     return;
-                aap = value;
+                _省综合评估法_随机抽取使用方法三 = value;
                 this.RaisePropertyChanged("省综合评估法_随机抽取使用方法三");
             }
         }
@@ -439,13 +439,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aaq;
+                return _省综合评估法_随机抽取使用方法四;
             }
             set
             {
-                if (aaq == value)
+                if (_省综合评估法_随机抽取使用方法四 == value)
                     return;
-                aaq = value;
+                _省综合评估法_随机抽取使用方法四 = value;
                 this.RaisePropertyChanged("省综合评估法_随机抽取使用方法四");
             }
         }
@@ -455,13 +455,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aar;
+                return _省综合评估法_直接确定使用方法四;
             }
             set
             {
-                if (aar == value)
+                if (_省综合评估法_直接确定使用方法四 == value)
                     return;
-                aar = value;
+                _省综合评估法_直接确定使用方法四 = value;
                 this.RaisePropertyChanged("省综合评估法_直接确定使用方法四");
             }
         }
@@ -471,13 +471,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aas;
+                return _省综合评估法_方法四公式;
             }
             set
             {
-                if (string.Equals(aas, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_方法四公式, value, System.StringComparison.Ordinal))
                     return;
-                aas = value;
+                _省综合评估法_方法四公式 = value;
                 this.RaisePropertyChanged("省综合评估法_方法四公式");
             }
         }
@@ -487,13 +487,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aat;
+                return _省综合评估法_每低扣分;
             }
             set
             {
-                if (string.Equals(aat, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_每低扣分, value, System.StringComparison.Ordinal))
                     return;
-                aat = value;
+                _省综合评估法_每低扣分 = value;
                 this.RaisePropertyChanged("省综合评估法_每低扣分");
             }
         }
@@ -503,13 +503,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aau;
+                return _省综合评估法_每高扣分;
             }
             set
             {
-                if (string.Equals(aau, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_每高扣分, value, System.StringComparison.Ordinal))
                     return;
-                aau = value;
+                _省综合评估法_每高扣分 = value;
                 this.RaisePropertyChanged("省综合评估法_每高扣分");
             }
         }
@@ -519,13 +519,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aav;
+                return _省综合评估法_调整权重系数;
             }
             set
             {
-                if (string.Equals(aav, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_调整权重系数, value, System.StringComparison.Ordinal))
                     return;
-                aav = value;
+                _省综合评估法_调整权重系数 = value;
                 this.RaisePropertyChanged("省综合评估法_调整权重系数");
             }
         }
@@ -535,13 +535,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aaw;
+                return _省综合评估法_算术平均值权重系数;
             }
             set
             {
-                if (string.Equals(aaw, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_算术平均值权重系数, value, System.StringComparison.Ordinal))
                     return;
-                aaw = value;
+                _省综合评估法_算术平均值权重系数 = value;
                 this.RaisePropertyChanged("省综合评估法_算术平均值权重系数");
             }
         }
@@ -551,13 +551,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aax;
+                return _省综合评估法_偏差金额扣分幅度;
             }
             set
             {
-                if (string.Equals(aax, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_偏差金额扣分幅度, value, System.StringComparison.Ordinal))
                     return;
-                aax = value;
+                _省综合评估法_偏差金额扣分幅度 = value;
                 this.RaisePropertyChanged("省综合评估法_偏差金额扣分幅度");
             }
         }
@@ -567,13 +567,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aay;
+                return _省综合评估法_偏差金额每项扣分;
             }
             set
             {
-                if (string.Equals(aay, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_偏差金额每项扣分, value, System.StringComparison.Ordinal))
                     return;
-                aay = value;
+                _省综合评估法_偏差金额每项扣分 = value;
                 this.RaisePropertyChanged("省综合评估法_偏差金额每项扣分");
             }
         }
@@ -583,13 +583,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aaz;
+                return _省综合评估法_偏差金额最多扣分;
             }
             set
             {
-                if (string.Equals(aaz, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_偏差金额最多扣分, value, System.StringComparison.Ordinal))
                     return;
-                aaz = value;
+                _省综合评估法_偏差金额最多扣分 = value;
                 this.RaisePropertyChanged("省综合评估法_偏差金额最多扣分");
             }
         }
@@ -599,13 +599,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aba;
+                return _施工组织设计评审方式;
             }
             set
             {
-                if (string.Equals(aba, value, System.StringComparison.Ordinal))
+                if (string.Equals(_施工组织设计评审方式, value, System.StringComparison.Ordinal))
                     return;
-                aba = value;
+                _施工组织设计评审方式 = value;
                 this.RaisePropertyChanged("施工组织设计评审方式");
             }
         }
@@ -615,13 +615,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abb;
+                return _省综合评估法_评审要点齐全得分;
             }
             set
             {
-                if (string.Equals(abb, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_评审要点齐全得分, value, System.StringComparison.Ordinal))
                     return;
-                abb = value;
+                _省综合评估法_评审要点齐全得分 = value;
                 this.RaisePropertyChanged("省综合评估法_评审要点齐全得分");
             }
         }
@@ -631,13 +631,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abc;
+                return _省综合评估法_多标段定标方法;
             }
             set
             {
-                if (string.Equals(abc, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_多标段定标方法, value, System.StringComparison.Ordinal))
                     return;
-                abc = value;
+                _省综合评估法_多标段定标方法 = value;
                 this.RaisePropertyChanged("省综合评估法_多标段定标方法");
             }
         }
@@ -647,13 +647,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abd;
+                return _省综合评估法_兼投不兼中定标顺序;
             }
             set
             {
-                if (string.Equals(abd, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_兼投不兼中定标顺序, value, System.StringComparison.Ordinal))
                     return;
-                abd = value;
+                _省综合评估法_兼投不兼中定标顺序 = value;
                 this.RaisePropertyChanged("省综合评估法_兼投不兼中定标顺序");
             }
         }
@@ -663,13 +663,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abe;
+                return _省综合评估法_兼投兼中定标顺序;
             }
             set
             {
-                if (string.Equals(abe, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_兼投兼中定标顺序, value, System.StringComparison.Ordinal))
                     return;
-                abe = value;
+                _省综合评估法_兼投兼中定标顺序 = value;
                 this.RaisePropertyChanged("省综合评估法_兼投兼中定标顺序");
             }
         }
@@ -679,13 +679,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abf;
+                return _省综合评估法_兼投兼中补充说明;
             }
             set
             {
-                if (string.Equals(abf, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_兼投兼中补充说明, value, System.StringComparison.Ordinal))
                     return;
-                abf = value;
+                _省综合评估法_兼投兼中补充说明 = value;
                 this.RaisePropertyChanged("省综合评估法_兼投兼中补充说明");
             }
         }
@@ -695,13 +695,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abg;
+                return _省综合评估法_兼投兼中投标人最多中标段数;
             }
             set
             {
-                if (string.Equals(abg, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_兼投兼中投标人最多中标段数, value, System.StringComparison.Ordinal))
                     return;
-                abg = value;
+                _省综合评估法_兼投兼中投标人最多中标段数 = value;
                 this.RaisePropertyChanged("省综合评估法_兼投兼中投标人最多中标段数");
             }
         }
@@ -711,13 +711,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abh;
+                return _省综合评估法_定标补充规定;
             }
             set
             {
-                if (string.Equals(abh, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省综合评估法_定标补充规定, value, System.StringComparison.Ordinal))
                     return;
-                abh = value;
+                _省综合评估法_定标补充规定 = value;
                 this.RaisePropertyChanged("省综合评估法_定标补充规定");
             }
         }
@@ -727,13 +727,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abi;
+                return _省合理低价法_方法四公式;
             }
             set
             {
-                if (string.Equals(abi, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_方法四公式, value, System.StringComparison.Ordinal))
                     return;
-                abi = value;
+                _省合理低价法_方法四公式 = value;
                 this.RaisePropertyChanged("省合理低价法_方法四公式");
             }
         }
@@ -743,13 +743,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abj;
+                return _省合理低价法_中标侯选人数;
             }
             set
             {
-                if (string.Equals(abj, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_中标侯选人数, value, System.StringComparison.Ordinal))
                     return;
-                abj = value;
+                _省合理低价法_中标侯选人数 = value;
                 this.RaisePropertyChanged("省合理低价法_中标侯选人数");
             }
         }
@@ -759,13 +759,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abk;
+                return _省合理低价法_方法一R值;
             }
             set
             {
-                if (string.Equals(abk, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_方法一R值, value, System.StringComparison.Ordinal))
                     return;
-                abk = value;
+                _省合理低价法_方法一R值 = value;
                 this.RaisePropertyChanged("省合理低价法_方法一R值");
             }
         }
@@ -775,13 +775,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abl;
+                return _省合理低价法_方法二R值;
             }
             set
             {
-                if (string.Equals(abl, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_方法二R值, value, System.StringComparison.Ordinal))
                     return;
-                abl = value;
+                _省合理低价法_方法二R值 = value;
                 this.RaisePropertyChanged("省合理低价法_方法二R值");
             }
         }
@@ -791,13 +791,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abm;
+                return _省合理低价法_平均值以上家数;
             }
             set
             {
-                if (string.Equals(abm, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_平均值以上家数, value, System.StringComparison.Ordinal))
                     return;
-                abm = value;
+                _省合理低价法_平均值以上家数 = value;
                 this.RaisePropertyChanged("省合理低价法_平均值以上家数");
             }
         }
@@ -807,13 +807,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abn;
+                return _省合理低价法_平均值以下家数;
             }
             set
             {
-                if (string.Equals(abn, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_平均值以下家数, value, System.StringComparison.Ordinal))
                     return;
-                abn = value;
+                _省合理低价法_平均值以下家数 = value;
                 this.RaisePropertyChanged("省合理低价法_平均值以下家数");
             }
         }
@@ -823,13 +823,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abo;
+                return _省合理低价法_低价排序法_去除入围投标人数量权重;
             }
             set
             {
-                if (string.Equals(abo, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_低价排序法_去除入围投标人数量权重, value, System.StringComparison.Ordinal))
                     return;
-                abo = value;
+                _省合理低价法_低价排序法_去除入围投标人数量权重 = value;
                 this.RaisePropertyChanged("省合理低价法_低价排序法_去除入围投标人数量权重");
             }
         }
@@ -839,13 +839,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abp;
+                return _省合理低价法_低价排序法_进入后续评标程序家数;
             }
             set
             {
-                if (string.Equals(abp, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_低价排序法_进入后续评标程序家数, value, System.StringComparison.Ordinal))
                     return;
-                abp = value;
+                _省合理低价法_低价排序法_进入后续评标程序家数 = value;
                 this.RaisePropertyChanged("省合理低价法_低价排序法_进入后续评标程序家数");
             }
         }
@@ -855,13 +855,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abq;
+                return _省合理低价法_低价排序法_入围不足家数;
             }
             set
             {
-                if (string.Equals(abq, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_低价排序法_入围不足家数, value, System.StringComparison.Ordinal))
                     return;
-                abq = value;
+                _省合理低价法_低价排序法_入围不足家数 = value;
                 this.RaisePropertyChanged("省合理低价法_低价排序法_入围不足家数");
             }
         }
@@ -871,13 +871,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abr;
+                return _省合理低价法_均值入围法_去除入围投标人数量权重;
             }
             set
             {
-                if (string.Equals(abr, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_均值入围法_去除入围投标人数量权重, value, System.StringComparison.Ordinal))
                     return;
-                abr = value;
+                _省合理低价法_均值入围法_去除入围投标人数量权重 = value;
                 this.RaisePropertyChanged("省合理低价法_均值入围法_去除入围投标人数量权重");
             }
         }
@@ -887,13 +887,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abs;
+                return _省合理低价法_投标人合计数量;
             }
             set
             {
-                if (string.Equals(abs, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_投标人合计数量, value, System.StringComparison.Ordinal))
                     return;
-                abs = value;
+                _省合理低价法_投标人合计数量 = value;
                 this.RaisePropertyChanged("省合理低价法_投标人合计数量");
             }
         }
@@ -903,13 +903,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abt;
+                return _省合理低价法_K值取值范围;
             }
             set
             {
-                if (string.Equals(abt, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_K值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                abt = value;
+                _省合理低价法_K值取值范围 = value;
                 this.RaisePropertyChanged("省合理低价法_K值取值范围");
             }
         }
@@ -919,13 +919,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abu;
+                return _省合理低价法_K1值取值范围;
             }
             set
             {
-                if (string.Equals(abu, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_K1值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                abu = value;
+                _省合理低价法_K1值取值范围 = value;
                 this.RaisePropertyChanged("省合理低价法_K1值取值范围");
             }
         }
@@ -935,13 +935,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abv;
+                return _省合理低价法_Q1值取值范围;
             }
             set
             {
-                if (string.Equals(abv, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_Q1值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                abv = value;
+                _省合理低价法_Q1值取值范围 = value;
                 this.RaisePropertyChanged("省合理低价法_Q1值取值范围");
             }
         }
@@ -951,13 +951,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abw;
+                return _省合理低价法_K2值取值范围;
             }
             set
             {
-                if (string.Equals(abw, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_K2值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                abw = value;
+                _省合理低价法_K2值取值范围 = value;
                 this.RaisePropertyChanged("省合理低价法_K2值取值范围");
             }
         }
@@ -967,13 +967,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abx;
+                return _省合理低价法_Δ值取值范围;
             }
             set
             {
-                if (string.Equals(abx, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_Δ值取值范围, value, System.StringComparison.Ordinal))
                     return;
-                abx = value;
+                _省合理低价法_Δ值取值范围 = value;
                 this.RaisePropertyChanged("省合理低价法_Δ值取值范围");
             }
         }
@@ -983,13 +983,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aby;
+                return _省合理低价法_评标基准价调整方式;
             }
             set
             {
-                if (string.Equals(aby, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_评标基准价调整方式, value, System.StringComparison.Ordinal))
                     return;
-                aby = value;
+                _省合理低价法_评标基准价调整方式 = value;
                 this.RaisePropertyChanged("省合理低价法_评标基准价调整方式");
             }
         }
@@ -999,13 +999,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return abz;
+                return _省合理低价法_算术平均值权重;
             }
             set
             {
-                if (string.Equals(abz, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_算术平均值权重, value, System.StringComparison.Ordinal))
                     return;
-                abz = value;
+                _省合理低价法_算术平均值权重 = value;
                 this.RaisePropertyChanged("省合理低价法_算术平均值权重");
             }
         }
@@ -1015,13 +1015,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aca;
+                return _省合理低价法_评标基准价K值范围;
             }
             set
             {
-                if (string.Equals(aca, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_评标基准价K值范围, value, System.StringComparison.Ordinal))
                     return;
-                aca = value;
+                _省合理低价法_评标基准价K值范围 = value;
                 this.RaisePropertyChanged("省合理低价法_评标基准价K值范围");
             }
         }
@@ -1031,13 +1031,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acb;
+                return _省合理低价法_去掉最高最低家数权重;
             }
             set
             {
-                if (string.Equals(acb, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_去掉最高最低家数权重, value, System.StringComparison.Ordinal))
                     return;
-                acb = value;
+                _省合理低价法_去掉最高最低家数权重 = value;
                 this.RaisePropertyChanged("省合理低价法_去掉最高最低家数权重");
             }
         }
@@ -1047,13 +1047,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acc;
+                return _省合理低价法_评标基准价Q1范围;
             }
             set
             {
-                if (string.Equals(acc, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_评标基准价Q1范围, value, System.StringComparison.Ordinal))
                     return;
-                acc = value;
+                _省合理低价法_评标基准价Q1范围 = value;
                 this.RaisePropertyChanged("省合理低价法_评标基准价Q1范围");
             }
         }
@@ -1063,13 +1063,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acd;
+                return _省合理低价法_评标基准价K1范围;
             }
             set
             {
-                if (string.Equals(acd, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_评标基准价K1范围, value, System.StringComparison.Ordinal))
                     return;
-                acd = value;
+                _省合理低价法_评标基准价K1范围 = value;
                 this.RaisePropertyChanged("省合理低价法_评标基准价K1范围");
             }
         }
@@ -1079,13 +1079,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return ace;
+                return _省合理低价法_评标基准价其他描述;
             }
             set
             {
-                if (string.Equals(ace, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_评标基准价其他描述, value, System.StringComparison.Ordinal))
                     return;
-                ace = value;
+                _省合理低价法_评标基准价其他描述 = value;
                 this.RaisePropertyChanged("省合理低价法_评标基准价其他描述");
             }
         }
@@ -1095,13 +1095,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acf;
+                return _省合理低价法_方法四评标基准价公式;
             }
             set
             {
-                if (string.Equals(acf, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_方法四评标基准价公式, value, System.StringComparison.Ordinal))
                     return;
-                acf = value;
+                _省合理低价法_方法四评标基准价公式 = value;
                 this.RaisePropertyChanged("省合理低价法_方法四评标基准价公式");
             }
         }
@@ -1111,13 +1111,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acg;
+                return _省合理低价法_招标控制价权重;
             }
             set
             {
-                if (string.Equals(acg, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_招标控制价权重, value, System.StringComparison.Ordinal))
                     return;
-                acg = value;
+                _省合理低价法_招标控制价权重 = value;
                 this.RaisePropertyChanged("省合理低价法_招标控制价权重");
             }
         }
@@ -1127,13 +1127,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return ach;
+                return _省合理低价法_之和下浮权重;
             }
             set
             {
-                if (string.Equals(ach, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_之和下浮权重, value, System.StringComparison.Ordinal))
                     return;
-                ach = value;
+                _省合理低价法_之和下浮权重 = value;
                 this.RaisePropertyChanged("省合理低价法_之和下浮权重");
             }
         }
@@ -1143,13 +1143,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aci;
+                return _省合理低价法_每低扣分;
             }
             set
             {
-                if (string.Equals(aci, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_每低扣分, value, System.StringComparison.Ordinal))
                     return;
-                aci = value;
+                _省合理低价法_每低扣分 = value;
                 this.RaisePropertyChanged("省合理低价法_每低扣分");
             }
         }
@@ -1159,13 +1159,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acj;
+                return _省合理低价法_每高扣分;
             }
             set
             {
-                if (string.Equals(acj, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_每高扣分, value, System.StringComparison.Ordinal))
                     return;
-                acj = value;
+                _省合理低价法_每高扣分 = value;
                 this.RaisePropertyChanged("省合理低价法_每高扣分");
             }
         }
@@ -1175,13 +1175,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return ack;
+                return _省合理低价法_招标控制价下浮比;
             }
             set
             {
-                if (string.Equals(ack, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_招标控制价下浮比, value, System.StringComparison.Ordinal))
                     return;
-                ack = value;
+                _省合理低价法_招标控制价下浮比 = value;
                 this.RaisePropertyChanged("省合理低价法_招标控制价下浮比");
             }
         }
@@ -1191,13 +1191,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acl;
+                return _省合理低价法_随机抽取使用方法一;
             }
             set
             {
-                if (acl == value)
+                if (_省合理低价法_随机抽取使用方法一 == value)
                     return;
-                acl = value;
+                _省合理低价法_随机抽取使用方法一 = value;
                 this.RaisePropertyChanged("省合理低价法_随机抽取使用方法一");
             }
         }
@@ -1207,13 +1207,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acm;
+                return _省合理低价法_随机抽取使用方法二;
             }
             set
             {
-                if (acm == value)
+                if (_省合理低价法_随机抽取使用方法二 == value)
                     return;
-                acm = value;
+                _省合理低价法_随机抽取使用方法二 = value;
                 this.RaisePropertyChanged("省合理低价法_随机抽取使用方法二");
             }
         }
@@ -1223,13 +1223,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acn;
+                return _省合理低价法_随机抽取使用方法三;
             }
             set
             {
-                if (acn == value)
+                if (_省合理低价法_随机抽取使用方法三 == value)
                     return;
-                acn = value;
+                _省合理低价法_随机抽取使用方法三 = value;
                 this.RaisePropertyChanged("省合理低价法_随机抽取使用方法三");
             }
         }
@@ -1239,13 +1239,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return aco;
+                return _省合理低价法_随机抽取使用方法四;
             }
             set
             {
-                if (aco == value)
+                if (_省合理低价法_随机抽取使用方法四 == value)
                     return;
-                aco = value;
+                _省合理低价法_随机抽取使用方法四 = value;
                 this.RaisePropertyChanged("省合理低价法_随机抽取使用方法四");
             }
         }
@@ -1255,13 +1255,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acp;
+                return _省合理低价法_直接确定使用方法四;
             }
             set
             {
-                if (acp == value)
+                if (_省合理低价法_直接确定使用方法四 == value)
                     return;
-                acp = value;
+                _省合理低价法_直接确定使用方法四 = value;
                 this.RaisePropertyChanged("省合理低价法_直接确定使用方法四");
             }
         }
@@ -1271,13 +1271,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acq;
+                return _省合理低价法_调整权重系数;
             }
             set
             {
-                if (string.Equals(acq, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_调整权重系数, value, System.StringComparison.Ordinal))
                     return;
-                acq = value;
+                _省合理低价法_调整权重系数 = value;
                 this.RaisePropertyChanged("省合理低价法_调整权重系数");
             }
         }
@@ -1287,13 +1287,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acr;
+                return _省合理低价法_算术平均值权重系数;
             }
             set
             {
-                if (string.Equals(acr, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_算术平均值权重系数, value, System.StringComparison.Ordinal))
                     return;
-                acr = value;
+                _省合理低价法_算术平均值权重系数 = value;
                 this.RaisePropertyChanged("省合理低价法_算术平均值权重系数");
             }
         }
@@ -1303,13 +1303,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return acs;
+                return _省合理低价法_偏差金额扣分幅度;
             }
             set
             {
-                if (string.Equals(acs, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_偏差金额扣分幅度, value, System.StringComparison.Ordinal))
                     return;
-                acs = value;
+                _省合理低价法_偏差金额扣分幅度 = value;
                 this.RaisePropertyChanged("省合理低价法_偏差金额扣分幅度");
             }
         }
@@ -1319,13 +1319,13 @@ namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB
         {
             get
             {
-                return act;
+                return _省合理低价法_偏差金额每项扣分;
             }
             set
             {
-                if (string.Equals(act, value, System.StringComparison.Ordinal))
+                if (string.Equals(_省合理低价法_偏差金额每项扣分, value, System.StringComparison.Ordinal))
                     return;
-                act = value;
+                _省合理低价法_偏差金额每项扣分 = value;
                 this.RaisePropertyChanged("省合理低价法_偏差金额每项扣分");
             }
         }

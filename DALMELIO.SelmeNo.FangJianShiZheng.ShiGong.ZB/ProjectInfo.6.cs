@@ -3,714 +3,714 @@ using DALMELIO.Framework;
 namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB {
     public partial class ProjectInfo : NotifyModel {
         public string 省合理低价法_偏差金额最多扣分 {
-            get { return acu; }
+            get { return _省合理低价法_偏差金额最多扣分; }
             set {
-                if (string.Equals(acu, value, System.StringComparison.Ordinal)) return;
-                acu = value; RaisePropertyChanged("省合理低价法_偏差金额最多扣分");
+                if (string.Equals(_省合理低价法_偏差金额最多扣分, value, System.StringComparison.Ordinal)) return;
+                _省合理低价法_偏差金额最多扣分 = value; RaisePropertyChanged("省合理低价法_偏差金额最多扣分");
             }
         }
 
         public string 省合理低价法_多标段定标方法 {
-            get { return acv; }
+            get { return _省合理低价法_多标段定标方法; }
             set {
-                if (string.Equals(acv, value, System.StringComparison.Ordinal)) return;
-                acv = value; RaisePropertyChanged("省合理低价法_多标段定标方法");
+                if (string.Equals(_省合理低价法_多标段定标方法, value, System.StringComparison.Ordinal)) return;
+                _省合理低价法_多标段定标方法 = value; RaisePropertyChanged("省合理低价法_多标段定标方法");
             }
         }
 
         public string 省合理低价法_兼投不兼中定标顺序 {
-            get { return acw; }
+            get { return _省合理低价法_兼投不兼中定标顺序; }
             set {
-                if (string.Equals(acw, value, System.StringComparison.Ordinal)) return;
-                acw = value; RaisePropertyChanged("省合理低价法_兼投不兼中定标顺序");
+                if (string.Equals(_省合理低价法_兼投不兼中定标顺序, value, System.StringComparison.Ordinal)) return;
+                _省合理低价法_兼投不兼中定标顺序 = value; RaisePropertyChanged("省合理低价法_兼投不兼中定标顺序");
             }
         }
 
         public string 省合理低价法_兼投兼中投标人最多中标段数 {
-            get { return acx; }
+            get { return _省合理低价法_兼投兼中投标人最多中标段数; }
             set {
-                if (string.Equals(acx, value, System.StringComparison.Ordinal)) return;
-                acx = value; RaisePropertyChanged("省合理低价法_兼投兼中投标人最多中标段数");
+                if (string.Equals(_省合理低价法_兼投兼中投标人最多中标段数, value, System.StringComparison.Ordinal)) return;
+                _省合理低价法_兼投兼中投标人最多中标段数 = value; RaisePropertyChanged("省合理低价法_兼投兼中投标人最多中标段数");
             }
         }
 
         public string 省合理低价法_兼投兼中定标顺序 {
-            get { return acy; }
+            get { return _省合理低价法_兼投兼中定标顺序; }
             set {
-                if (string.Equals(acy, value, System.StringComparison.Ordinal)) return;
-                acy = value; RaisePropertyChanged("省合理低价法_兼投兼中定标顺序");
+                if (string.Equals(_省合理低价法_兼投兼中定标顺序, value, System.StringComparison.Ordinal)) return;
+                _省合理低价法_兼投兼中定标顺序 = value; RaisePropertyChanged("省合理低价法_兼投兼中定标顺序");
             }
         }
 
         public string 省合理低价法_兼投兼中补充说明 {
-            get { return acz; }
+            get { return _省合理低价法_兼投兼中补充说明; }
             set {
-                if (string.Equals(acz, value, System.StringComparison.Ordinal)) return;
-                acz = value; RaisePropertyChanged("省合理低价法_兼投兼中补充说明");
+                if (string.Equals(_省合理低价法_兼投兼中补充说明, value, System.StringComparison.Ordinal)) return;
+                _省合理低价法_兼投兼中补充说明 = value; RaisePropertyChanged("省合理低价法_兼投兼中补充说明");
             }
         }
 
         public string 省合理低价法_定标补充规定 {
-            get { return ada; }
+            get { return _省合理低价法_定标补充规定; }
             set {
-                if (string.Equals(ada, value, System.StringComparison.Ordinal)) return;
-                ada = value; RaisePropertyChanged("省合理低价法_定标补充规定");
+                if (string.Equals(_省合理低价法_定标补充规定, value, System.StringComparison.Ordinal)) return;
+                _省合理低价法_定标补充规定 = value; RaisePropertyChanged("省合理低价法_定标补充规定");
             }
         }
 
         public string 招标预算价下浮比率 {
-            get { return adb; }
+            get { return _招标预算价下浮比率; }
             set {
-                if (string.Equals(adb, value, System.StringComparison.Ordinal)) return;
-                adb = value; RaisePropertyChanged("招标预算价下浮比率");
+                if (string.Equals(_招标预算价下浮比率, value, System.StringComparison.Ordinal)) return;
+                _招标预算价下浮比率 = value; RaisePropertyChanged("招标预算价下浮比率");
             }
         }
 
         public string 高投标限价下浮比率 {
-            get { return adc; }
+            get { return _高投标限价下浮比率; }
             set {
-                if (string.Equals(adc, value, System.StringComparison.Ordinal)) return;
-                adc = value; RaisePropertyChanged("高投标限价下浮比率");
+                if (string.Equals(_高投标限价下浮比率, value, System.StringComparison.Ordinal)) return;
+                _高投标限价下浮比率 = value; RaisePropertyChanged("高投标限价下浮比率");
             }
         }
 
         public string 发包人全称 {
-            get { return ade; }
+            get { return _发包人全称; }
             set {
-                if (string.Equals(ade, value, System.StringComparison.Ordinal)) return;
-                ade = value; RaisePropertyChanged("发包人全称");
+                if (string.Equals(_发包人全称, value, System.StringComparison.Ordinal)) return;
+                _发包人全称 = value; RaisePropertyChanged("发包人全称");
             }
         }
 
         public string 承包人全称 {
-            get { return adf; }
+            get { return _承包人全称; }
             set {
-                if (string.Equals(adf, value, System.StringComparison.Ordinal)) return;
-                adf = value; RaisePropertyChanged("承包人全称");
+                if (string.Equals(_承包人全称, value, System.StringComparison.Ordinal)) return;
+                _承包人全称 = value; RaisePropertyChanged("承包人全称");
             }
         }
 
         public string 工程施工及有关事项 {
-            get { return adg; }
+            get { return _工程施工及有关事项; }
             set {
-                if (string.Equals(adg, value, System.StringComparison.Ordinal)) return;
-                adg = value; RaisePropertyChanged("工程施工及有关事项");
+                if (string.Equals(_工程施工及有关事项, value, System.StringComparison.Ordinal)) return;
+                _工程施工及有关事项 = value; RaisePropertyChanged("工程施工及有关事项");
             }
         }
 
         public string 工程立项批准文号 {
-            get { return adh; }
+            get { return _工程立项批准文号; }
             set {
-                if (string.Equals(adh, value, System.StringComparison.Ordinal)) return;
-                adh = value; RaisePropertyChanged("工程立项批准文号");
+                if (string.Equals(_工程立项批准文号, value, System.StringComparison.Ordinal)) return;
+                _工程立项批准文号 = value; RaisePropertyChanged("工程立项批准文号");
             }
         }
 
         public string 工程内容 {
-            get { return adi; }
+            get { return _工程内容; }
             set {
-                if (string.Equals(adi, value, System.StringComparison.Ordinal)) return;
-                adi = value; RaisePropertyChanged("工程内容");
+                if (string.Equals(_工程内容, value, System.StringComparison.Ordinal)) return;
+                _工程内容 = value; RaisePropertyChanged("工程内容");
             }
         }
 
         public string 工程承包范围 {
-            get { return adj; }
+            get { return _工程承包范围; }
             set {
-                if (string.Equals(adj, value, System.StringComparison.Ordinal)) return;
-                adj = value; RaisePropertyChanged("工程承包范围");
+                if (string.Equals(_工程承包范围, value, System.StringComparison.Ordinal)) return;
+                _工程承包范围 = value; RaisePropertyChanged("工程承包范围");
             }
         }
 
         public string 合同协议书计划开工日期 {
-            get { return adk; }
+            get { return _合同协议书计划开工日期; }
             set {
-                if (string.Equals(adk, value, System.StringComparison.Ordinal)) return;
-                adk = value; RaisePropertyChanged("合同协议书计划开工日期");
+                if (string.Equals(_合同协议书计划开工日期, value, System.StringComparison.Ordinal)) return;
+                _合同协议书计划开工日期 = value; RaisePropertyChanged("合同协议书计划开工日期");
             }
         }
 
         public string 合同协议书计划竣工日期 {
-            get { return adl; }
+            get { return _合同协议书计划竣工日期; }
             set {
-                if (string.Equals(adl, value, System.StringComparison.Ordinal)) return;
-                adl = value; RaisePropertyChanged("合同协议书计划竣工日期");
+                if (string.Equals(_合同协议书计划竣工日期, value, System.StringComparison.Ordinal)) return;
+                _合同协议书计划竣工日期 = value; RaisePropertyChanged("合同协议书计划竣工日期");
             }
         }
 
         public string 质量标准 {
-            get { return adm; }
+            get { return _质量标准; }
             set {
-                if (string.Equals(adm, value, System.StringComparison.Ordinal)) return;
-                adm = value; RaisePropertyChanged("质量标准");
+                if (string.Equals(_质量标准, value, System.StringComparison.Ordinal)) return;
+                _质量标准 = value; RaisePropertyChanged("质量标准");
             }
         }
 
         public string 签约合同价 {
-            get { return adn; }
+            get { return _签约合同价; }
             set {
-                if (string.Equals(adn, value, System.StringComparison.Ordinal)) return;
-                adn = value; RaisePropertyChanged("签约合同价");
+                if (string.Equals(_签约合同价, value, System.StringComparison.Ordinal)) return;
+                _签约合同价 = value; RaisePropertyChanged("签约合同价");
             }
         }
 
         public string 安全文明施工费 {
-            get { return ado; }
+            get { return _安全文明施工费; }
             set {
-                if (string.Equals(ado, value, System.StringComparison.Ordinal)) return;
-                ado = value; RaisePropertyChanged("安全文明施工费");
+                if (string.Equals(_安全文明施工费, value, System.StringComparison.Ordinal)) return;
+                _安全文明施工费 = value; RaisePropertyChanged("安全文明施工费");
             }
         }
 
         public string 材料和工程设备暂估价金额 {
-            get { return adp; }
+            get { return _材料和工程设备暂估价金额; }
             set {
-                if (string.Equals(adp, value, System.StringComparison.Ordinal)) return;
-                adp = value; RaisePropertyChanged("材料和工程设备暂估价金额");
+                if (string.Equals(_材料和工程设备暂估价金额, value, System.StringComparison.Ordinal)) return;
+                _材料和工程设备暂估价金额 = value; RaisePropertyChanged("材料和工程设备暂估价金额");
             }
         }
 
         public string 专业工程暂估价金额 {
-            get { return adq; }
+            get { return _专业工程暂估价金额; }
             set {
-                if (string.Equals(adq, value, System.StringComparison.Ordinal)) return;
-                adq = value; RaisePropertyChanged("专业工程暂估价金额");
+                if (string.Equals(_专业工程暂估价金额, value, System.StringComparison.Ordinal)) return;
+                _专业工程暂估价金额 = value; RaisePropertyChanged("专业工程暂估价金额");
             }
         }
 
         public string 暂列金额 {
-            get { return adr; }
+            get { return _暂列金额; }
             set {
-                if (string.Equals(adr, value, System.StringComparison.Ordinal)) return;
-                adr = value; RaisePropertyChanged("暂列金额");
+                if (string.Equals(_暂列金额, value, System.StringComparison.Ordinal)) return;
+                _暂列金额 = value; RaisePropertyChanged("暂列金额");
             }
         }
 
         public string 合同协议书_合同价格形式 {
-            get { return ads; }
+            get { return _合同协议书_合同价格形式; }
             set {
-                if (string.Equals(ads, value, System.StringComparison.Ordinal)) return;
-                ads = value; RaisePropertyChanged("合同协议书_合同价格形式");
+                if (string.Equals(_合同协议书_合同价格形式, value, System.StringComparison.Ordinal)) return;
+                _合同协议书_合同价格形式 = value; RaisePropertyChanged("合同协议书_合同价格形式");
             }
         }
 
         public string 承包人项目经理 {
-            get { return adt; }
+            get { return _承包人项目经理; }
             set {
-                if (string.Equals(adt, value, System.StringComparison.Ordinal)) return;
-                adt = value; RaisePropertyChanged("承包人项目经理");
+                if (string.Equals(_承包人项目经理, value, System.StringComparison.Ordinal)) return;
+                _承包人项目经理 = value; RaisePropertyChanged("承包人项目经理");
             }
         }
 
         public string 签订时间 {
-            get { return adu; }
+            get { return _签订时间; }
             set {
-                if (string.Equals(adu, value, System.StringComparison.Ordinal)) return;
-                adu = value; RaisePropertyChanged("签订时间");
+                if (string.Equals(_签订时间, value, System.StringComparison.Ordinal)) return;
+                _签订时间 = value; RaisePropertyChanged("签订时间");
             }
         }
 
         public string 签订地点 {
-            get { return adv; }
+            get { return _签订地点; }
             set {
-                if (string.Equals(adv, value, System.StringComparison.Ordinal)) return;
-                adv = value; RaisePropertyChanged("签订地点");
+                if (string.Equals(_签订地点, value, System.StringComparison.Ordinal)) return;
+                _签订地点 = value; RaisePropertyChanged("签订地点");
             }
         }
 
         public string 合同生效 {
-            get { return adw; }
+            get { return _合同生效; }
             set {
-                if (string.Equals(adw, value, System.StringComparison.Ordinal)) return;
-                adw = value; RaisePropertyChanged("合同生效");
+                if (string.Equals(_合同生效, value, System.StringComparison.Ordinal)) return;
+                _合同生效 = value; RaisePropertyChanged("合同生效");
             }
         }
 
         public string 合同份数 {
-            get { return adx; }
+            get { return _合同份数; }
             set {
-                if (string.Equals(adx, value, System.StringComparison.Ordinal)) return;
-                adx = value; RaisePropertyChanged("合同份数");
+                if (string.Equals(_合同份数, value, System.StringComparison.Ordinal)) return;
+                _合同份数 = value; RaisePropertyChanged("合同份数");
             }
         }
 
         public string 发包人合同份数 {
-            get { return ady; }
+            get { return _发包人合同份数; }
             set {
-                if (string.Equals(ady, value, System.StringComparison.Ordinal)) return;
-                ady = value; RaisePropertyChanged("发包人合同份数");
+                if (string.Equals(_发包人合同份数, value, System.StringComparison.Ordinal)) return;
+                _发包人合同份数 = value; RaisePropertyChanged("发包人合同份数");
             }
         }
 
         public string 承包人合同份数 {
-            get { return adz; }
+            get { return _承包人合同份数; }
             set {
-                if (string.Equals(adz, value, System.StringComparison.Ordinal)) return;
-                adz = value; RaisePropertyChanged("承包人合同份数");
+                if (string.Equals(_承包人合同份数, value, System.StringComparison.Ordinal)) return;
+                _承包人合同份数 = value; RaisePropertyChanged("承包人合同份数");
             }
         }
 
         public string 发包人名称 {
-            get { return aea; }
+            get { return _发包人名称; }
             set {
-                if (string.Equals(aea, value, System.StringComparison.Ordinal)) return;
-                aea = value; RaisePropertyChanged("发包人名称");
+                if (string.Equals(_发包人名称, value, System.StringComparison.Ordinal)) return;
+                _发包人名称 = value; RaisePropertyChanged("发包人名称");
             }
         }
 
         public string 承包人名称 {
-            get { return aeb; }
+            get { return _承包人名称; }
             set {
-                if (string.Equals(aeb, value, System.StringComparison.Ordinal)) return;
-                aeb = value; RaisePropertyChanged("承包人名称");
+                if (string.Equals(_承包人名称, value, System.StringComparison.Ordinal)) return;
+                _承包人名称 = value; RaisePropertyChanged("承包人名称");
             }
         }
 
         public string 发包人法定代表人或其委托代理人 {
-            get { return aec; }
+            get { return _发包人法定代表人或其委托代理人; }
             set {
-                if (string.Equals(aec, value, System.StringComparison.Ordinal)) return;
-                aec = value; RaisePropertyChanged("发包人法定代表人或其委托代理人");
+                if (string.Equals(_发包人法定代表人或其委托代理人, value, System.StringComparison.Ordinal)) return;
+                _发包人法定代表人或其委托代理人 = value; RaisePropertyChanged("发包人法定代表人或其委托代理人");
             }
         }
 
         public string 承包人法定代表人或其委托代理人 {
-            get { return aed; }
+            get { return _承包人法定代表人或其委托代理人; }
             set {
-                if (string.Equals(aed, value, System.StringComparison.Ordinal)) return;
-                aed = value; RaisePropertyChanged("承包人法定代表人或其委托代理人");
+                if (string.Equals(_承包人法定代表人或其委托代理人, value, System.StringComparison.Ordinal)) return;
+                _承包人法定代表人或其委托代理人 = value; RaisePropertyChanged("承包人法定代表人或其委托代理人");
             }
         }
 
         public string 发包人组织机构代码 {
-            get { return aee; }
+            get { return _发包人组织机构代码; }
             set {
-                if (string.Equals(aee, value, System.StringComparison.Ordinal)) return;
-                aee = value; RaisePropertyChanged("发包人组织机构代码");
+                if (string.Equals(_发包人组织机构代码, value, System.StringComparison.Ordinal)) return;
+                _发包人组织机构代码 = value; RaisePropertyChanged("发包人组织机构代码");
             }
         }
 
         public string 发包人地址 {
-            get { return aef; }
+            get { return _发包人地址; }
             set {
-                if (string.Equals(aef, value, System.StringComparison.Ordinal)) return;
-                aef = value; RaisePropertyChanged("发包人地址");
+                if (string.Equals(_发包人地址, value, System.StringComparison.Ordinal)) return;
+                _发包人地址 = value; RaisePropertyChanged("发包人地址");
             }
         }
 
         public string 发包人邮政编码 {
-            get { return aeg; }
+            get { return _发包人邮政编码; }
             set {
-                if (string.Equals(aeg, value, System.StringComparison.Ordinal)) return;
-                aeg = value; RaisePropertyChanged("发包人邮政编码");
+                if (string.Equals(_发包人邮政编码, value, System.StringComparison.Ordinal)) return;
+                _发包人邮政编码 = value; RaisePropertyChanged("发包人邮政编码");
             }
         }
 
         public string 发包人法定代表人 {
-            get { return aeh; }
+            get { return _发包人法定代表人; }
             set {
-                if (string.Equals(aeh, value, System.StringComparison.Ordinal)) return;
-                aeh = value; RaisePropertyChanged("发包人法定代表人");
+                if (string.Equals(_发包人法定代表人, value, System.StringComparison.Ordinal)) return;
+                _发包人法定代表人 = value; RaisePropertyChanged("发包人法定代表人");
             }
         }
 
         public string 发包人委托代理人 {
-            get { return aei; }
+            get { return _发包人委托代理人; }
             set {
-                if (string.Equals(aei, value, System.StringComparison.Ordinal)) return;
-                aei = value; RaisePropertyChanged("发包人委托代理人");
+                if (string.Equals(_发包人委托代理人, value, System.StringComparison.Ordinal)) return;
+                _发包人委托代理人 = value; RaisePropertyChanged("发包人委托代理人");
             }
         }
 
         public string 承包人委托代理人 {
-            get { return aej; }
+            get { return _承包人委托代理人; }
             set {
-                if (string.Equals(aej, value, System.StringComparison.Ordinal)) return;
-                aej = value; RaisePropertyChanged("承包人委托代理人");
+                if (string.Equals(_承包人委托代理人, value, System.StringComparison.Ordinal)) return;
+                _承包人委托代理人 = value; RaisePropertyChanged("承包人委托代理人");
             }
         }
 
         public string 发包人电话 {
-            get { return aek; }
+            get { return _发包人电话; }
             set {
-                if (string.Equals(aek, value, System.StringComparison.Ordinal)) return;
-                aek = value; RaisePropertyChanged("发包人电话");
+                if (string.Equals(_发包人电话, value, System.StringComparison.Ordinal)) return;
+                _发包人电话 = value; RaisePropertyChanged("发包人电话");
             }
         }
 
         public string 承包人电话 {
-            get { return ael; }
+            get { return _承包人电话; }
             set {
-                if (string.Equals(ael, value, System.StringComparison.Ordinal)) return;
-                ael = value; RaisePropertyChanged("承包人电话");
+                if (string.Equals(_承包人电话, value, System.StringComparison.Ordinal)) return;
+                _承包人电话 = value; RaisePropertyChanged("承包人电话");
             }
         }
 
         public string 发包人传真 {
-            get { return aem; }
+            get { return _发包人传真; }
             set {
-                if (string.Equals(aem, value, System.StringComparison.Ordinal)) return;
-                aem = value; RaisePropertyChanged("发包人传真");
+                if (string.Equals(_发包人传真, value, System.StringComparison.Ordinal)) return;
+                _发包人传真 = value; RaisePropertyChanged("发包人传真");
             }
         }
 
         public string 承包人传真 {
-            get { return aen; }
+            get { return _承包人传真; }
             set {
-                if (string.Equals(aen, value, System.StringComparison.Ordinal)) return;
-                aen = value; RaisePropertyChanged("承包人传真");
+                if (string.Equals(_承包人传真, value, System.StringComparison.Ordinal)) return;
+                _承包人传真 = value; RaisePropertyChanged("承包人传真");
             }
         }
 
         public string 发包人电子信箱 {
-            get { return aeo; }
+            get { return _发包人电子信箱; }
             set {
-                if (string.Equals(aeo, value, System.StringComparison.Ordinal)) return;
-                aeo = value; RaisePropertyChanged("发包人电子信箱");
+                if (string.Equals(_发包人电子信箱, value, System.StringComparison.Ordinal)) return;
+                _发包人电子信箱 = value; RaisePropertyChanged("发包人电子信箱");
             }
         }
 
         public string 承包人电子信箱 {
-            get { return aep; }
+            get { return _承包人电子信箱; }
             set {
-                if (string.Equals(aep, value, System.StringComparison.Ordinal)) return;
-                aep = value; RaisePropertyChanged("承包人电子信箱");
+                if (string.Equals(_承包人电子信箱, value, System.StringComparison.Ordinal)) return;
+                _承包人电子信箱 = value; RaisePropertyChanged("承包人电子信箱");
             }
         }
 
         public string 承包人开户银行 {
-            get { return aeq; }
+            get { return _承包人开户银行; }
             set {
-                if (string.Equals(aeq, value, System.StringComparison.Ordinal)) return;
-                aeq = value; RaisePropertyChanged("承包人开户银行");
+                if (string.Equals(_承包人开户银行, value, System.StringComparison.Ordinal)) return;
+                _承包人开户银行 = value; RaisePropertyChanged("承包人开户银行");
             }
         }
 
         public string 发包人开户银行 {
-            get { return aer; }
+            get { return _发包人开户银行; }
             set {
-                if (string.Equals(aer, value, System.StringComparison.Ordinal)) return;
-                aer = value; RaisePropertyChanged("发包人开户银行");
+                if (string.Equals(_发包人开户银行, value, System.StringComparison.Ordinal)) return;
+                _发包人开户银行 = value; RaisePropertyChanged("发包人开户银行");
             }
         }
 
         public string 发包人账号 {
-            get { return aes; }
+            get { return _发包人账号; }
             set {
-                if (string.Equals(aes, value, System.StringComparison.Ordinal)) return;
-                aes = value; RaisePropertyChanged("发包人账号");
+                if (string.Equals(_发包人账号, value, System.StringComparison.Ordinal)) return;
+                _发包人账号 = value; RaisePropertyChanged("发包人账号");
             }
         }
 
         public string 承包人账号 {
-            get { return aet; }
+            get { return _承包人账号; }
             set {
-                if (string.Equals(aet, value, System.StringComparison.Ordinal)) return;
-                aet = value; RaisePropertyChanged("承包人账号");
+                if (string.Equals(_承包人账号, value, System.StringComparison.Ordinal)) return;
+                _承包人账号 = value; RaisePropertyChanged("承包人账号");
             }
         }
 
         public string 承包人法定代表人 {
-            get { return aeu; }
+            get { return _承包人法定代表人; }
             set {
-                if (string.Equals(aeu, value, System.StringComparison.Ordinal)) return;
-                aeu = value; RaisePropertyChanged("承包人法定代表人");
+                if (string.Equals(_承包人法定代表人, value, System.StringComparison.Ordinal)) return;
+                _承包人法定代表人 = value; RaisePropertyChanged("承包人法定代表人");
             }
         }
 
         public string 承包人邮政编码 {
-            get { return aev; }
+            get { return _承包人邮政编码; }
             set {
-                if (string.Equals(aev, value, System.StringComparison.Ordinal)) return;
-                aev = value; RaisePropertyChanged("承包人邮政编码");
+                if (string.Equals(_承包人邮政编码, value, System.StringComparison.Ordinal)) return;
+                _承包人邮政编码 = value; RaisePropertyChanged("承包人邮政编码");
             }
         }
 
         public string 承包人地址 {
-            get { return aew; }
+            get { return _承包人地址; }
             set {
-                if (string.Equals(aew, value, System.StringComparison.Ordinal)) return;
-                aew = value; RaisePropertyChanged("承包人地址");
+                if (string.Equals(_承包人地址, value, System.StringComparison.Ordinal)) return;
+                _承包人地址 = value; RaisePropertyChanged("承包人地址");
             }
         }
 
         public string 承包人组织机构代码 {
-            get { return aex; }
+            get { return _承包人组织机构代码; }
             set {
-                if (string.Equals(aex, value, System.StringComparison.Ordinal)) return;
-                aex = value; RaisePropertyChanged("承包人组织机构代码");
+                if (string.Equals(_承包人组织机构代码, value, System.StringComparison.Ordinal)) return;
+                _承包人组织机构代码 = value; RaisePropertyChanged("承包人组织机构代码");
             }
         }
 
         public string 其他合同文件 {
-            get { return aey; }
+            get { return _其他合同文件; }
             set {
-                if (string.Equals(aey, value, System.StringComparison.Ordinal)) return;
-                aey = value; RaisePropertyChanged("其他合同文件");
+                if (string.Equals(_其他合同文件, value, System.StringComparison.Ordinal)) return;
+                _其他合同文件 = value; RaisePropertyChanged("其他合同文件");
             }
         }
 
         public string 监理人名称 {
-            get { return aez; }
+            get { return _监理人名称; }
             set {
-                if (string.Equals(aez, value, System.StringComparison.Ordinal)) return;
-                aez = value; RaisePropertyChanged("监理人名称");
+                if (string.Equals(_监理人名称, value, System.StringComparison.Ordinal)) return;
+                _监理人名称 = value; RaisePropertyChanged("监理人名称");
             }
         }
 
         public string 监理人资质类别和等级 {
-            get { return afa; }
+            get { return _监理人资质类别和等级; }
             set {
-                if (string.Equals(afa, value, System.StringComparison.Ordinal)) return;
-                afa = value; RaisePropertyChanged("监理人资质类别和等级");
+                if (string.Equals(_监理人资质类别和等级, value, System.StringComparison.Ordinal)) return;
+                _监理人资质类别和等级 = value; RaisePropertyChanged("监理人资质类别和等级");
             }
         }
 
         public string 监理人联系电话 {
-            get { return afb; }
+            get { return _监理人联系电话; }
             set {
-                if (string.Equals(afb, value, System.StringComparison.Ordinal)) return;
-                afb = value; RaisePropertyChanged("监理人联系电话");
+                if (string.Equals(_监理人联系电话, value, System.StringComparison.Ordinal)) return;
+                _监理人联系电话 = value; RaisePropertyChanged("监理人联系电话");
             }
         }
 
         public string 监理人电子信箱 {
-            get { return afc; }
+            get { return _监理人电子信箱; }
             set {
-                if (string.Equals(afc, value, System.StringComparison.Ordinal)) return;
-                afc = value; RaisePropertyChanged("监理人电子信箱");
+                if (string.Equals(_监理人电子信箱, value, System.StringComparison.Ordinal)) return;
+                _监理人电子信箱 = value; RaisePropertyChanged("监理人电子信箱");
             }
         }
 
         public string 监理人通信地址 {
-            get { return afd; }
+            get { return _监理人通信地址; }
             set {
-                if (string.Equals(afd, value, System.StringComparison.Ordinal)) return;
-                afd = value; RaisePropertyChanged("监理人通信地址");
+                if (string.Equals(_监理人通信地址, value, System.StringComparison.Ordinal)) return;
+                _监理人通信地址 = value; RaisePropertyChanged("监理人通信地址");
             }
         }
 
         public string 设计人名称 {
-            get { return afe; }
+            get { return _设计人名称; }
             set {
-                if (string.Equals(afe, value, System.StringComparison.Ordinal)) return;
-                afe = value; RaisePropertyChanged("设计人名称");
+                if (string.Equals(_设计人名称, value, System.StringComparison.Ordinal)) return;
+                _设计人名称 = value; RaisePropertyChanged("设计人名称");
             }
         }
 
         public string 设计人资质类别和等级 {
-            get { return aff; }
+            get { return _设计人资质类别和等级; }
             set {
-                if (string.Equals(aff, value, System.StringComparison.Ordinal)) return;
-                aff = value; RaisePropertyChanged("设计人资质类别和等级");
+                if (string.Equals(_设计人资质类别和等级, value, System.StringComparison.Ordinal)) return;
+                _设计人资质类别和等级 = value; RaisePropertyChanged("设计人资质类别和等级");
             }
         }
 
         public string 设计人联系电话 {
-            get { return afg; }
+            get { return _设计人联系电话; }
             set {
-                if (string.Equals(afg, value, System.StringComparison.Ordinal)) return;
-                afg = value; RaisePropertyChanged("设计人联系电话");
+                if (string.Equals(_设计人联系电话, value, System.StringComparison.Ordinal)) return;
+                _设计人联系电话 = value; RaisePropertyChanged("设计人联系电话");
             }
         }
 
         public string 设计人电子信箱 {
-            get { return afh; }
+            get { return _设计人电子信箱; }
             set {
-                if (string.Equals(afh, value, System.StringComparison.Ordinal)) return;
-                afh = value; RaisePropertyChanged("设计人电子信箱");
+                if (string.Equals(_设计人电子信箱, value, System.StringComparison.Ordinal)) return;
+                _设计人电子信箱 = value; RaisePropertyChanged("设计人电子信箱");
             }
         }
 
         public string 设计人通信地址 {
-            get { return afi; }
+            get { return _设计人通信地址; }
             set {
-                if (string.Equals(afi, value, System.StringComparison.Ordinal)) return;
-                afi = value; RaisePropertyChanged("设计人通信地址");
+                if (string.Equals(_设计人通信地址, value, System.StringComparison.Ordinal)) return;
+                _设计人通信地址 = value; RaisePropertyChanged("设计人通信地址");
             }
         }
 
         public string 工程和设备其他场所 {
-            get { return afj; }
+            get { return _工程和设备其他场所; }
             set {
-                if (string.Equals(afj, value, System.StringComparison.Ordinal)) return;
-                afj = value; RaisePropertyChanged("工程和设备其他场所");
+                if (string.Equals(_工程和设备其他场所, value, System.StringComparison.Ordinal)) return;
+                _工程和设备其他场所 = value; RaisePropertyChanged("工程和设备其他场所");
             }
         }
 
         public string 永久占地包括 {
-            get { return afk; }
+            get { return _永久占地包括; }
             set {
-                if (string.Equals(afk, value, System.StringComparison.Ordinal)) return;
-                afk = value; RaisePropertyChanged("永久占地包括");
+                if (string.Equals(_永久占地包括, value, System.StringComparison.Ordinal)) return;
+                _永久占地包括 = value; RaisePropertyChanged("永久占地包括");
             }
         }
 
         public string 临时占地包括 {
-            get { return afl; }
+            get { return _临时占地包括; }
             set {
-                if (string.Equals(afl, value, System.StringComparison.Ordinal)) return;
-                afl = value; RaisePropertyChanged("临时占地包括");
+                if (string.Equals(_临时占地包括, value, System.StringComparison.Ordinal)) return;
+                _临时占地包括 = value; RaisePropertyChanged("临时占地包括");
             }
         }
 
         public string 适用于合同的其他规范性文件 {
-            get { return afm; }
+            get { return _适用于合同的其他规范性文件; }
             set {
-                if (string.Equals(afm, value, System.StringComparison.Ordinal)) return;
-                afm = value; RaisePropertyChanged("适用于合同的其他规范性文件");
+                if (string.Equals(_适用于合同的其他规范性文件, value, System.StringComparison.Ordinal)) return;
+                _适用于合同的其他规范性文件 = value; RaisePropertyChanged("适用于合同的其他规范性文件");
             }
         }
 
         public string 适用于工程的标准规范包括 {
-            get { return afn; }
+            get { return _适用于工程的标准规范包括; }
             set {
-                if (string.Equals(afn, value, System.StringComparison.Ordinal)) return;
-                afn = value; RaisePropertyChanged("适用于工程的标准规范包括");
+                if (string.Equals(_适用于工程的标准规范包括, value, System.StringComparison.Ordinal)) return;
+                _适用于工程的标准规范包括 = value; RaisePropertyChanged("适用于工程的标准规范包括");
             }
         }
 
         public string 发包人提供国外标准规范的名称 {
-            get { return afo; }
+            get { return _发包人提供国外标准规范的名称; }
             set {
-                if (string.Equals(afo, value, System.StringComparison.Ordinal)) return;
-                afo = value; RaisePropertyChanged("发包人提供国外标准规范的名称");
+                if (string.Equals(_发包人提供国外标准规范的名称, value, System.StringComparison.Ordinal)) return;
+                _发包人提供国外标准规范的名称 = value; RaisePropertyChanged("发包人提供国外标准规范的名称");
             }
         }
 
         public string 发包人提供国外标准规范的份数 {
-            get { return afp; }
+            get { return _发包人提供国外标准规范的份数; }
             set {
-                if (string.Equals(afp, value, System.StringComparison.Ordinal)) return;
-                afp = value; RaisePropertyChanged("发包人提供国外标准规范的份数");
+                if (string.Equals(_发包人提供国外标准规范的份数, value, System.StringComparison.Ordinal)) return;
+                _发包人提供国外标准规范的份数 = value; RaisePropertyChanged("发包人提供国外标准规范的份数");
             }
         }
 
         public string 发包人对工程的技术标准和功能要求的特殊要求 {
-            get { return afq; }
+            get { return _发包人对工程的技术标准和功能要求的特殊要求; }
             set {
-                if (string.Equals(afq, value, System.StringComparison.Ordinal)) return;
-                afq = value; RaisePropertyChanged("发包人对工程的技术标准和功能要求的特殊要求");
+                if (string.Equals(_发包人对工程的技术标准和功能要求的特殊要求, value, System.StringComparison.Ordinal)) return;
+                _发包人对工程的技术标准和功能要求的特殊要求 = value; RaisePropertyChanged("发包人对工程的技术标准和功能要求的特殊要求");
             }
         }
 
         public string 合同文件的优先顺序 {
-            get { return afr; }
+            get { return _合同文件的优先顺序; }
             set {
-                if (string.Equals(afr, value, System.StringComparison.Ordinal)) return;
-                afr = value; RaisePropertyChanged("合同文件的优先顺序");
+                if (string.Equals(_合同文件的优先顺序, value, System.StringComparison.Ordinal)) return;
+                _合同文件的优先顺序 = value; RaisePropertyChanged("合同文件的优先顺序");
             }
         }
 
         public string 发包人向承包人提供图纸的期限 {
-            get { return afs; }
+            get { return _发包人向承包人提供图纸的期限; }
             set {
-                if (string.Equals(afs, value, System.StringComparison.Ordinal)) return;
-                afs = value; RaisePropertyChanged("发包人向承包人提供图纸的期限");
+                if (string.Equals(_发包人向承包人提供图纸的期限, value, System.StringComparison.Ordinal)) return;
+                _发包人向承包人提供图纸的期限 = value; RaisePropertyChanged("发包人向承包人提供图纸的期限");
             }
         }
 
         public string 发包人向承包人提供图纸的数量 {
-            get { return aft; }
+            get { return _发包人向承包人提供图纸的数量; }
             set {
-                if (string.Equals(aft, value, System.StringComparison.Ordinal)) return;
-                aft = value; RaisePropertyChanged("发包人向承包人提供图纸的数量");
+                if (string.Equals(_发包人向承包人提供图纸的数量, value, System.StringComparison.Ordinal)) return;
+                _发包人向承包人提供图纸的数量 = value; RaisePropertyChanged("发包人向承包人提供图纸的数量");
             }
         }
 
         public string 发包人向承包人提供图纸的内容 {
-            get { return afu; }
+            get { return _发包人向承包人提供图纸的内容; }
             set {
-                if (string.Equals(afu, value, System.StringComparison.Ordinal)) return;
-                afu = value; RaisePropertyChanged("发包人向承包人提供图纸的内容");
+                if (string.Equals(_发包人向承包人提供图纸的内容, value, System.StringComparison.Ordinal)) return;
+                _发包人向承包人提供图纸的内容 = value; RaisePropertyChanged("发包人向承包人提供图纸的内容");
             }
         }
 
         public string 由承包人提供的文件 {
-            get { return afv; }
+            get { return _由承包人提供的文件; }
             set {
-                if (string.Equals(afv, value, System.StringComparison.Ordinal)) return;
-                afv = value; RaisePropertyChanged("由承包人提供的文件");
+                if (string.Equals(_由承包人提供的文件, value, System.StringComparison.Ordinal)) return;
+                _由承包人提供的文件 = value; RaisePropertyChanged("由承包人提供的文件");
             }
         }
 
         public string 承包人提供的文件的期限 {
-            get { return afw; }
+            get { return _承包人提供的文件的期限; }
             set {
-                if (string.Equals(afw, value, System.StringComparison.Ordinal)) return;
-                afw = value; RaisePropertyChanged("承包人提供的文件的期限");
+                if (string.Equals(_承包人提供的文件的期限, value, System.StringComparison.Ordinal)) return;
+                _承包人提供的文件的期限 = value; RaisePropertyChanged("承包人提供的文件的期限");
             }
         }
 
         public string 承包人提供的文件的数量 {
-            get { return afx; }
+            get { return _承包人提供的文件的数量; }
             set {
-                if (string.Equals(afx, value, System.StringComparison.Ordinal)) return;
-                afx = value; RaisePropertyChanged("承包人提供的文件的数量");
+                if (string.Equals(_承包人提供的文件的数量, value, System.StringComparison.Ordinal)) return;
+                _承包人提供的文件的数量 = value; RaisePropertyChanged("承包人提供的文件的数量");
             }
         }
 
         public string 承包人提供的文件的形式 {
-            get { return afy; }
+            get { return _承包人提供的文件的形式; }
             set {
-                if (string.Equals(afy, value, System.StringComparison.Ordinal)) return;
-                afy = value; RaisePropertyChanged("承包人提供的文件的形式");
+                if (string.Equals(_承包人提供的文件的形式, value, System.StringComparison.Ordinal)) return;
+                _承包人提供的文件的形式 = value; RaisePropertyChanged("承包人提供的文件的形式");
             }
         }
 
         public string 发包人审批承包人文件的期限 {
-            get { return afz; }
+            get { return _发包人审批承包人文件的期限; }
             set {
-                if (string.Equals(afz, value, System.StringComparison.Ordinal)) return;
-                afz = value; RaisePropertyChanged("发包人审批承包人文件的期限");
+                if (string.Equals(_发包人审批承包人文件的期限, value, System.StringComparison.Ordinal)) return;
+                _发包人审批承包人文件的期限 = value; RaisePropertyChanged("发包人审批承包人文件的期限");
             }
         }
 
         public string 现场图纸准备 {
-            get { return aga; }
+            get { return _现场图纸准备; }
             set {
-                if (string.Equals(aga, value, System.StringComparison.Ordinal)) return;
-                aga = value; RaisePropertyChanged("现场图纸准备");
+                if (string.Equals(_现场图纸准备, value, System.StringComparison.Ordinal)) return;
+                _现场图纸准备 = value; RaisePropertyChanged("现场图纸准备");
             }
         }
 
         public string 合同有关送达天数 {
-            get { return agb; }
+            get { return _合同有关送达天数; }
             set {
-                if (string.Equals(agb, value, System.StringComparison.Ordinal)) return;
-                agb = value; RaisePropertyChanged("合同有关送达天数");
+                if (string.Equals(_合同有关送达天数, value, System.StringComparison.Ordinal)) return;
+                _合同有关送达天数 = value; RaisePropertyChanged("合同有关送达天数");
             }
         }
 
         public string 发包人接收文件的地点 {
-            get { return agc; }
+            get { return _发包人接收文件的地点; }
             set {
-                if (string.Equals(agc, value, System.StringComparison.Ordinal)) return;
-                agc = value; RaisePropertyChanged("发包人接收文件的地点");
+                if (string.Equals(_发包人接收文件的地点, value, System.StringComparison.Ordinal)) return;
+                _发包人接收文件的地点 = value; RaisePropertyChanged("发包人接收文件的地点");
             }
         }
 
         public string 发包人指定的接收人 {
-            get { return agd; }
+            get { return _发包人指定的接收人; }
             set {
-                if (string.Equals(agd, value, System.StringComparison.Ordinal)) return;
-                agd = value; RaisePropertyChanged("发包人指定的接收人");
+                if (string.Equals(_发包人指定的接收人, value, System.StringComparison.Ordinal)) return;
+                _发包人指定的接收人 = value; RaisePropertyChanged("发包人指定的接收人");
             }
         }
 
         public string 承包人接收文件的地点 {
-            get { return age; }
+            get { return _承包人接收文件的地点; }
             set {
-                if (string.Equals(age, value, System.StringComparison.Ordinal)) return;
-                age = value; RaisePropertyChanged("承包人接收文件的地点");
+                if (string.Equals(_承包人接收文件的地点, value, System.StringComparison.Ordinal)) return;
+                _承包人接收文件的地点 = value; RaisePropertyChanged("承包人接收文件的地点");
             }
         }
 
         public string 承包人指定的接收人 {
-            get { return agf; }
+            get { return _承包人指定的接收人; }
             set {
-                if (string.Equals(agf, value, System.StringComparison.Ordinal)) return;
-                agf = value; RaisePropertyChanged("承包人指定的接收人");
+                if (string.Equals(_承包人指定的接收人, value, System.StringComparison.Ordinal)) return;
+                _承包人指定的接收人 = value; RaisePropertyChanged("承包人指定的接收人");
             }
         }
     }

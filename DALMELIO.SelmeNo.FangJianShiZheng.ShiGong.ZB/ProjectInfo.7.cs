@@ -4,757 +4,757 @@ using DALMELIO.Framework;
 namespace DALMELIO.SelmeNo.FangJianShiZheng.ShiGong.ZB {
     public partial class ProjectInfo : NotifyModel {
         public string 监理人接收文件的地点 {
-            get => agg;
+            get => _监理人接收文件的地点;
             set {
-                if (string.Equals(agg, value, StringComparison.Ordinal)) return;
-                agg = value;
+                if (string.Equals(_监理人接收文件的地点, value, StringComparison.Ordinal)) return;
+                _监理人接收文件的地点 = value;
                 RaisePropertyChanged("监理人接收文件的地点");
             }
         }
 
         public string 监理人指定的接收人 {
-            get => agh;
+            get => _监理人指定的接收人;
             set {
-                if (string.Equals(agh, value, StringComparison.Ordinal)) return;
-                agh = value;
+                if (string.Equals(_监理人指定的接收人, value, StringComparison.Ordinal)) return;
+                _监理人指定的接收人 = value;
                 RaisePropertyChanged("监理人指定的接收人");
             }
         }
 
         public string 出入现场的权利 {
-            get => agi;
+            get => _出入现场的权利;
             set {
-                if (string.Equals(agi, value, StringComparison.Ordinal)) return;
-                agi = value;
+                if (string.Equals(_出入现场的权利, value, StringComparison.Ordinal)) return;
+                _出入现场的权利 = value;
                 RaisePropertyChanged("出入现场的权利");
             }
         }
 
         public string 场外交通和场内交通的边界的约定 {
-            get => agj;
+            get => _场外交通和场内交通的边界的约定;
             set {
-                if (string.Equals(agj, value, StringComparison.Ordinal)) return;
-                agj = value;
+                if (string.Equals(_场外交通和场内交通的边界的约定, value, StringComparison.Ordinal)) return;
+                _场外交通和场内交通的边界的约定 = value;
                 RaisePropertyChanged("场外交通和场内交通的边界的约定");
             }
         }
 
         public string 免费提供满足工程施工约定 {
-            get => agk;
+            get => _免费提供满足工程施工约定;
             set {
-                if (string.Equals(agk, value, StringComparison.Ordinal)) return;
-                agk = value;
+                if (string.Equals(_免费提供满足工程施工约定, value, StringComparison.Ordinal)) return;
+                _免费提供满足工程施工约定 = value;
                 RaisePropertyChanged("免费提供满足工程施工约定");
             }
         }
 
         public string 超大件和超重件的运输 {
-            get => agl;
+            get => _超大件和超重件的运输;
             set {
-                if (string.Equals(agl, value, StringComparison.Ordinal)) return;
-                agl = value;
+                if (string.Equals(_超大件和超重件的运输, value, StringComparison.Ordinal)) return;
+                _超大件和超重件的运输 = value;
                 RaisePropertyChanged("超大件和超重件的运输");
             }
         }
 
         public string 知识产权著作权的归属 {
-            get => agm;
+            get => _知识产权著作权的归属;
             set {
-                if (string.Equals(agm, value, StringComparison.Ordinal)) return;
-                agm = value;
+                if (string.Equals(_知识产权著作权的归属, value, StringComparison.Ordinal)) return;
+                _知识产权著作权的归属 = value;
                 RaisePropertyChanged("知识产权著作权的归属");
             }
         }
 
         public string 发包人知识产权使用限制的要求 {
-            get => agn;
+            get => _发包人知识产权使用限制的要求;
             set {
-                if (string.Equals(agn, value, StringComparison.Ordinal)) return;
-                agn = value;
+                if (string.Equals(_发包人知识产权使用限制的要求, value, StringComparison.Ordinal)) return;
+                _发包人知识产权使用限制的要求 = value;
                 RaisePropertyChanged("发包人知识产权使用限制的要求");
             }
         }
 
         public string 承包人著作权的归属 {
-            get => ago;
+            get => _承包人著作权的归属;
             set {
-                if (string.Equals(ago, value, StringComparison.Ordinal)) return;
-                ago = value;
+                if (string.Equals(_承包人著作权的归属, value, StringComparison.Ordinal)) return;
+                _承包人著作权的归属 = value;
                 RaisePropertyChanged("承包人著作权的归属");
             }
         }
 
         public string 承包人知识产权使用限制的要求 {
-            get => agp;
+            get => _承包人知识产权使用限制的要求;
             set {
-                if (string.Equals(agp, value, StringComparison.Ordinal)) return;
-                agp = value;
+                if (string.Equals(_承包人知识产权使用限制的要求, value, StringComparison.Ordinal)) return;
+                _承包人知识产权使用限制的要求 = value;
                 RaisePropertyChanged("承包人知识产权使用限制的要求");
             }
         }
 
         public string 承包人承包人使用费的承担方式 {
-            get => agq;
+            get => _承包人承包人使用费的承担方式;
             set {
-                if (string.Equals(agq, value, StringComparison.Ordinal)) return;
-                agq = value;
+                if (string.Equals(_承包人承包人使用费的承担方式, value, StringComparison.Ordinal)) return;
+                _承包人承包人使用费的承担方式 = value;
                 RaisePropertyChanged("承包人承包人使用费的承担方式");
             }
         }
 
         public string 工程量清单错误时是否调整合同价格 {
-            get => agr;
+            get => _工程量清单错误时是否调整合同价格;
             set {
-                if (string.Equals(agr, value, StringComparison.Ordinal)) return;
-                agr = value;
+                if (string.Equals(_工程量清单错误时是否调整合同价格, value, StringComparison.Ordinal)) return;
+                _工程量清单错误时是否调整合同价格 = value;
                 RaisePropertyChanged("工程量清单错误时是否调整合同价格");
             }
         }
 
         public string 允许调整合同价格的工程量偏差范围 {
-            get => ags;
+            get => _允许调整合同价格的工程量偏差范围;
             set {
-                if (string.Equals(ags, value, StringComparison.Ordinal)) return;
-                ags = value;
+                if (string.Equals(_允许调整合同价格的工程量偏差范围, value, StringComparison.Ordinal)) return;
+                _允许调整合同价格的工程量偏差范围 = value;
                 RaisePropertyChanged("允许调整合同价格的工程量偏差范围");
             }
         }
 
         public string 发包人代表姓名 {
-            get => agt;
+            get => _发包人代表姓名;
             set {
-                if (string.Equals(agt, value, StringComparison.Ordinal)) return;
-                agt = value;
+                if (string.Equals(_发包人代表姓名, value, StringComparison.Ordinal)) return;
+                _发包人代表姓名 = value;
                 RaisePropertyChanged("发包人代表姓名");
             }
         }
 
         public string 发包人代表身份证号 {
-            get => agu;
+            get => _发包人代表身份证号;
             set {
-                if (string.Equals(agu, value, StringComparison.Ordinal)) return;
-                agu = value;
+                if (string.Equals(_发包人代表身份证号, value, StringComparison.Ordinal)) return;
+                _发包人代表身份证号 = value;
                 RaisePropertyChanged("发包人代表身份证号");
             }
         }
 
         public string 发包人代表职务 {
-            get => agv;
+            get => _发包人代表职务;
             set {
-                if (string.Equals(agv, value, StringComparison.Ordinal)) return;
-                agv = value;
+                if (string.Equals(_发包人代表职务, value, StringComparison.Ordinal)) return;
+                _发包人代表职务 = value;
                 RaisePropertyChanged("发包人代表职务");
             }
         }
 
         public string 发包人代表联系电话 {
-            get => agw;
+            get => _发包人代表联系电话;
             set {
-                if (string.Equals(agw, value, StringComparison.Ordinal)) return;
-                agw = value;
+                if (string.Equals(_发包人代表联系电话, value, StringComparison.Ordinal)) return;
+                _发包人代表联系电话 = value;
                 RaisePropertyChanged("发包人代表联系电话");
             }
         }
 
         public string 发包人代表电子信箱 {
-            get => agx;
+            get => _发包人代表电子信箱;
             set {
-                if (string.Equals(agx, value, StringComparison.Ordinal)) return;
-                agx = value;
+                if (string.Equals(_发包人代表电子信箱, value, StringComparison.Ordinal)) return;
+                _发包人代表电子信箱 = value;
                 RaisePropertyChanged("发包人代表电子信箱");
             }
         }
 
         public string 发包人代表通信地址 {
-            get => agy;
+            get => _发包人代表通信地址;
             set {
-                if (string.Equals(agy, value, StringComparison.Ordinal)) return;
-                agy = value;
+                if (string.Equals(_发包人代表通信地址, value, StringComparison.Ordinal)) return;
+                _发包人代表通信地址 = value;
                 RaisePropertyChanged("发包人代表通信地址");
             }
         }
 
         public string 发包人对发包人代表的授权范围 {
-            get => agz;
+            get => _发包人对发包人代表的授权范围;
             set {
-                if (string.Equals(agz, value, StringComparison.Ordinal)) return;
-                agz = value;
+                if (string.Equals(_发包人对发包人代表的授权范围, value, StringComparison.Ordinal)) return;
+                _发包人对发包人代表的授权范围 = value;
                 RaisePropertyChanged("发包人对发包人代表的授权范围");
             }
         }
 
         public string 发包人移交施工现场的期限要求 {
-            get => aha;
+            get => _发包人移交施工现场的期限要求;
             set {
-                if (string.Equals(aha, value, StringComparison.Ordinal)) return;
-                aha = value;
+                if (string.Equals(_发包人移交施工现场的期限要求, value, StringComparison.Ordinal)) return;
+                _发包人移交施工现场的期限要求 = value;
                 RaisePropertyChanged("发包人移交施工现场的期限要求");
             }
         }
 
         public string 发包人应负责提供施工所需要的条件 {
-            get => ahb;
+            get => _发包人应负责提供施工所需要的条件;
             set {
-                if (string.Equals(ahb, value, StringComparison.Ordinal)) return;
-                ahb = value;
+                if (string.Equals(_发包人应负责提供施工所需要的条件, value, StringComparison.Ordinal)) return;
+                _发包人应负责提供施工所需要的条件 = value;
                 RaisePropertyChanged("发包人应负责提供施工所需要的条件");
             }
         }
 
         public string 发包人提供资金来源证明的期限要求 {
-            get => ahc;
+            get => _发包人提供资金来源证明的期限要求;
             set {
-                if (string.Equals(ahc, value, StringComparison.Ordinal)) return;
-                ahc = value;
+                if (string.Equals(_发包人提供资金来源证明的期限要求, value, StringComparison.Ordinal)) return;
+                _发包人提供资金来源证明的期限要求 = value;
                 RaisePropertyChanged("发包人提供资金来源证明的期限要求");
             }
         }
 
         public string 发包人是否提供支付担保 {
-            get => ahd;
+            get => _发包人是否提供支付担保;
             set {
-                if (string.Equals(ahd, value, StringComparison.Ordinal)) return;
-                ahd = value;
+                if (string.Equals(_发包人是否提供支付担保, value, StringComparison.Ordinal)) return;
+                _发包人是否提供支付担保 = value;
                 RaisePropertyChanged("发包人是否提供支付担保");
             }
         }
 
         public string 发包人提供支付担保的形式 {
-            get => ahe;
+            get => _发包人提供支付担保的形式;
             set {
-                if (string.Equals(ahe, value, StringComparison.Ordinal)) return;
-                ahe = value;
+                if (string.Equals(_发包人提供支付担保的形式, value, StringComparison.Ordinal)) return;
+                _发包人提供支付担保的形式 = value;
                 RaisePropertyChanged("发包人提供支付担保的形式");
             }
         }
 
         public string 承包人提交的竣工资料的内容 {
-            get => ahf;
+            get => _承包人提交的竣工资料的内容;
             set {
-                if (string.Equals(ahf, value, StringComparison.Ordinal)) return;
-                ahf = value;
+                if (string.Equals(_承包人提交的竣工资料的内容, value, StringComparison.Ordinal)) return;
+                _承包人提交的竣工资料的内容 = value;
                 RaisePropertyChanged("承包人提交的竣工资料的内容");
             }
         }
 
         public string 承包人需要提交的竣工资料套数 {
-            get => ahg;
+            get => _承包人需要提交的竣工资料套数;
             set {
-                if (string.Equals(ahg, value, StringComparison.Ordinal)) return;
-                ahg = value;
+                if (string.Equals(_承包人需要提交的竣工资料套数, value, StringComparison.Ordinal)) return;
+                _承包人需要提交的竣工资料套数 = value;
                 RaisePropertyChanged("承包人需要提交的竣工资料套数");
             }
         }
 
         public string 承包人提交的竣工资料的费用承担 {
-            get => ahh;
+            get => _承包人提交的竣工资料的费用承担;
             set {
-                if (string.Equals(ahh, value, StringComparison.Ordinal)) return;
-                ahh = value;
+                if (string.Equals(_承包人提交的竣工资料的费用承担, value, StringComparison.Ordinal)) return;
+                _承包人提交的竣工资料的费用承担 = value;
                 RaisePropertyChanged("承包人提交的竣工资料的费用承担");
             }
         }
 
         public string 承包人提交的竣工资料移交时间 {
-            get => ahi;
+            get => _承包人提交的竣工资料移交时间;
             set {
-                if (string.Equals(ahi, value, StringComparison.Ordinal)) return;
-                ahi = value;
+                if (string.Equals(_承包人提交的竣工资料移交时间, value, StringComparison.Ordinal)) return;
+                _承包人提交的竣工资料移交时间 = value;
                 RaisePropertyChanged("承包人提交的竣工资料移交时间");
             }
         }
 
         public string 承包人提交的竣工资料形式要求 {
-            get => ahj;
+            get => _承包人提交的竣工资料形式要求;
             set {
-                if (string.Equals(ahj, value, StringComparison.Ordinal)) return;
-                ahj = value;
+                if (string.Equals(_承包人提交的竣工资料形式要求, value, StringComparison.Ordinal)) return;
+                _承包人提交的竣工资料形式要求 = value;
                 RaisePropertyChanged("承包人提交的竣工资料形式要求");
             }
         }
 
         public string 承包人应履行的其他义务 {
-            get => ahk;
+            get => _承包人应履行的其他义务;
             set {
-                if (string.Equals(ahk, value, StringComparison.Ordinal)) return;
-                ahk = value;
+                if (string.Equals(_承包人应履行的其他义务, value, StringComparison.Ordinal)) return;
+                _承包人应履行的其他义务 = value;
                 RaisePropertyChanged("承包人应履行的其他义务");
             }
         }
 
         public string 项目经理姓名 {
-            get => ahl;
+            get => _项目经理姓名;
             set {
-                if (string.Equals(ahl, value, StringComparison.Ordinal)) return;
-                ahl = value;
+                if (string.Equals(_项目经理姓名, value, StringComparison.Ordinal)) return;
+                _项目经理姓名 = value;
                 RaisePropertyChanged("项目经理姓名");
             }
         }
 
         public string 身份证号 {
-            get => ahm;
+            get => _身份证号;
             set {
-                if (string.Equals(ahm, value, StringComparison.Ordinal)) return;
-                ahm = value;
+                if (string.Equals(_身份证号, value, StringComparison.Ordinal)) return;
+                _身份证号 = value;
                 RaisePropertyChanged("身份证号");
             }
         }
 
         public string 建造师执业资格等级 {
-            get => ahn;
+            get => _建造师执业资格等级;
             set {
-                if (string.Equals(ahn, value, StringComparison.Ordinal)) return;
-                ahn = value;
+                if (string.Equals(_建造师执业资格等级, value, StringComparison.Ordinal)) return;
+                _建造师执业资格等级 = value;
                 RaisePropertyChanged("建造师执业资格等级");
             }
         }
 
         public string 建造师注册证书号 {
-            get => aho;
+            get => _建造师注册证书号;
             set {
-                if (string.Equals(aho, value, StringComparison.Ordinal)) return;
-                aho = value;
+                if (string.Equals(_建造师注册证书号, value, StringComparison.Ordinal)) return;
+                _建造师注册证书号 = value;
                 RaisePropertyChanged("建造师注册证书号");
             }
         }
 
         public string 建造师执业印章号 {
-            get => ahp;
+            get => _建造师执业印章号;
             set {
-                if (string.Equals(ahp, value, StringComparison.Ordinal)) return;
-                ahp = value;
+                if (string.Equals(_建造师执业印章号, value, StringComparison.Ordinal)) return;
+                _建造师执业印章号 = value;
                 RaisePropertyChanged("建造师执业印章号");
             }
         }
 
         public string 安全生产考核合格证书号 {
-            get => ahq;
+            get => _安全生产考核合格证书号;
             set {
-                if (string.Equals(ahq, value, StringComparison.Ordinal)) return;
-                ahq = value;
+                if (string.Equals(_安全生产考核合格证书号, value, StringComparison.Ordinal)) return;
+                _安全生产考核合格证书号 = value;
                 RaisePropertyChanged("安全生产考核合格证书号");
             }
         }
 
         public string 联系电话 {
-            get => ahr;
+            get => _联系电话;
             set {
-                if (string.Equals(ahr, value, StringComparison.Ordinal)) return;
-                ahr = value;
+                if (string.Equals(_联系电话, value, StringComparison.Ordinal)) return;
+                _联系电话 = value;
                 RaisePropertyChanged("联系电话");
             }
         }
 
         public string 电子信箱 {
-            get => ahs;
+            get => _电子信箱;
             set {
-                if (string.Equals(ahs, value, StringComparison.Ordinal)) return;
-                ahs = value;
+                if (string.Equals(_电子信箱, value, StringComparison.Ordinal)) return;
+                _电子信箱 = value;
                 RaisePropertyChanged("电子信箱");
             }
         }
 
         public string 通信地址 {
-            get => aht;
+            get => _通信地址;
             set {
-                if (string.Equals(aht, value, StringComparison.Ordinal)) return;
-                aht = value;
+                if (string.Equals(_通信地址, value, StringComparison.Ordinal)) return;
+                _通信地址 = value;
                 RaisePropertyChanged("通信地址");
             }
         }
 
         public string 承包人对项目经理的授权范围 {
-            get => ahu;
+            get => _承包人对项目经理的授权范围;
             set {
-                if (string.Equals(ahu, value, StringComparison.Ordinal)) return;
-                ahu = value;
+                if (string.Equals(_承包人对项目经理的授权范围, value, StringComparison.Ordinal)) return;
+                _承包人对项目经理的授权范围 = value;
                 RaisePropertyChanged("承包人对项目经理的授权范围");
             }
         }
 
         public string 项目经理每月在施工现场的时间要求 {
-            get => ahv;
+            get => _项目经理每月在施工现场的时间要求;
             set {
-                if (string.Equals(ahv, value, StringComparison.Ordinal)) return;
-                ahv = value;
+                if (string.Equals(_项目经理每月在施工现场的时间要求, value, StringComparison.Ordinal)) return;
+                _项目经理每月在施工现场的时间要求 = value;
                 RaisePropertyChanged("项目经理每月在施工现场的时间要求");
             }
         }
 
         public string 承包人未提交劳动合同违约责任 {
-            get => ahw;
+            get => _承包人未提交劳动合同违约责任;
             set {
-                if (string.Equals(ahw, value, StringComparison.Ordinal)) return;
-                ahw = value;
+                if (string.Equals(_承包人未提交劳动合同违约责任, value, StringComparison.Ordinal)) return;
+                _承包人未提交劳动合同违约责任 = value;
                 RaisePropertyChanged("承包人未提交劳动合同违约责任");
             }
         }
 
         public string 项目经理未经批准离开施工现场的违约责任 {
-            get => ahx;
+            get => _项目经理未经批准离开施工现场的违约责任;
             set {
-                if (string.Equals(ahx, value, StringComparison.Ordinal)) return;
-                ahx = value;
+                if (string.Equals(_项目经理未经批准离开施工现场的违约责任, value, StringComparison.Ordinal)) return;
+                _项目经理未经批准离开施工现场的违约责任 = value;
                 RaisePropertyChanged("项目经理未经批准离开施工现场的违约责任");
             }
         }
 
         public string 承包人擅自更换项目经理的违约责任 {
-            get => ahy;
+            get => _承包人擅自更换项目经理的违约责任;
             set {
-                if (string.Equals(ahy, value, StringComparison.Ordinal)) return;
-                ahy = value;
+                if (string.Equals(_承包人擅自更换项目经理的违约责任, value, StringComparison.Ordinal)) return;
+                _承包人擅自更换项目经理的违约责任 = value;
                 RaisePropertyChanged("承包人擅自更换项目经理的违约责任");
             }
         }
 
         public string 承包人无正当理由拒绝更换项目经理的违约责任 {
-            get => ahz;
+            get => _承包人无正当理由拒绝更换项目经理的违约责任;
             set {
-                if (string.Equals(ahz, value, StringComparison.Ordinal)) return;
-                ahz = value;
+                if (string.Equals(_承包人无正当理由拒绝更换项目经理的违约责任, value, StringComparison.Ordinal)) return;
+                _承包人无正当理由拒绝更换项目经理的违约责任 = value;
                 RaisePropertyChanged("承包人无正当理由拒绝更换项目经理的违约责任");
             }
         }
 
         public string 承包人提交项目管理机构及施工现场管理人员安排报告的期限 {
-            get => aia;
+            get => _承包人提交项目管理机构及施工现场管理人员安排报告的期限;
             set {
-                if (string.Equals(aia, value, StringComparison.Ordinal)) return;
-                aia = value;
+                if (string.Equals(_承包人提交项目管理机构及施工现场管理人员安排报告的期限, value, StringComparison.Ordinal)) return;
+                _承包人提交项目管理机构及施工现场管理人员安排报告的期限 = value;
                 RaisePropertyChanged("承包人提交项目管理机构及施工现场管理人员安排报告的期限");
             }
         }
 
         public string 承包人无正当理由拒绝撤换主要施工管理人员的违约责任 {
-            get => aib;
+            get => _承包人无正当理由拒绝撤换主要施工管理人员的违约责任;
             set {
-                if (string.Equals(aib, value, StringComparison.Ordinal)) return;
-                aib = value;
+                if (string.Equals(_承包人无正当理由拒绝撤换主要施工管理人员的违约责任, value, StringComparison.Ordinal)) return;
+                _承包人无正当理由拒绝撤换主要施工管理人员的违约责任 = value;
                 RaisePropertyChanged("承包人无正当理由拒绝撤换主要施工管理人员的违约责任");
             }
         }
 
         public string 承包人主要施工管理人员离开施工现场的批准要求 {
-            get => aic;
+            get => _承包人主要施工管理人员离开施工现场的批准要求;
             set {
-                if (string.Equals(aic, value, StringComparison.Ordinal)) return;
-                aic = value;
+                if (string.Equals(_承包人主要施工管理人员离开施工现场的批准要求, value, StringComparison.Ordinal)) return;
+                _承包人主要施工管理人员离开施工现场的批准要求 = value;
                 RaisePropertyChanged("承包人主要施工管理人员离开施工现场的批准要求");
             }
         }
 
         public string 承包人擅自更换主要施工管理人员的违约责任 {
-            get => aid;
+            get => _承包人擅自更换主要施工管理人员的违约责任;
             set {
-                if (string.Equals(aid, value, StringComparison.Ordinal)) return;
-                aid = value;
+                if (string.Equals(_承包人擅自更换主要施工管理人员的违约责任, value, StringComparison.Ordinal)) return;
+                _承包人擅自更换主要施工管理人员的违约责任 = value;
                 RaisePropertyChanged("承包人擅自更换主要施工管理人员的违约责任");
             }
         }
 
         public string 承包人主要施工管理人员擅自离开施工现场的违约责任 {
-            get => aie;
+            get => _承包人主要施工管理人员擅自离开施工现场的违约责任;
             set {
-                if (string.Equals(aie, value, StringComparison.Ordinal)) return;
-                aie = value;
+                if (string.Equals(_承包人主要施工管理人员擅自离开施工现场的违约责任, value, StringComparison.Ordinal)) return;
+                _承包人主要施工管理人员擅自离开施工现场的违约责任 = value;
                 RaisePropertyChanged("承包人主要施工管理人员擅自离开施工现场的违约责任");
             }
         }
 
         public string 禁止分包的工程包 {
-            get => aif;
+            get => _禁止分包的工程包;
             set {
-                if (string.Equals(aif, value, StringComparison.Ordinal)) return;
-                aif = value;
+                if (string.Equals(_禁止分包的工程包, value, StringComparison.Ordinal)) return;
+                _禁止分包的工程包 = value;
                 RaisePropertyChanged("禁止分包的工程包");
             }
         }
 
         public string 主体结构关键性工作的范围 {
-            get => aig;
+            get => _主体结构关键性工作的范围;
             set {
-                if (string.Equals(aig, value, StringComparison.Ordinal)) return;
-                aig = value;
+                if (string.Equals(_主体结构关键性工作的范围, value, StringComparison.Ordinal)) return;
+                _主体结构关键性工作的范围 = value;
                 RaisePropertyChanged("主体结构关键性工作的范围");
             }
         }
 
         public string 允许分包的专业工程 {
-            get => aih;
+            get => _允许分包的专业工程;
             set {
-                if (string.Equals(aih, value, StringComparison.Ordinal)) return;
-                aih = value;
+                if (string.Equals(_允许分包的专业工程, value, StringComparison.Ordinal)) return;
+                _允许分包的专业工程 = value;
                 RaisePropertyChanged("允许分包的专业工程");
             }
         }
 
         public string 其他关于分包的约定 {
-            get => aii;
+            get => _其他关于分包的约定;
             set {
-                if (string.Equals(aii, value, StringComparison.Ordinal)) return;
-                aii = value;
+                if (string.Equals(_其他关于分包的约定, value, StringComparison.Ordinal)) return;
+                _其他关于分包的约定 = value;
                 RaisePropertyChanged("其他关于分包的约定");
             }
         }
 
         public string 分包合同价款支付的约定 {
-            get => aij;
+            get => _分包合同价款支付的约定;
             set {
-                if (string.Equals(aij, value, StringComparison.Ordinal)) return;
-                aij = value;
+                if (string.Equals(_分包合同价款支付的约定, value, StringComparison.Ordinal)) return;
+                _分包合同价款支付的约定 = value;
                 RaisePropertyChanged("分包合同价款支付的约定");
             }
         }
 
         public string 承包人负责照管工程及工程相关的材料工程设备的起始时间 {
-            get => aik;
+            get => _承包人负责照管工程及工程相关的材料工程设备的起始时间;
             set {
-                if (string.Equals(aik, value, StringComparison.Ordinal)) return;
-                aik = value;
+                if (string.Equals(_承包人负责照管工程及工程相关的材料工程设备的起始时间, value, StringComparison.Ordinal)) return;
+                _承包人负责照管工程及工程相关的材料工程设备的起始时间 = value;
                 RaisePropertyChanged("承包人负责照管工程及工程相关的材料工程设备的起始时间");
             }
         }
 
         public string 承包人是否提供履约担保 {
-            get => ail;
+            get => _承包人是否提供履约担保;
             set {
-                if (string.Equals(ail, value, StringComparison.Ordinal)) return;
-                ail = value;
+                if (string.Equals(_承包人是否提供履约担保, value, StringComparison.Ordinal)) return;
+                _承包人是否提供履约担保 = value;
                 RaisePropertyChanged("承包人是否提供履约担保");
             }
         }
 
         public string 承包人提供履约担保的形式金额及期限 {
-            get => aim;
+            get => _承包人提供履约担保的形式金额及期限;
             set {
-                if (string.Equals(aim, value, StringComparison.Ordinal)) return;
-                aim = value;
+                if (string.Equals(_承包人提供履约担保的形式金额及期限, value, StringComparison.Ordinal)) return;
+                _承包人提供履约担保的形式金额及期限 = value;
                 RaisePropertyChanged("承包人提供履约担保的形式金额及期限");
             }
         }
 
         public string 监理人的监理内容 {
-            get => ain;
+            get => _监理人的监理内容;
             set {
-                if (string.Equals(ain, value, StringComparison.Ordinal)) return;
-                ain = value;
+                if (string.Equals(_监理人的监理内容, value, StringComparison.Ordinal)) return;
+                _监理人的监理内容 = value;
                 RaisePropertyChanged("监理人的监理内容");
             }
         }
 
         public string 监理人的监理权限 {
-            get => aio;
+            get => _监理人的监理权限;
             set {
-                if (string.Equals(aio, value, StringComparison.Ordinal)) return;
-                aio = value;
+                if (string.Equals(_监理人的监理权限, value, StringComparison.Ordinal)) return;
+                _监理人的监理权限 = value;
                 RaisePropertyChanged("监理人的监理权限");
             }
         }
 
         public string 监理人在施工现场的办公场所费用承担的约定 {
-            get => aip;
+            get => _监理人在施工现场的办公场所费用承担的约定;
             set {
-                if (string.Equals(aip, value, StringComparison.Ordinal)) return;
-                aip = value;
+                if (string.Equals(_监理人在施工现场的办公场所费用承担的约定, value, StringComparison.Ordinal)) return;
+                _监理人在施工现场的办公场所费用承担的约定 = value;
                 RaisePropertyChanged("监理人在施工现场的办公场所费用承担的约定");
             }
         }
 
         public string 总监理工程师姓名 {
-            get => aiq;
+            get => _总监理工程师姓名;
             set {
-                if (string.Equals(aiq, value, StringComparison.Ordinal)) return;
-                aiq = value;
+                if (string.Equals(_总监理工程师姓名, value, StringComparison.Ordinal)) return;
+                _总监理工程师姓名 = value;
                 RaisePropertyChanged("总监理工程师姓名");
             }
         }
 
         public string 总监理工程师职务 {
-            get => air;
+            get => _总监理工程师职务;
             set {
-                if (string.Equals(air, value, StringComparison.Ordinal)) return;
-                air = value;
+                if (string.Equals(_总监理工程师职务, value, StringComparison.Ordinal)) return;
+                _总监理工程师职务 = value;
                 RaisePropertyChanged("总监理工程师职务");
             }
         }
 
         public string 监理工程师执业资格证书号 {
-            get => ais;
+            get => _监理工程师执业资格证书号;
             set {
-                if (string.Equals(ais, value, StringComparison.Ordinal)) return;
-                ais = value;
+                if (string.Equals(_监理工程师执业资格证书号, value, StringComparison.Ordinal)) return;
+                _监理工程师执业资格证书号 = value;
                 RaisePropertyChanged("监理工程师执业资格证书号");
             }
         }
 
         public string 总监理工程师联系电话 {
-            get => ait;
+            get => _总监理工程师联系电话;
             set {
-                if (string.Equals(ait, value, StringComparison.Ordinal)) return;
-                ait = value;
+                if (string.Equals(_总监理工程师联系电话, value, StringComparison.Ordinal)) return;
+                _总监理工程师联系电话 = value;
                 RaisePropertyChanged("总监理工程师联系电话");
             }
         }
 
         public string 总监理工程师电子信箱 {
-            get => aiu;
+            get => _总监理工程师电子信箱;
             set {
-                if (string.Equals(aiu, value, StringComparison.Ordinal)) return;
-                aiu = value;
+                if (string.Equals(_总监理工程师电子信箱, value, StringComparison.Ordinal)) return;
+                _总监理工程师电子信箱 = value;
                 RaisePropertyChanged("总监理工程师电子信箱");
             }
         }
 
         public string 总监理工程师通信地址 {
-            get => aiv;
+            get => _总监理工程师通信地址;
             set {
-                if (string.Equals(aiv, value, StringComparison.Ordinal)) return;
-                aiv = value;
+                if (string.Equals(_总监理工程师通信地址, value, StringComparison.Ordinal)) return;
+                _总监理工程师通信地址 = value;
                 RaisePropertyChanged("总监理工程师通信地址");
             }
         }
 
         public string 监理人的其他约定 {
-            get => aiw;
+            get => _监理人的其他约定;
             set {
-                if (string.Equals(aiw, value, StringComparison.Ordinal)) return;
-                aiw = value;
+                if (string.Equals(_监理人的其他约定, value, StringComparison.Ordinal)) return;
+                _监理人的其他约定 = value;
                 RaisePropertyChanged("监理人的其他约定");
             }
         }
 
         public string 发包人和承包人不能通过协商达成一致意见时确定1 {
-            get => aix;
+            get => _发包人和承包人不能通过协商达成一致意见时确定1;
             set {
-                if (string.Equals(aix, value, StringComparison.Ordinal)) return;
-                aix = value;
+                if (string.Equals(_发包人和承包人不能通过协商达成一致意见时确定1, value, StringComparison.Ordinal)) return;
+                _发包人和承包人不能通过协商达成一致意见时确定1 = value;
                 RaisePropertyChanged("发包人和承包人不能通过协商达成一致意见时确定1");
             }
         }
 
         public string 发包人和承包人不能通过协商达成一致意见时确定2 {
-            get => aiy;
+            get => _发包人和承包人不能通过协商达成一致意见时确定2;
             set {
-                if (string.Equals(aiy, value, StringComparison.Ordinal)) return;
-                aiy = value;
+                if (string.Equals(_发包人和承包人不能通过协商达成一致意见时确定2, value, StringComparison.Ordinal)) return;
+                _发包人和承包人不能通过协商达成一致意见时确定2 = value;
                 RaisePropertyChanged("发包人和承包人不能通过协商达成一致意见时确定2");
             }
         }
 
         public string 发包人和承包人不能通过协商达成一致意见时确定3 {
-            get => aiz;
+            get => _发包人和承包人不能通过协商达成一致意见时确定3;
             set {
-                if (string.Equals(aiz, value, StringComparison.Ordinal)) return;
-                aiz = value;
+                if (string.Equals(_发包人和承包人不能通过协商达成一致意见时确定3, value, StringComparison.Ordinal)) return;
+                _发包人和承包人不能通过协商达成一致意见时确定3 = value;
                 RaisePropertyChanged("发包人和承包人不能通过协商达成一致意见时确定3");
             }
         }
 
         public string 特殊质量标准和要求 {
-            get => aja;
+            get => _特殊质量标准和要求;
             set {
-                if (string.Equals(aja, value, StringComparison.Ordinal)) return;
-                aja = value;
+                if (string.Equals(_特殊质量标准和要求, value, StringComparison.Ordinal)) return;
+                _特殊质量标准和要求 = value;
                 RaisePropertyChanged("特殊质量标准和要求");
             }
         }
 
         public string 工程奖项的约定 {
-            get => ajb;
+            get => _工程奖项的约定;
             set {
-                if (string.Equals(ajb, value, StringComparison.Ordinal)) return;
-                ajb = value;
+                if (string.Equals(_工程奖项的约定, value, StringComparison.Ordinal)) return;
+                _工程奖项的约定 = value;
                 RaisePropertyChanged("工程奖项的约定");
             }
         }
 
         public string 承包人提前通知监理人隐蔽工程检查的期限的约定 {
-            get => ajc;
+            get => _承包人提前通知监理人隐蔽工程检查的期限的约定;
             set {
-                if (string.Equals(ajc, value, StringComparison.Ordinal)) return;
-                ajc = value;
+                if (string.Equals(_承包人提前通知监理人隐蔽工程检查的期限的约定, value, StringComparison.Ordinal)) return;
+                _承包人提前通知监理人隐蔽工程检查的期限的约定 = value;
                 RaisePropertyChanged("承包人提前通知监理人隐蔽工程检查的期限的约定");
             }
         }
 
         public string 监理人延期检查时间要求 {
-            get => ajd;
+            get => _监理人延期检查时间要求;
             set {
-                if (string.Equals(ajd, value, StringComparison.Ordinal)) return;
-                ajd = value;
+                if (string.Equals(_监理人延期检查时间要求, value, StringComparison.Ordinal)) return;
+                _监理人延期检查时间要求 = value;
                 RaisePropertyChanged("监理人延期检查时间要求");
             }
         }
 
         public string 延期最长不得超过 {
-            get => aje;
+            get => _延期最长不得超过;
             set {
-                if (string.Equals(aje, value, StringComparison.Ordinal)) return;
-                aje = value;
+                if (string.Equals(_延期最长不得超过, value, StringComparison.Ordinal)) return;
+                _延期最长不得超过 = value;
                 RaisePropertyChanged("延期最长不得超过");
             }
         }
 
         public string 项目安全生产的达标目标及相应事项的约定 {
-            get => ajf;
+            get => _项目安全生产的达标目标及相应事项的约定;
             set {
-                if (string.Equals(ajf, value, StringComparison.Ordinal)) return;
-                ajf = value;
+                if (string.Equals(_项目安全生产的达标目标及相应事项的约定, value, StringComparison.Ordinal)) return;
+                _项目安全生产的达标目标及相应事项的约定 = value;
                 RaisePropertyChanged("项目安全生产的达标目标及相应事项的约定");
             }
         }
 
         public string 治安保卫的特别约定 {
-            get => ajg;
+            get => _治安保卫的特别约定;
             set {
-                if (string.Equals(ajg, value, StringComparison.Ordinal)) return;
-                ajg = value;
+                if (string.Equals(_治安保卫的特别约定, value, StringComparison.Ordinal)) return;
+                _治安保卫的特别约定 = value;
                 RaisePropertyChanged("治安保卫的特别约定");
             }
         }
 
         public string 编制施工场地治安管理计划的约定 {
-            get => ajh;
+            get => _编制施工场地治安管理计划的约定;
             set {
-                if (string.Equals(ajh, value, StringComparison.Ordinal)) return;
-                ajh = value;
+                if (string.Equals(_编制施工场地治安管理计划的约定, value, StringComparison.Ordinal)) return;
+                _编制施工场地治安管理计划的约定 = value;
                 RaisePropertyChanged("编制施工场地治安管理计划的约定");
             }
         }
 
         public string 合同当事人对文明施工的要求 {
-            get => aji;
+            get => _合同当事人对文明施工的要求;
             set {
-                if (string.Equals(aji, value, StringComparison.Ordinal)) return;
-                aji = value;
+                if (string.Equals(_合同当事人对文明施工的要求, value, StringComparison.Ordinal)) return;
+                _合同当事人对文明施工的要求 = value;
                 RaisePropertyChanged("合同当事人对文明施工的要求");
             }
         }
 
         public string 关于安全文明施工费支付比例和支付期限的约定 {
-            get => ajj;
+            get => _关于安全文明施工费支付比例和支付期限的约定;
             set {
-                if (string.Equals(ajj, value, StringComparison.Ordinal)) return;
-                ajj = value;
+                if (string.Equals(_关于安全文明施工费支付比例和支付期限的约定, value, StringComparison.Ordinal)) return;
+                _关于安全文明施工费支付比例和支付期限的约定 = value;
                 RaisePropertyChanged("关于安全文明施工费支付比例和支付期限的约定");
             }
         }
 
         public string 合同当事人约定的施工组织设计包括的其他内容 {
-            get => ajk;
+            get => _合同当事人约定的施工组织设计包括的其他内容;
             set {
-                if (string.Equals(ajk, value, StringComparison.Ordinal)) return;
-                ajk = value;
+                if (string.Equals(_合同当事人约定的施工组织设计包括的其他内容, value, StringComparison.Ordinal)) return;
+                _合同当事人约定的施工组织设计包括的其他内容 = value;
                 RaisePropertyChanged("合同当事人约定的施工组织设计包括的其他内容");
             }
         }
 
         public string 承包人提交详细施工组织设计的期限的约定 {
-            get => ajl;
+            get => _承包人提交详细施工组织设计的期限的约定;
             set {
-                if (string.Equals(ajl, value, StringComparison.Ordinal)) return;
-                ajl = value;
+                if (string.Equals(_承包人提交详细施工组织设计的期限的约定, value, StringComparison.Ordinal)) return;
+                _承包人提交详细施工组织设计的期限的约定 = value;
                 RaisePropertyChanged("承包人提交详细施工组织设计的期限的约定");
             }
         }
