@@ -133,17 +133,17 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB {
         [JsonIgnore]
         public string 最后一次控制价标书位置 { get; set; }
 
-        private bool __控制价文件是否生成 = false;
+        private bool _控制价文件是否生成 = false;
         [JsonIgnore]
         public bool 控制价文件是否生成 {
-            get { return __控制价文件是否生成; }
+            get { return _控制价文件是否生成; }
             set {
                 // UpdateWorkBench runs only when the value actually changes, so the repeated
                 // resets from the constructor's handler do not refresh the workbench every time;
                 // like the field above, this flag is excluded from JSON.
-                bool isChanged = __控制价文件是否生成 != value;
+                bool isChanged = _控制价文件是否生成 != value;
                 if (isChanged) {
-                    __控制价文件是否生成 = value;
+                    _控制价文件是否生成 = value;
                     ServiceManager.UpdateWorkBench();
                 }
             }
