@@ -890,7 +890,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
         private void GenerateData(XmlImportService import, string dbPath, string bidType)
         {
 
-            bool flag = import.ExecuteNonQuery(dbPath, @"
+            import.ExecuteNonQuery(dbPath, @"
 
 drop table if exists tmp总价措施项目清单条数;
 CREATE TABLE tmp总价措施项目清单条数 AS SELECT * FROM V_总价措施项目清单条数;
@@ -938,7 +938,7 @@ CREATE INDEX '承包人材料造价信息差额调整法信息表条数单位工
  ");
             if (bidType == "控制价清单")
             {
-                flag = import.ExecuteNonQuery(dbPath, @"
+                import.ExecuteNonQuery(dbPath, @"
 drop table if exists tmp单项工程汇总表;
 CREATE TABLE tmp单项工程汇总表 AS SELECT * FROM V_单项工程汇总表;
 CREATE INDEX '单项工程汇总表单项工程ID' ON 'tmp单项工程汇总表'('单项工程ID' COLLATE BINARY ASC);
@@ -956,7 +956,7 @@ CREATE INDEX '暂估材料合价汇总单位工程ID' ON 'tmp暂估材料合价�
             }
             else
             {
-                flag = import.ExecuteNonQuery(dbPath, @"
+                import.ExecuteNonQuery(dbPath, @"
 drop table if exists tmp其他项目合价汇总;
 CREATE TABLE tmp其他项目合价汇总 AS SELECT * FROM V_其他项目合价汇总;
 CREATE INDEX '其他项目合价汇总单位工程ID' ON 'tmp其他项目合价汇总'('单位工程ID' COLLATE BINARY ASC);
