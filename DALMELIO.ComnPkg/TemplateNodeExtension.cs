@@ -216,8 +216,7 @@ namespace DALMELIO.ComnPkg
                 var name = node.PageModelClassName();
                 if (!string.IsNullOrEmpty(name) && _pagemodels.ContainsKey(name))
                 {
-                    var Model = Activator.CreateInstance(_pagemodels[name]) as HtmlPageModel;
-                    return Model;
+                    return Activator.CreateInstance(_pagemodels[name]) as HtmlPageModel;
                 }
             }
 
