@@ -71,8 +71,7 @@ namespace DALMELIO.ElreTix.FangJianShiZheng.ShiGongZhiNengPingBiao.ZB
 
         public int SumErrorCount()
         {
-            var ret = SumValidateErrors(new List<string> { nameof(类型), nameof(列名称) });
-            return ret;
+            return SumValidateErrors(new List<string> { nameof(类型), nameof(列名称) });
         }
     }
 }
